@@ -1,0 +1,622 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Geocalc_For_Belretix
+{
+    internal partial class PartitionOptions : Form
+    {
+        /// <summary>
+        /// Runs on the worker thread and never touches controls. Every exit path, early or not,
+        /// sets z before leaving, because the completed handler reads z to choose between its two
+        /// closing messages.
+        /// </summary>
+        private void NavigateDockingPane(object sender, DoWorkEventArgs e)
+        {
+            if (MenuItemQueue.zc())
+            {
+                if (!MenuItemQueue.ProcessPackage())
+                {
+                    z = AssistantFactory.NavigateDockingPane(3584) != 0;
+                    return;
+                }
+            }
+            z = AssistantFactory.NavigateDockingPane(3588) != 0;
+            string platformPlus = IconStack.NavigateDockingPane(241);
+
+            // The null test on u must stay ahead of the next check. The u.qf test below is reached
+            // with the same first condition true only when this branch did not return, so u is
+            // non-null there.
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) && u == null)
+            {
+                ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
+                z = AssistantFactory.NavigateDockingPane(3592) != 0;
+                return;
+            }
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) && u.qf == null)
+            {
+                ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
+                z = AssistantFactory.NavigateDockingPane(3596) != 0;
+                return;
+            }
+            // Adjusts w.yc, w.yd and w.ye for this run. The end of the method applies adjustments
+            // with the opposite signs under the same condition on u and u.qf.
+            if (u != null && u.qf != null)
+            {
+                w.yc -= AssistantFactory.zj(3600);
+                w.yd += AssistantFactory.zj(3608);
+                w.ye += AssistantFactory.zj(3616);
+            }
+
+            List<string> FileList = this.NavigateDockingPane(q);
+            DriveType.NavigateDockingPane(FileList);
+            q = DiskScope.NavigateDockingPane(FileList, AssistantFactory.NavigateDockingPane(3624));
+            int idx = AssistantFactory.NavigateDockingPane(3628);
+            while (idx < VectorType.NavigateDockingPane(FileList))
+            {
+                q = BuilderLayout.NavigateDockingPane(q, IconStack.NavigateDockingPane(1409), DiskScope.NavigateDockingPane(FileList, idx));
+                idx += AssistantFactory.NavigateDockingPane(3632);
+            }
+
+            List<string> Acod_CSV_ParametresCollection = ProcessPackage(q);
+            if (VectorType.NavigateDockingPane(Acod_CSV_ParametresCollection) > AssistantFactory.NavigateDockingPane(3636))
+            {
+                ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5414));
+                z = AssistantFactory.NavigateDockingPane(3640) != 0;
+                return;
+            }
+
+            List<RegistryInfo> xDocument1 = ToolboxList.NavigateDockingPane();
+            int FileCounter = AssistantFactory.NavigateDockingPane(3644);
+            int FileCounter2 = AssistantFactory.NavigateDockingPane(3648);
+
+            r = VectorAttribute.NavigateDockingPane();
+
+            foreach (var InputFileName in FileList)
+            {
+                ag = InputFileName;
+                // The progress handler tells report kinds apart only by the length of this array.
+                // Every report must keep the element count that its branch expects.
+                object[] Param = new object[AssistantFactory.NavigateDockingPane(3656)];
+                Param[AssistantFactory.NavigateDockingPane(3660)] = AssistantFactory.NavigateDockingPane(3664);
+                Param[AssistantFactory.NavigateDockingPane(3668)] = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(2119), ag);
+                DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(3652), Param);
+
+                // The percentage uses integer arithmetic, multiplying before dividing so small
+                // counters are not truncated to zero. The division sits inside the loop, so an
+                // empty FileList never divides by zero.
+                MenuItemSet.NavigateDockingPane(cy, (FileCounter + AssistantFactory.NavigateDockingPane(3672)) * AssistantFactory.NavigateDockingPane(3676) / VectorType.NavigateDockingPane(FileList));
+                FileCounter += AssistantFactory.NavigateDockingPane(3680);
+                // The stop request is checked after the file is announced but before it is
+                // processed. A stopped run never starts work on the file just shown.
+                if (AssistantInfo.NavigateDockingPane(cy))
+                {
+                    z = AssistantFactory.NavigateDockingPane(3684) != 0;
+                    return;
+                }
+
+                // Only the two file types tested below produce results. Any other value falls
+                // through and the file is skipped.
+                int FileType = DialogContext.NavigateDockingPane(DeploymentStack.RebuildPlugin(SolutionSite.NavigateDockingPane(IconStack.NavigateDockingPane(1783)), InputFileName));
+                if (FileType == AssistantFactory.NavigateDockingPane(3688))
+                {
+                    FileCounter2 += AssistantFactory.NavigateDockingPane(3692);
+                    DialogProvider.NavigateDockingPane(xDocument1, this.NavigateDockingPane(InputFileName, AssistantFactory.NavigateDockingPane(3696)));
+                    // FileCounter2 counts only files of the first type. The loop ends early only
+                    // when aan() holds and that counter equals the limit value.
+                    if (!AssemblyEditor.aan() || FileCounter2 != AssistantFactory.NavigateDockingPane(3700))
+                    {
+                        continue;
+                    }
+                    ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5574));
+                    break;
+                }
+                if (FileType == AssistantFactory.NavigateDockingPane(3704))
+                {
+                    List<string> FileList_1 = VectorAttribute.NavigateDockingPane();
+                    SelectionList.NavigateDockingPane(FileList_1, InputFileName);
+                    DialogProvider.NavigateDockingPane(xDocument1, this.NavigateDockingPane(FileList_1, AssistantFactory.NavigateDockingPane(3708), AssistantFactory.NavigateDockingPane(3712)));
+                }
+            }
+
+            // r is deduplicated before it is counted, so the prompt reports each entry once.
+            r = r.Distinct().ToList();
+            // Retry passes repeat while r is still above the threshold and the user keeps giving
+            // the accepted answer. Any other answer leaves r as it is.
+            while (VectorType.NavigateDockingPane(r) > AssistantFactory.NavigateDockingPane(3772))
+            {
+                string MessageStart = IconStack.NavigateDockingPane(5699);
+                int FailCount = VectorType.NavigateDockingPane(r);
+                DialogResult answer = DiskType.NavigateDockingPane(
+                    BuilderLayout.NavigateDockingPane(MessageStart, MemoryType.NavigateDockingPane(ref FailCount), IconStack.NavigateDockingPane(5853)),
+                    IconStack.NavigateDockingPane(5924),
+                    (MessageBoxButtons)AssistantFactory.NavigateDockingPane(3716),
+                    (MessageBoxIcon)AssistantFactory.NavigateDockingPane(3720));
+                if ((int)answer != AssistantFactory.NavigateDockingPane(3724))
+                {
+                    break;
+                }
+
+                // Batches read from FailedFileList, taken before r goes to NodeTable, so entries
+                // added to r during this pass do not change the batches being run.
+                List<string> FailedFileList = ViewInfo.NavigateDockingPane(r);
+                NodeTable.NavigateDockingPane(r);
+                int BatchSize = AssistantFactory.NavigateDockingPane(3728);
+                // The division is done in double so a partial last batch is rounded rather than
+                // dropped by integer division.
+                int BatchCount = DialogFactory.NavigateDockingPane(MethodDictionary.NavigateDockingPane((double)VectorType.NavigateDockingPane(FailedFileList) / (double)BatchSize));
+                for (int BatchIndex = AssistantFactory.NavigateDockingPane(3732); BatchIndex < BatchCount; BatchIndex += AssistantFactory.NavigateDockingPane(3768))
+                {
+                    // Count is BatchSize while this batch ends inside the list. Otherwise it is
+                    // what remains from BatchIndex * BatchSize to the end, so Batch never reads
+                    // past the end of FailedFileList.
+                    int Count = (BatchIndex + AssistantFactory.NavigateDockingPane(3736)) * BatchSize < VectorType.NavigateDockingPane(FailedFileList)
+                        ? BatchSize
+                        : VectorType.NavigateDockingPane(FailedFileList) - BatchIndex * BatchSize;
+                    if (AssemblyEditor.aan())
+                    {
+                        // Once xDocument1 passes the limit, r is emptied before the break. The
+                        // outer loop tests r, so the retry loop ends as well.
+                        if (PcitureStream.NavigateDockingPane(xDocument1) > AssistantFactory.NavigateDockingPane(3740))
+                        {
+                            ProcessQueue.NavigateDockingPane(AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(3744), ""));
+                            r = VectorAttribute.NavigateDockingPane();
+                            break;
+                        }
+                    }
+                    if (AssemblyEditor.aan() && Count > AssistantFactory.NavigateDockingPane(3748))
+                    {
+                        // Under aan(), the batch is shrunk by how many results xDocument1 already
+                        // holds.
+                        Count = AssistantFactory.NavigateDockingPane(3752) - PcitureStream.NavigateDockingPane(xDocument1);
+                    }
+                    List<string> Batch = ProjectHelper.NavigateDockingPane(FailedFileList, BatchIndex * BatchSize, Count);
+                    DialogProvider.NavigateDockingPane(xDocument1, this.NavigateDockingPane(Batch, AssistantFactory.NavigateDockingPane(3756), AssistantFactory.NavigateDockingPane(3760)));
+                    if (AssistantInfo.NavigateDockingPane(cy))
+                    {
+                        z = AssistantFactory.NavigateDockingPane(3764) != 0;
+                        // Emptying r here ends the outer retry loop too, after the stop request.
+                        r = VectorAttribute.NavigateDockingPane();
+                        break;
+                    }
+                }
+                // Deduplicate again before the loop condition is tested, so repeated entries do
+                // not keep the retry prompt alive.
+                r = r.Distinct().ToList();
+            }
+
+            // The four-element report takes its own branch in the progress handler.
+            object[] Status = new object[AssistantFactory.NavigateDockingPane(3780)];
+            Status[AssistantFactory.NavigateDockingPane(3784)] = AssistantFactory.NavigateDockingPane(3788);
+            Status[AssistantFactory.NavigateDockingPane(3792)] = AssistantFactory.NavigateDockingPane(3796);
+            Status[AssistantFactory.NavigateDockingPane(3800)] = AssistantFactory.NavigateDockingPane(3804);
+            Status[AssistantFactory.NavigateDockingPane(3808)] = IconStack.NavigateDockingPane(5983);
+            DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(3776), Status);
+            // A stop requested during the last batch is caught here, before anything is written
+            // below.
+            if (AssistantInfo.NavigateDockingPane(cy))
+            {
+                z = AssistantFactory.NavigateDockingPane(3812) != 0;
+                return;
+            }
+
+            // af is passed through TogglePartition first, so an existing file at the target path
+            // is not overwritten.
+            af = TogglePartition(ReferenceLoader.NavigateDockingPane(af, y));
+            // Writing happens only when xDocument1 holds more entries than the threshold.
+            if (PcitureStream.NavigateDockingPane(xDocument1) > AssistantFactory.NavigateDockingPane(3816))
+            {
+                this.RebuildPlugin(xDocument1, af);
+            }
+            // Applied with signs opposite to the adjustment made before the file loop, and under
+            // the same condition.
+            if (u != null && u.qf != null)
+            {
+                w.yc += AssistantFactory.zj(3820);
+                w.yd -= AssistantFactory.zj(3828);
+                w.ye -= AssistantFactory.zj(3836);
+            }
+        }
+
+        /// <summary>
+        /// If the check fails for the given path, it is returned unchanged. Otherwise numbered
+        /// candidates are tried in the same folder until one fails the check.
+        /// </summary>
+        internal static string TogglePartition(string FilePath)
+        {
+            if (!ConnectionConverter.NavigateDockingPane(FilePath))
+            {
+                return FilePath;
+            }
+
+            string NewFilePath = FilePath;
+            string Extension = ReferenceStream.NavigateDockingPane(FilePath);
+            string NameWithoutExtension = GroupDesigner.NavigateDockingPane(FilePath);
+            string FolderPath = SymbolDictionary.NavigateDockingPane(FilePath);
+            // The folder is joined to the bare name once, before the loop, so every candidate
+            // stays beside the original file.
+            NameWithoutExtension = MenuQueue.NavigateDockingPane(FolderPath, NameWithoutExtension);
+            int Number = AssistantFactory.NavigateDockingPane(3844);
+            // Each candidate is name, separator, number, separator, extension. Number rises after
+            // every try, so the first free number is the one returned.
+            while (ConnectionConverter.NavigateDockingPane(NewFilePath))
+            {
+                string[] Parts = new string[AssistantFactory.NavigateDockingPane(3848)];
+                Parts[AssistantFactory.NavigateDockingPane(3852)] = NameWithoutExtension;
+                Parts[AssistantFactory.NavigateDockingPane(3856)] = IconStack.NavigateDockingPane(6074);
+                Parts[AssistantFactory.NavigateDockingPane(3860)] = MemoryType.NavigateDockingPane(ref Number);
+                Parts[AssistantFactory.NavigateDockingPane(3864)] = IconStack.NavigateDockingPane(6077);
+                Parts[AssistantFactory.NavigateDockingPane(3868)] = Extension;
+                NewFilePath = GroupFactory.NavigateDockingPane(Parts);
+                Number += AssistantFactory.NavigateDockingPane(3872);
+            }
+
+            return NewFilePath;
+        }
+
+        /// <summary>
+        /// Runs on the UI thread. The array length selects the branch. A report without an array
+        /// carries only a percentage, taken from e.
+        /// </summary>
+        private void NavigateDockingPane(object sender, ProgressChangedEventArgs e)
+        {
+            object[] Param = (object[])PaneDictionary.NavigateDockingPane(e);
+            if (Param != null)
+            {
+                if (Param.Length == AssistantFactory.NavigateDockingPane(3876))
+                {
+                    if (SelectionService.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(3880)], ""))
+                    {
+                        DatabaseList.NavigateDockingPane(dm, (string)Param[AssistantFactory.NavigateDockingPane(3884)]);
+                    }
+                    StoreFactory.NavigateDockingPane(dp, (int)Param[AssistantFactory.NavigateDockingPane(3888)]);
+                    StoreEditor.NavigateDockingPane(dp, AssistantFactory.NavigateDockingPane(3892));
+                }
+                else if (Param.Length == AssistantFactory.NavigateDockingPane(3896))
+                {
+                    if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(di), Param[AssistantFactory.NavigateDockingPane(3900)]))
+                    {
+                        ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(di), Param[AssistantFactory.NavigateDockingPane(3904)]);
+                    }
+                }
+                else if (Param.Length == AssistantFactory.NavigateDockingPane(3908))
+                {
+                    // ag is the field the worker sets to the current input name before its
+                    // reports.
+                    DatabaseList.NavigateDockingPane(dm, ReferenceLoader.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(3912)], ag));
+                }
+                else if (Param.Length == AssistantFactory.NavigateDockingPane(3916))
+                {
+                    DatabaseList.NavigateDockingPane(dm, (string)Param[AssistantFactory.NavigateDockingPane(3920)]);
+                }
+            }
+            if (Param == null)
+            {
+                StoreEditor.NavigateDockingPane(dp, LineAttribute.NavigateDockingPane(e));
+            }
+        }
+
+        /// <summary>
+        /// Restores the controls disabled for the run, then shows one of two messages according to
+        /// z. Resetting z at the end makes the next run start from the same state.
+        /// </summary>
+        private void NavigateDockingPane(object sender, RunWorkerCompletedEventArgs e)
+        {
+            DatabaseList.NavigateDockingPane(dm, "");
+            CommandType.NavigateDockingPane(dp, AssistantFactory.NavigateDockingPane(3924) != 0);
+            // Written as the expanded form of foreach: the enumerator is disposed in finally even
+            // if changing a control throws.
+            IEnumerator ControlEnumerator = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(cz));
+            try
+            {
+                while (PathLoader.NavigateDockingPane(ControlEnumerator))
+                {
+                    Control c = (Control)AssistantLoader.NavigateDockingPane(ControlEnumerator);
+                    RegistryProvider.NavigateDockingPane(c, AssistantFactory.NavigateDockingPane(3928) != 0);
+                }
+            }
+            finally
+            {
+                var disp = ControlEnumerator as IDisposable;
+                if (disp != null)
+                {
+                    PaneHelper.NavigateDockingPane(disp);
+                }
+            }
+            RegistryProvider.NavigateDockingPane(ck, AssistantFactory.NavigateDockingPane(3932) != 0);
+            RegistryProvider.NavigateDockingPane(cl, AssistantFactory.NavigateDockingPane(3936) != 0);
+            RegistryProvider.NavigateDockingPane(cm, AssistantFactory.NavigateDockingPane(3940) != 0);
+            RegistryProvider.NavigateDockingPane(dn, AssistantFactory.NavigateDockingPane(3944) != 0);
+            RegistryProvider.NavigateDockingPane(bo, AssistantFactory.NavigateDockingPane(3948) != 0);
+            RegistryProvider.NavigateDockingPane(bn, AssistantFactory.NavigateDockingPane(3952) != 0);
+            DatabaseList.NavigateDockingPane(dq, IconStack.NavigateDockingPane(4913));
+
+            RebuildPlugin();
+
+            ConnectAspect(SolutionList.NavigateDockingPane(), EmulatorScope.NavigateDockingPane());
+
+            if (z)
+            {
+                EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6080));
+            }
+            else
+            {
+                EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6123));
+            }
+
+            z = AssistantFactory.NavigateDockingPane(3956) != 0;
+        }
+
+        /// <summary>
+        /// Both branches depend on the caption of co. The completed handler sets the caption tested
+        /// here, so after every run the control returns to the first branch.
+        /// </summary>
+        private void ClearVector(object sender, EventArgs e)
+        {
+            // One retry is made after aaq(). If the check still fails, nothing starts.
+            if (!AssemblyEditor.ProcessPackage())
+            {
+                AssemblyEditor.aaq();
+                if (!AssemblyEditor.ProcessPackage())
+                {
+                    return;
+                }
+            }
+            AssemblyEditor.aam();
+            if (CommandResolver.NavigateDockingPane(PaneTable.NavigateDockingPane(co), IconStack.NavigateDockingPane(4913)))
+            {
+                i[AssistantFactory.NavigateDockingPane(3960)] = ImageScope.NavigateDockingPane(cr);
+                i[AssistantFactory.NavigateDockingPane(3964)] = ImageScope.NavigateDockingPane(cs);
+                i[AssistantFactory.NavigateDockingPane(3968)] = ImageScope.NavigateDockingPane(ct);
+                i[AssistantFactory.NavigateDockingPane(3972)] = ImageScope.NavigateDockingPane(cu);
+                i[AssistantFactory.NavigateDockingPane(3976)] = ImageScope.NavigateDockingPane(em);
+                // The worker reads x, not the control, so the items are copied here on the UI
+                // thread before the run starts.
+                x = VectorAttribute.NavigateDockingPane();
+                string string2;
+                Control ctrl;
+                IEnumerator enum2 = EditorContext.NavigateDockingPane(DiskService.NavigateDockingPane(ds));
+                try
+                {
+                    while (PathLoader.NavigateDockingPane(enum2))
+                    {
+                        string2 = (string)AssistantLoader.NavigateDockingPane(enum2);
+                        SelectionList.NavigateDockingPane(x, string2);
+                    }
+                }
+                finally
+                {
+                    var disp2 = enum2 as IDisposable;
+                    if (disp2 != null)
+                    {
+                        PaneHelper.NavigateDockingPane(disp2);
+                    }
+                }
+                // y is also read by the worker, so it is computed here before the start.
+                y = MenuItemHelper.NavigateDockingPane(PaneTable.NavigateDockingPane(bu), IconStack.NavigateDockingPane(4950), "");
+                IEnumerator enum1 = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(bn));
+                try
+                {
+                    while (PathLoader.NavigateDockingPane(enum1))
+                    {
+                        ctrl = (Control)AssistantLoader.NavigateDockingPane(enum1);
+                        // Only controls that pass both comparisons are changed. The rest keep
+                        // their state for the run.
+                        if (SelectionService.NavigateDockingPane(LineInvoker.NavigateDockingPane(ctrl), IconStack.NavigateDockingPane(6164)))
+                        {
+                            if (SelectionService.NavigateDockingPane(LineInvoker.NavigateDockingPane(ctrl), IconStack.NavigateDockingPane(6195)))
+                            {
+                                RegistryProvider.NavigateDockingPane(ctrl, AssistantFactory.NavigateDockingPane(3980) != 0);
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    var disp1 = enum1 as IDisposable;
+                    if (disp1 != null)
+                    {
+                        PaneHelper.NavigateDockingPane(disp1);
+                    }
+                }
+                RegistryProvider.NavigateDockingPane(ck, AssistantFactory.NavigateDockingPane(3984) != 0);
+                RegistryProvider.NavigateDockingPane(cl, AssistantFactory.NavigateDockingPane(3988) != 0);
+                RegistryProvider.NavigateDockingPane(cm, AssistantFactory.NavigateDockingPane(3992) != 0);
+                RegistryProvider.NavigateDockingPane(cp, AssistantFactory.NavigateDockingPane(3996) != 0);
+                RegistryProvider.NavigateDockingPane(bo, AssistantFactory.NavigateDockingPane(4000) != 0);
+                RegistryProvider.NavigateDockingPane(cz, AssistantFactory.NavigateDockingPane(4004) != 0);
+                // The caption is changed as the run starts, so the next press takes the other
+                // branch while the run is active.
+                DatabaseList.NavigateDockingPane(co, IconStack.NavigateDockingPane(5025));
+                CommandType.NavigateDockingPane(ci, AssistantFactory.NavigateDockingPane(4008) != 0);
+                AssistantEditor.NavigateDockingPane(bw);
+            }
+            else
+            {
+                ReferenceList.NavigateDockingPane(bw);
+            }
+        }
+
+        /// <summary>
+        /// Runs on the worker thread over the copy in x. Like the other worker, every exit path
+        /// sets z for its completed handler.
+        /// </summary>
+        private void RebuildPlugin(object sender, DoWorkEventArgs e)
+        {
+            z = AssistantFactory.NavigateDockingPane(4012) != 0;
+            string platformPlus = IconStack.NavigateDockingPane(241);
+            string platformMinus = IconStack.NavigateDockingPane(259);
+            bool HasPlusFiles = AssistantFactory.NavigateDockingPane(4016) != 0;
+            bool HasMinusFiles = AssistantFactory.NavigateDockingPane(4020) != 0;
+
+            // The scan stops at the first matching file, so at most one flag is set, by whichever
+            // kind appears first in x.
+            int idx = AssistantFactory.NavigateDockingPane(4024);
+            while (idx < VectorType.NavigateDockingPane(x))
+            {
+                string FileName = DiskScope.NavigateDockingPane(x, idx);
+                if (CommandResolver.NavigateDockingPane(BuilderEventArgs.NavigateDockingPane(ReferenceStream.NavigateDockingPane(FileName)), platformPlus))
+                {
+                    HasPlusFiles = AssistantFactory.NavigateDockingPane(4028) != 0;
+                    break;
+                }
+                if (CommandResolver.NavigateDockingPane(BuilderEventArgs.NavigateDockingPane(ReferenceStream.NavigateDockingPane(FileName)), platformMinus))
+                {
+                    HasMinusFiles = AssistantFactory.NavigateDockingPane(4032) != 0;
+                    break;
+                }
+                idx += AssistantFactory.NavigateDockingPane(4036);
+            }
+
+            if (HasPlusFiles || HasMinusFiles)
+            {
+                // The t.qf test below relies on this. HasPlusFiles can be true there only if this
+                // branch found t non-null.
+                if (t == null)
+                {
+                    ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6224));
+                    z = AssistantFactory.NavigateDockingPane(4040) != 0;
+                    return;
+                }
+            }
+            if (HasPlusFiles && t.qf == null)
+            {
+                ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6462));
+                z = AssistantFactory.NavigateDockingPane(4044) != 0;
+                return;
+            }
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) || CommandResolver.NavigateDockingPane(y, platformMinus))
+            {
+                // The u.qf test below needs its first condition true, and that case has already
+                // returned here when u is null.
+                if (u == null)
+                {
+                    ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
+                    z = AssistantFactory.NavigateDockingPane(4048) != 0;
+                    return;
+                }
+            }
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) && u.qf == null)
+            {
+                ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6682));
+                z = AssistantFactory.NavigateDockingPane(4052) != 0;
+                return;
+            }
+
+            int FileIndex = AssistantFactory.NavigateDockingPane(4056);
+            while (FileIndex < VectorType.NavigateDockingPane(x))
+            {
+                string InputFileName = DiskScope.NavigateDockingPane(x, FileIndex);
+                int FileNumber = FileIndex + AssistantFactory.NavigateDockingPane(4092);
+                string[] StatusText = new string[AssistantFactory.NavigateDockingPane(4080)];
+                StatusText[AssistantFactory.NavigateDockingPane(4084)] = IconStack.NavigateDockingPane(6878);
+                StatusText[AssistantFactory.NavigateDockingPane(4088)] = MemoryType.NavigateDockingPane(ref FileNumber);
+                StatusText[AssistantFactory.NavigateDockingPane(4096)] = IconStack.NavigateDockingPane(6913);
+                StatusText[AssistantFactory.NavigateDockingPane(4100)] = FileInvoker.NavigateDockingPane(InputFileName);
+                StatusText[AssistantFactory.NavigateDockingPane(4104)] = IconStack.NavigateDockingPane(6918);
+                object[] Param = new object[AssistantFactory.NavigateDockingPane(4064)];
+                Param[AssistantFactory.NavigateDockingPane(4068)] = AssistantFactory.NavigateDockingPane(4072);
+                Param[AssistantFactory.NavigateDockingPane(4076)] = GroupFactory.NavigateDockingPane(StatusText);
+                DialogList.NavigateDockingPane(bw, AssistantFactory.NavigateDockingPane(4060), Param);
+
+                // Integer percentage as in the other worker. The loop body never runs for an empty
+                // x, so the division by its count is never reached then.
+                MenuItemSet.NavigateDockingPane(bw, (FileIndex + AssistantFactory.NavigateDockingPane(4108)) * AssistantFactory.NavigateDockingPane(4112) / VectorType.NavigateDockingPane(x));
+                // The stop request is checked before the file is processed, so the file just
+                // announced is left untouched.
+                if (AssistantInfo.NavigateDockingPane(bw))
+                {
+                    z = AssistantFactory.NavigateDockingPane(4116) != 0;
+                    return;
+                }
+                // Each output path is derived from its input name and y, both fixed before the
+                // loop.
+                this.NavigateDockingPane(InputFileName, ReferenceLoader.NavigateDockingPane(InputFileName, y));
+                FileIndex += AssistantFactory.NavigateDockingPane(4120);
+            }
+        }
+
+        /// <summary>
+        /// Mirrors the other completed handler for this worker's controls. It puts back the caption
+        /// that the button handler compares against.
+        /// </summary>
+        private void RebuildPlugin(object sender, RunWorkerCompletedEventArgs e)
+        {
+            DatabaseList.NavigateDockingPane(cj, "");
+            CommandType.NavigateDockingPane(ci, AssistantFactory.NavigateDockingPane(4124) != 0);
+            IEnumerator ControlEnumerator = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(bn));
+            try
+            {
+                while (PathLoader.NavigateDockingPane(ControlEnumerator))
+                {
+                    Control c = (Control)AssistantLoader.NavigateDockingPane(ControlEnumerator);
+                    RegistryProvider.NavigateDockingPane(c, AssistantFactory.NavigateDockingPane(4128) != 0);
+                }
+            }
+            finally
+            {
+                var disp = ControlEnumerator as IDisposable;
+                if (disp != null)
+                {
+                    PaneHelper.NavigateDockingPane(disp);
+                }
+            }
+            RegistryProvider.NavigateDockingPane(ck, AssistantFactory.NavigateDockingPane(4132) != 0);
+            RegistryProvider.NavigateDockingPane(cl, AssistantFactory.NavigateDockingPane(4136) != 0);
+            RegistryProvider.NavigateDockingPane(cm, AssistantFactory.NavigateDockingPane(4140) != 0);
+            RegistryProvider.NavigateDockingPane(cp, AssistantFactory.NavigateDockingPane(4144) != 0);
+            RegistryProvider.NavigateDockingPane(bo, AssistantFactory.NavigateDockingPane(4148) != 0);
+            RegistryProvider.NavigateDockingPane(cz, AssistantFactory.NavigateDockingPane(4152) != 0);
+            DatabaseList.NavigateDockingPane(co, IconStack.NavigateDockingPane(4913));
+
+            RebuildPlugin();
+
+            if (z)
+            {
+                EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6080));
+            }
+            else
+            {
+                EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6123));
+            }
+
+            // Reset so that a later run begins with z in its initial state.
+            z = AssistantFactory.NavigateDockingPane(4156) != 0;
+        }
+
+        /// <summary>
+        /// This handler knows only two array lengths. A report of any other length with a non-null
+        /// array is ignored.
+        /// </summary>
+        private void RebuildPlugin(object sender, ProgressChangedEventArgs e)
+        {
+            object[] Param = (object[])PaneDictionary.NavigateDockingPane(e);
+            if (Param != null)
+            {
+                if (Param.Length == AssistantFactory.NavigateDockingPane(4160))
+                {
+                    if (SelectionService.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(4164)], ""))
+                    {
+                        DatabaseList.NavigateDockingPane(cj, (string)Param[AssistantFactory.NavigateDockingPane(4168)]);
+                    }
+                    StoreFactory.NavigateDockingPane(ci, (int)Param[AssistantFactory.NavigateDockingPane(4172)]);
+                    StoreEditor.NavigateDockingPane(ci, AssistantFactory.NavigateDockingPane(4176));
+                }
+                else if (Param.Length == AssistantFactory.NavigateDockingPane(4180))
+                {
+                    if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(bt), Param[AssistantFactory.NavigateDockingPane(4184)]))
+                    {
+                        ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(bt), Param[AssistantFactory.NavigateDockingPane(4188)]);
+                    }
+                }
+            }
+            if (Param == null)
+            {
+                StoreEditor.NavigateDockingPane(ci, LineAttribute.NavigateDockingPane(e));
+            }
+        }
+    }
+}

@@ -1,0 +1,331 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Geocalc_For_Belretix
+{
+    internal partial class PartitionOptions : Form
+	{
+		private void TogglePartition(object sender, MouseEventArgs e)
+		{
+			int index = DiskEventArgs.NavigateDockingPane(ds, XmlFileQueue.NavigateDockingPane(e));
+			if ((int)DeploymentSerializer.NavigateDockingPane(e) == AssistantFactory.NavigateDockingPane(4576))
+			{
+				if (index >= AssistantFactory.NavigateDockingPane(4580))
+				{
+					if (index < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(ds)))
+					{
+						string itemText = BuilderEventArgs.NavigateDockingPane(ActivatorType.NavigateDockingPane(AspectHelper.NavigateDockingPane(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), index)))));
+						// When the item text fails this check, no menu appears and messageList
+						// keeps its earlier value.
+						if (!TreeNodeStream.NavigateDockingPane(itemText, IconStack.NavigateDockingPane(7570)))
+						{
+							return;
+						}
+						TemplateCollection.NavigateDockingPane(eq, IconTable.NavigateDockingPane(), (ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4584));
+						// Show reads messageList later, so it has to be set here before the menu
+						// item can be clicked; it is only assigned for an index inside the item
+						// range.
+						messageList = index;
+						IconSet.NavigateDockingPane(ds, index);
+					}
+				}
+			}
+		}
+
+		private void Show(object sender, EventArgs e)
+		{
+			// The editor and the stored entry both use the text of the item at messageList, so
+			// every per-file setting is keyed by that text.
+			string key = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), messageList));
+			StoreStream editor = new StoreStream(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), messageList)), ae);
+			OptionsEventArgs.NavigateDockingPane(editor, this);
+			if ((int)Emulator.NavigateDockingPane(editor) == AssistantFactory.NavigateDockingPane(4588))
+			{
+				// When this check on ae and key passes, the call below runs before the store, so
+				// one key never gets two store steps in a row.
+				if (StreamConverter.NavigateDockingPane(ae, key))
+				{
+					EmulatorConverter.NavigateDockingPane(ae, key);
+				}
+				SelectionSite.NavigateDockingPane(ae, key, editor.xu);
+			}
+		}
+
+		private void RegisterPciture(object sender, EventArgs e)
+		{
+			ContextProvider dialog = new ContextProvider();
+			DatabaseList.NavigateDockingPane(dialog, IconStack.NavigateDockingPane(7577));
+			OptionsEventArgs.NavigateDockingPane(dialog, this);
+			if ((int)Emulator.NavigateDockingPane(dialog) == AssistantFactory.NavigateDockingPane(4592))
+			{
+				// The fields change only on the accepted result; on any other result they keep
+				// their previous values.
+				al = dialog.md;
+				am = dialog.me;
+				outputList = dialog.mf;
+			}
+		}
+
+		private void HideXmlFile(object sender, EventArgs e)
+		{
+			ContextProvider dialog = new ContextProvider();
+			DatabaseList.NavigateDockingPane(dialog, IconStack.NavigateDockingPane(7577));
+			OptionsEventArgs.NavigateDockingPane(dialog, this);
+			if ((int)Emulator.NavigateDockingPane(dialog) == AssistantFactory.NavigateDockingPane(4596))
+			{
+				// Same dialog as RegisterPciture, but the result goes into an, ao and
+				// dataInstance, so the two option sets never overwrite each other.
+				an = dialog.md;
+				ao = dialog.me;
+				dataInstance = dialog.mf;
+			}
+		}
+
+		private void NavigateDockingPane(MouseEventArgs e)
+		{
+			int index = DiskEventArgs.NavigateDockingPane(ds, XmlFileQueue.NavigateDockingPane(e));
+			if (index >= AssistantFactory.NavigateDockingPane(4600))
+			{
+				if (index < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(ds)))
+				{
+					string text = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), index));
+					// The tooltip is only set again when this check against its current text
+					// passes, not on every mouse move.
+					if (SelectionService.NavigateDockingPane(text, TemplateLoader.NavigateDockingPane(br, ds)))
+					{
+						AddinStream.NavigateDockingPane(br, ds, text);
+					}
+					return;
+				}
+			}
+			// A point outside every item, or a negative index, resets the tooltip to an empty
+			// string.
+			AddinStream.NavigateDockingPane(br, ds, "");
+		}
+
+		private void RebuildPlugin()
+		{
+			// Button states are worked out here only on the tab at index 0; every other tab goes
+			// to SortSolution.
+			if (ClientSettings.NavigateDockingPane(cn) == 0)
+			{
+				if (ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(ds)) >= AssistantFactory.NavigateDockingPane(4604))
+				{
+					RegistryProvider.NavigateDockingPane(dw, AssistantFactory.NavigateDockingPane(4608) != 0);
+					if (DiskSettings.NavigateDockingPane(ds) != AssistantFactory.NavigateDockingPane(4612))
+					{
+						RegistryProvider.NavigateDockingPane(dv, AssistantFactory.NavigateDockingPane(4616) != 0);
+					}
+					RegistryProvider.NavigateDockingPane(co, AssistantFactory.NavigateDockingPane(4620) != 0);
+					return;
+				}
+				RegistryProvider.NavigateDockingPane(dw, AssistantFactory.NavigateDockingPane(4624) != 0);
+				RegistryProvider.NavigateDockingPane(dv, AssistantFactory.NavigateDockingPane(4628) != 0);
+				RegistryProvider.NavigateDockingPane(co, AssistantFactory.NavigateDockingPane(4632) != 0);
+				return;
+			}
+			// Buttons on other tabs take their state from SortSolution.
+			SortSolution(SolutionList.NavigateDockingPane(), EmulatorScope.NavigateDockingPane());
+		}
+
+		private void ProcessPackage()
+		{
+			// The path is cleared first, so the dialog does not start from the previously chosen
+			// folder.
+			SolutionTable.NavigateDockingPane(bp, "");
+			NetworkHelper.NavigateDockingPane(bp, IconStack.NavigateDockingPane(7612));
+			if ((int)SelectionInvoker.NavigateDockingPane(bp) == AssistantFactory.NavigateDockingPane(4636))
+			{
+				string folder = ToolbarType.NavigateDockingPane(bp);
+				if (SelectionService.NavigateDockingPane(folder, ""))
+				{
+					string[] allFiles = ConfigScope.NavigateDockingPane(ReferenceLoader.NavigateDockingPane(folder, IconStack.NavigateDockingPane(7772)), IconStack.NavigateDockingPane(7775));
+					global::System.Func<string, bool> filter;
+					// The filter delegate is made once and cached in fc; later calls reuse it.
+					if ((filter = fc) == null)
+					{
+						filter = (fc = yz);
+					}
+					string[] files = global::System.Linq.Enumerable.ToArray<string>(global::System.Linq.Enumerable.Where<string>(allFiles, filter));
+					string[] pending = files;
+					for (int index = AssistantFactory.NavigateDockingPane(4640); index < pending.Length; index += AssistantFactory.NavigateDockingPane(4644))
+					{
+						string file = pending[index];
+						// A file already in the list is skipped, so choosing the same folder twice
+						// adds no duplicates.
+						if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(ds), file))
+						{
+							ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(ds), file);
+						}
+					}
+				}
+			}
+			// Runs even when the dialog is cancelled, so button states always match the list
+			// afterwards.
+			RebuildPlugin();
+		}
+
+		private void DeployRegistry()
+		{
+			BookmarkList dialog;
+			// A cached dialog in ad is reused, so its earlier choices show again.
+			if ((dialog = ad) == null)
+			{
+				dialog = new BookmarkList();
+			}
+			CommandType.NavigateDockingPane(dialog.uz, AssistantFactory.NavigateDockingPane(4648) != 0);
+			CommandType.NavigateDockingPane(dialog.va, AssistantFactory.NavigateDockingPane(4652) != 0);
+			// On any other result nothing below runs and u, w, aa and the label stay as they were.
+			if ((int)OptionsEventArgs.NavigateDockingPane(dialog, this) == AssistantFactory.NavigateDockingPane(4656))
+			{
+				if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7782)))
+				{
+					// This return comes before u, valuesAvailable and aa are touched, so a partial
+					// choice is never stored.
+					if (DiskSettings.NavigateDockingPane(dialog.uv) == AssistantFactory.NavigateDockingPane(4660))
+					{
+						return;
+					}
+					u = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.dataMap, DiskSettings.NavigateDockingPane(dialog.uv)));
+					valuesAvailable = DiskSettings.NavigateDockingPane(dialog.vx);
+					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
+					if (u.qf != null)
+					{
+						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4664) != 0);
+						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4668) != 0);
+						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4672) != 0);
+						// The cast throws InvalidCastException if qf holds anything other than an
+						// ImageQueue.
+						ImageQueue image = (ImageQueue)u.qf;
+						u.qf = (object)image;
+					}
+					else
+					{
+						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4676) != 0);
+						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4680) != 0);
+						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4684) != 0);
+					}
+					// valuesAvailable has to be set above before w is derived from it.
+					w = PartitionDictionary.NavigateDockingPane(valuesAvailable);
+				}
+				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7803)))
+				{
+					if (DiskSettings.NavigateDockingPane(dialog.us) == AssistantFactory.NavigateDockingPane(4688))
+					{
+						return;
+					}
+					u = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.uriID, DiskSettings.NavigateDockingPane(dialog.us)));
+					valuesAvailable = DiskSettings.NavigateDockingPane(dialog.vy);
+					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
+					if (u.qf != null)
+					{
+						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4692) != 0);
+						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4696) != 0);
+						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4700) != 0);
+						ImageQueue image = (ImageQueue)u.qf;
+						u.qf = (object)image;
+					}
+					else
+					{
+						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4704) != 0);
+						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4708) != 0);
+						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4712) != 0);
+					}
+					w = PartitionDictionary.NavigateDockingPane(valuesAvailable);
+				}
+				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7818)))
+				{
+					// This branch takes the dialog's ready values for u and w instead of building
+					// them from list indexes.
+					u = dialog.uk;
+					w = dialog.uj;
+					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4716)));
+				}
+				// When no branch matches, the label is still refreshed, from the values already
+				// held.
+				DatabaseList.NavigateDockingPane(az, this.NavigateDockingPane(u, w, aa));
+			}
+		}
+
+		private void ExtractCommand()
+		{
+			BookmarkList dialog;
+			// Same flow as DeployRegistry, for the other side: t, v, ab and reasonToken, the
+			// control er and the label ay.
+			if ((dialog = ac) == null)
+			{
+				dialog = new BookmarkList();
+			}
+			CommandType.NavigateDockingPane(dialog.uz, AssistantFactory.NavigateDockingPane(4720) != 0);
+			CommandType.NavigateDockingPane(dialog.va, AssistantFactory.NavigateDockingPane(4724) != 0);
+			if ((int)OptionsEventArgs.NavigateDockingPane(dialog, this) == AssistantFactory.NavigateDockingPane(4728))
+			{
+				if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7782)))
+				{
+					if (DiskSettings.NavigateDockingPane(dialog.uv) == AssistantFactory.NavigateDockingPane(4732))
+					{
+						return;
+					}
+					t = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.dataMap, DiskSettings.NavigateDockingPane(dialog.uv)));
+					reasonToken = DiskSettings.NavigateDockingPane(dialog.vx);
+					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
+					if (t.qf != null)
+					{
+						ImageQueue image = (ImageQueue)t.qf;
+						t.qf = (object)image;
+						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4736) != 0);
+					}
+					else
+					{
+						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4740) != 0);
+					}
+					// reasonToken is assigned above before v is derived from it.
+					v = PartitionDictionary.NavigateDockingPane(reasonToken);
+				}
+				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7803)))
+				{
+					if (DiskSettings.NavigateDockingPane(dialog.us) == AssistantFactory.NavigateDockingPane(4744))
+					{
+						return;
+					}
+					t = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.uriID, DiskSettings.NavigateDockingPane(dialog.us)));
+					reasonToken = DiskSettings.NavigateDockingPane(dialog.vy);
+					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
+					if (t.qf != null)
+					{
+						ImageQueue image = (ImageQueue)t.qf;
+						t.qf = (object)image;
+						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4748) != 0);
+					}
+					else
+					{
+						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4752) != 0);
+					}
+					v = PartitionDictionary.NavigateDockingPane(reasonToken);
+				}
+				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7818)))
+				{
+					t = dialog.uk;
+					v = dialog.uj;
+					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4756)));
+				}
+				DatabaseList.NavigateDockingPane(ay, this.NavigateDockingPane(t, v, ab));
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				// ap is released only on an explicit dispose and only if it was created; the base
+				// call below runs on both paths.
+				if (ap != null)
+				{
+					PaneHelper.NavigateDockingPane(ap);
+				}
+			}
+			PageScope.NavigateDockingPane(this, disposing);
+		}
+	}
+}

@@ -1,0 +1,535 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+using System.Web.Script.Serialization;
+
+namespace Geocalc_For_Belretix
+{
+    internal partial class PartitionOptions : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Inside this class an unqualified uriID, dataMap or nameEnabled means these constants.
+        /// Object initializers such as new StreamToken { uriID = ... } set StreamToken's own
+        /// members instead.
+        /// </summary>
+        internal const int uriID = 6;
+        internal const int dataMap = 1;
+        internal const int nameEnabled = 0;
+
+        /// <summary>
+        /// Shared by every instance. The resolver-to-resolver conversion uses it as the target of
+        /// its first step and the source of its second.
+        /// </summary>
+        internal static ConfigService h;
+        internal bool[] i;
+        private JavaScriptSerializer j;
+        private HttpWebRequest k;
+        private WebResponse m;
+        private Stream n;
+        private StreamReader o;
+        private string q;
+        private List<string> r;
+        private double s;
+
+        private IconResolver t;
+        private IconResolver u;
+
+        private ConfigService v;
+        private ConfigService w;
+        private int reasonToken;
+        private int valuesAvailable;
+        private List<string> x;
+        private string y;
+        private bool z;
+        private ProcessResolver ab;
+        internal static BookmarkList ac;
+        internal static BookmarkList ad;
+        private Dictionary<string, object> ae;
+        private string af;
+        internal string ag;
+        private string ah;
+        private bool ai;
+        private int variable;
+        private string aj;
+        private bool ak;
+        private int addressMap;
+        private int messageList;
+        private string al;
+        private bool am;
+        private int outputList;
+        private string an;
+        private bool ao;
+        private int dataInstance;
+        private System.ComponentModel.IContainer ap;
+        private System.Windows.Forms.ToolStripMenuItem aq;
+        private System.Windows.Forms.ToolStripMenuItem ar;
+        private System.Windows.Forms.ToolStripMenuItem at;
+        private System.Windows.Forms.ToolStripMenuItem au;
+        private System.Windows.Forms.ToolStripMenuItem av;
+        private System.Windows.Forms.Button aw;
+        private System.Windows.Forms.Button ax;
+        private System.Windows.Forms.Label ay;
+        private System.Windows.Forms.Label az;
+        private System.Windows.Forms.TextBox ba;
+        private System.Windows.Forms.TextBox bb;
+        private System.Windows.Forms.TextBox bc;
+        private System.Windows.Forms.Label bd;
+        private System.Windows.Forms.Label be;
+        private System.Windows.Forms.Label bf;
+        private System.Windows.Forms.Label bg;
+        private System.Windows.Forms.TextBox bh;
+        private System.Windows.Forms.TextBox bi;
+        private System.Windows.Forms.TextBox bj;
+        private System.Windows.Forms.Button bk;
+        private System.Windows.Forms.Button bl;
+        private System.Windows.Forms.Panel bm;
+        private System.Windows.Forms.TabPage bn;
+        private System.Windows.Forms.TabPage bo;
+        private System.Windows.Forms.FolderBrowserDialog bp;
+        private System.Windows.Forms.OpenFileDialog bq;
+        internal System.Windows.Forms.ToolTip br;
+        private System.Windows.Forms.GroupBox bs;
+        private System.Windows.Forms.ListBox bt;
+        private System.Windows.Forms.ComboBox bu;
+        private System.Windows.Forms.Label bv;
+        private System.ComponentModel.BackgroundWorker bw;
+        private System.Windows.Forms.ContextMenuStrip bx;
+        private System.Windows.Forms.ToolStripMenuItem bz;
+        private System.Windows.Forms.ToolStripSeparator ca;
+        private System.Windows.Forms.ToolStripMenuItem cb;
+        private System.Windows.Forms.ToolStripMenuItem cc;
+        private System.Windows.Forms.ToolStripSeparator cd;
+        private System.Windows.Forms.ToolStripMenuItem ce;
+        private System.Windows.Forms.ToolStripMenuItem cf;
+        private System.Windows.Forms.ToolStripMenuItem nodeInitialized;
+        private System.Windows.Forms.Button cg;
+        private System.Windows.Forms.ToolStripMenuItem valuesLength;
+        internal System.Windows.Forms.ToolTip ch;
+        private System.Windows.Forms.ToolStripMenuItem lockSet;
+        private System.Windows.Forms.ToolStripMenuItem uriCache;
+        private System.Windows.Forms.ToolStripMenuItem propStore;
+        internal System.Windows.Forms.ProgressBar ci;
+        internal System.Windows.Forms.Label cj;
+        internal System.Windows.Forms.MenuStrip ck;
+        internal System.Windows.Forms.GroupBox cl;
+        internal System.Windows.Forms.GroupBox cm;
+        internal System.Windows.Forms.TabControl cn;
+        internal System.Windows.Forms.Button co;
+        internal System.Windows.Forms.Button cp;
+        private System.Windows.Forms.ToolStripMenuItem wrapperAvailable;
+        private System.Windows.Forms.ToolStripMenuItem session;
+        private System.Windows.Forms.Panel cq;
+        private System.Windows.Forms.CheckBox cr;
+        private System.Windows.Forms.CheckBox cs;
+        private System.Windows.Forms.CheckBox ct;
+        private System.Windows.Forms.CheckBox cu;
+        private System.Windows.Forms.Panel cv;
+        private System.Windows.Forms.ToolStripMenuItem keywordsCache;
+        private System.Windows.Forms.Label cw;
+        private System.Windows.Forms.Label cx;
+        private System.ComponentModel.BackgroundWorker cy;
+        private System.Windows.Forms.TabPage cz;
+        private System.Windows.Forms.GroupBox da;
+        private System.Windows.Forms.Panel db;
+        private System.Windows.Forms.CheckBox dc;
+        private System.Windows.Forms.CheckBox dd;
+        private System.Windows.Forms.CheckBox de;
+        private System.Windows.Forms.CheckBox df;
+        private System.Windows.Forms.Label dg;
+        private System.Windows.Forms.ComboBox dh;
+        private System.Windows.Forms.ListBox di;
+        private System.Windows.Forms.ContextMenuStrip dj;
+        private System.Windows.Forms.ToolStripMenuItem addressCount;
+        private System.Windows.Forms.ToolStripSeparator dk;
+        private System.Windows.Forms.ToolStripMenuItem outputLength;
+        private System.Windows.Forms.ToolStripMenuItem windowCollection;
+        private System.Windows.Forms.ToolStripSeparator dl;
+        private System.Windows.Forms.ToolStripMenuItem pathMap;
+        private System.Windows.Forms.ToolStripMenuItem idLength;
+        internal System.Windows.Forms.Label dm;
+        internal System.Windows.Forms.Button dn;
+        internal System.Windows.Forms.ProgressBar dp;
+        internal System.Windows.Forms.Button dq;
+        private System.Windows.Forms.Label dr;
+        private System.Windows.Forms.ListBox ds;
+        private System.Windows.Forms.Button dt;
+        private System.Windows.Forms.Button du;
+        private System.Windows.Forms.Button dv;
+        private System.Windows.Forms.Button dw;
+        private System.Windows.Forms.GroupBox dx;
+        private System.Windows.Forms.Panel dy;
+        private System.Windows.Forms.GroupBox dz;
+        private System.Windows.Forms.Label ea;
+        private System.Windows.Forms.Button eb;
+        private System.Windows.Forms.Label ec;
+        private System.Windows.Forms.FolderBrowserDialog ed;
+        private System.Windows.Forms.Label ee;
+        private System.Windows.Forms.TextBox ef;
+        private System.Windows.Forms.RichTextBox eg;
+        private System.Windows.Forms.CheckBox eh;
+        private System.Windows.Forms.CheckBox ei;
+        private System.Windows.Forms.CheckBox ej;
+        private System.Windows.Forms.CheckBox ek;
+        private System.Windows.Forms.CheckBox el;
+        private System.Windows.Forms.CheckBox em;
+        private System.Windows.Forms.CheckBox en;
+        private System.Windows.Forms.ToolStripMenuItem propStoreID;
+        private System.Windows.Forms.Button eo;
+        private System.Windows.Forms.Button ep;
+        private System.Windows.Forms.ContextMenuStrip eq;
+        private System.Windows.Forms.ToolStripMenuItem nodeHandle;
+        private System.Windows.Forms.Button er;
+        private System.Windows.Forms.Button es;
+
+        internal PartitionOptions()
+        {
+            // The array length and the default values below come from lookup tables rather than
+            // literals, so they change only where those tables change.
+            i = new bool[AssistantFactory.NavigateDockingPane(7468)];
+            j = new JavaScriptSerializer();
+            q = "";
+            r = new List<string>();
+            x = new List<string>();
+            y = "";
+            z = AssistantFactory.NavigateDockingPane(7472) != 0;
+            ae = new Dictionary<string, object>();
+            af = "";
+            ag = "";
+            ah = IconStack.NavigateDockingPane(13998);
+            variable = AssistantFactory.NavigateDockingPane(7476);
+            aj = IconStack.NavigateDockingPane(13998);
+            addressMap = AssistantFactory.NavigateDockingPane(7480);
+            al = IconStack.NavigateDockingPane(13998);
+            outputList = AssistantFactory.NavigateDockingPane(7484);
+            an = IconStack.NavigateDockingPane(13998);
+            dataInstance = AssistantFactory.NavigateDockingPane(7488);
+
+            // Called before anything else, because every following line reads the control fields.
+            this.TogglePartition();
+            PackageType.NavigateDockingPane(this, DeviceOptions.NavigateDockingPane());
+
+            // The single-point list (bu) and the batch list (dh) get the same four entries from
+            // the same keys. Change both blocks together or the two tabs will offer different
+            // formats.
+            ComboBox.ObjectCollection formatItems = BuilderConverter.NavigateDockingPane(this.bu);
+            object[] formats = new object[AssistantFactory.NavigateDockingPane(7492)];
+            formats[AssistantFactory.NavigateDockingPane(7496)] = IconStack.NavigateDockingPane(14005);
+            formats[AssistantFactory.NavigateDockingPane(7500)] = IconStack.NavigateDockingPane(14016);
+            formats[AssistantFactory.NavigateDockingPane(7504)] = IconStack.NavigateDockingPane(14027);
+            formats[AssistantFactory.NavigateDockingPane(7508)] = IconStack.NavigateDockingPane(14038);
+            Bookmark.NavigateDockingPane(formatItems, formats);
+            IconSet.NavigateDockingPane(this.bu, AssistantFactory.NavigateDockingPane(7512));
+
+            ComboBox.ObjectCollection batchFormatItems = BuilderConverter.NavigateDockingPane(this.dh);
+            object[] batchFormats = new object[AssistantFactory.NavigateDockingPane(7516)];
+            batchFormats[AssistantFactory.NavigateDockingPane(7520)] = IconStack.NavigateDockingPane(14005);
+            batchFormats[AssistantFactory.NavigateDockingPane(7524)] = IconStack.NavigateDockingPane(14016);
+            batchFormats[AssistantFactory.NavigateDockingPane(7528)] = IconStack.NavigateDockingPane(14027);
+            batchFormats[AssistantFactory.NavigateDockingPane(7532)] = IconStack.NavigateDockingPane(14038);
+            Bookmark.NavigateDockingPane(batchFormatItems, batchFormats);
+            IconSet.NavigateDockingPane(this.dh, AssistantFactory.NavigateDockingPane(7536));
+
+            // Each worker gets its own DoWork, RunWorkerCompleted and ProgressChanged handlers. bw
+            // uses the RebuildPlugin overloads and cy uses the NavigateDockingPane overloads, so
+            // the two jobs never share handlers.
+            SolutionScope.NavigateDockingPane(this.bw, new DoWorkEventHandler(this.RebuildPlugin));
+            SymbolSet.NavigateDockingPane(this.bw, new RunWorkerCompletedEventHandler(this.RebuildPlugin));
+            ControlDictionary.NavigateDockingPane(this.bw, new ProgressChangedEventHandler(this.RebuildPlugin));
+            PartitionLoader.NavigateDockingPane(this.bw, AssistantFactory.NavigateDockingPane(7540) != 0);
+
+            SolutionScope.NavigateDockingPane(this.cy, new DoWorkEventHandler(this.NavigateDockingPane));
+            SymbolSet.NavigateDockingPane(this.cy, new RunWorkerCompletedEventHandler(this.NavigateDockingPane));
+            ControlDictionary.NavigateDockingPane(this.cy, new ProgressChangedEventHandler(this.NavigateDockingPane));
+            PartitionLoader.NavigateDockingPane(this.cy, AssistantFactory.NavigateDockingPane(7544) != 0);
+
+            ActivatorSet.NavigateDockingPane(this.j, AssistantFactory.NavigateDockingPane(7548));
+            DatabaseList.NavigateDockingPane(this.eg, "");
+
+            // Called like an event handler with a dummy sender and empty args so its work runs
+            // once at construction.
+            this.SortSolution(new object(), new EventArgs());
+            // The special folder is an enum value cast from a looked-up integer, combined with a
+            // fixed subfolder name.
+            DatabaseList.NavigateDockingPane(this.ea, ReferenceLoader.NavigateDockingPane(ActionSet.NavigateDockingPane((Environment.SpecialFolder)AssistantFactory.NavigateDockingPane(7552)), IconStack.NavigateDockingPane(7772)));
+        }
+
+        private static ProcessResolver aa = null;
+        /// <summary>
+        /// Two-stage conversion from the source resolver through h to the target resolver. Any
+        /// exception shows a message and returns a default LineDesigner, so callers never see the
+        /// exception.
+        /// </summary>
+        internal static LineDesigner NavigateDockingPane(string xText, string yText, string heightText, IconResolver sourceResolver, IconResolver targetResolver, ConfigService sourceConfig, ConfigService targetConfig)
+        {
+            try
+            {
+                // The source queue's parameters are read first. uriID and dataMap go through
+                // ProcessPackage, and the other three are used as stored.
+                ImageQueue queue = (ImageQueue)sourceResolver.qf;
+                double valueA = LineList.ProcessPackage(queue.uriID);
+                double valueB = LineList.ProcessPackage(queue.dataMap);
+                double valueC = queue.reasonToken;
+                double valueD = queue.nameEnabled;
+                double valueE = queue.valuesAvailable;
+
+                double x = AssemblyEditor.aat(xText);
+                double y = AssemblyEditor.aat(yText);
+                double height = AssistantFactory.zj(512);
+                // The default height is used unless heightText passes LineList's check.
+                if (LineList.NavigateDockingPane(heightText))
+                    height = AssemblyEditor.aat(heightText);
+
+                StreamToken device = new StreamToken();
+                // Y is passed before X; the argument order here is required. If qd matches neither
+                // key, device stays a default StreamToken and only its height is set.
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                    device = LineList.aak(valueA, valueB, valueC, valueD, ref valueE, y, x, sourceConfig);
+                else if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(142)))
+                    device = LineList.RebuildPlugin(valueA, valueB, valueC, valueD, ref valueE, y, x, sourceConfig);
+                // Set after the projection call, so any height it produced is replaced by the
+                // parsed or default one.
+                device.nameEnabled = height;
+
+                StreamToken rasterLineCount = device;
+                // Only the 137 branch moves the point from sourceConfig into h. With 142 the
+                // projected coordinates go into the intermediate unchanged.
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                {
+                    // The value of ya.xv picks which LineList transform runs.
+                    if (sourceConfig.ya.xv == AssistantFactory.NavigateDockingPane(520))
+                        rasterLineCount = LineList.NavigateDockingPane(sourceConfig, h, device);
+                    else
+                        rasterLineCount = LineList.RebuildPlugin(sourceConfig, h, device);
+                }
+
+                // Only the coordinates carry over from the first stage; the intermediate height is
+                // taken again from heightText or a default.
+                valueA = rasterLineCount.uriID;
+                valueB = rasterLineCount.dataMap;
+
+                double intermediateHeight = AssistantFactory.zj(524);
+                if (LineList.NavigateDockingPane(heightText))
+                    intermediateHeight = AssemblyEditor.aat(heightText);
+
+                StreamToken intermediate = new StreamToken() { uriID = valueA, dataMap = valueB, nameEnabled = intermediateHeight };
+                // The queue is switched to the target resolver here, so the qd checks and the
+                // parameter reads below refer to the target.
+                queue = (ImageQueue)targetResolver.qf;
+                StreamToken target = intermediate;
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                {
+                    // The direction is reversed from the first stage: h is the source and
+                    // targetConfig is the target.
+                    if (targetConfig.ya.xv == AssistantFactory.NavigateDockingPane(532))
+                        target = LineList.NavigateDockingPane(h, targetConfig, intermediate);
+                    else target = LineList.RebuildPlugin(h, targetConfig, intermediate);
+                }
+
+                // valueE is reloaded from the target queue, so any change the earlier ref call
+                // made to it does not leak into this stage.
+                valueA = LineList.ProcessPackage(queue.uriID);
+                valueB = LineList.ProcessPackage(queue.dataMap);
+                valueC = queue.reasonToken;
+                valueD = queue.nameEnabled;
+                valueE = queue.valuesAvailable;
+
+                LineDesigner scope = new LineDesigner();
+                // The 137 overload takes valueE by value and the 142 overload takes it by ref;
+                // valueE is not read after either call.
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                    scope = LineList.NavigateDockingPane(valueA, valueB, valueC, valueD, valueE, target.uriID, target.dataMap, targetConfig);
+                else if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(142)))
+                    scope = LineList.NavigateDockingPane(valueA, valueB, valueC, valueD, ref valueE, target.uriID, target.dataMap, targetConfig);
+                scope.nameEnabled = target.nameEnabled;
+
+                return scope;
+            }
+            catch (Exception ex)
+            {
+                DialogResult dialogRes = ProcessQueue.NavigateDockingPane(DiskInvoker.NavigateDockingPane(ex));
+                return new LineDesigner();
+            }
+        }
+
+        /// <summary>
+        /// Single-resolver conversion. The input X and Y go through ProcessPackage directly and are
+        /// not projected from the resolver.
+        /// </summary>
+        internal static LineDesigner NavigateDockingPane(string xText, string yText, string heightText, IconResolver resolver, ConfigService sourceConfig, ConfigService targetConfig)
+        {
+            try
+            {
+                double x = AssemblyEditor.aat(xText);
+                x = LineList.ProcessPackage(x);
+
+                double y = AssemblyEditor.aat(yText);
+                y = LineList.ProcessPackage(y);
+
+                double height = AssistantFactory.zj(536);
+                if (LineList.NavigateDockingPane(heightText))
+                {
+                    height = AssemblyEditor.aat(heightText);
+                }
+
+                // device captures x and y before those variables are reused for the queue
+                // parameters.
+                StreamToken device = new StreamToken()
+                {
+                    uriID = x,
+                    dataMap = y,
+                    nameEnabled = height
+                };
+
+                ImageQueue queue = (ImageQueue)resolver.qf;
+                StreamToken target = device;
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                {
+                    // The transform moves the point from sourceConfig straight to targetConfig,
+                    // without h.
+                    if (targetConfig.ya.xv == AssistantFactory.NavigateDockingPane(544))
+                        target = LineList.NavigateDockingPane(sourceConfig, targetConfig, device);
+                    else target = LineList.RebuildPlugin(sourceConfig, targetConfig, device);
+                }
+
+                // Overwriting x and y is fine here because device already holds the input values.
+                x = LineList.ProcessPackage(queue.uriID);
+                y = LineList.ProcessPackage(queue.dataMap);
+                double valueC = queue.reasonToken;
+                double valueD = queue.nameEnabled;
+                double valueE = queue.valuesAvailable;
+
+                LineDesigner scope = new LineDesigner();
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                    scope = LineList.NavigateDockingPane(x, y, valueC, valueD, valueE, target.uriID, target.dataMap, targetConfig);
+                else if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(142)))
+                    scope = LineList.NavigateDockingPane(x, y, valueC, valueD, ref valueE, target.uriID, target.dataMap, targetConfig);
+                // The final height comes from the transform result.
+                scope.nameEnabled = target.nameEnabled;
+
+                return scope;
+            }
+            catch (Exception ex)
+            {
+                DialogResult dialogRes = ProcessQueue.NavigateDockingPane(DiskInvoker.NavigateDockingPane(ex));
+                return new LineDesigner();
+            }
+        }
+
+        /// <summary>
+        /// Same steps as the first stage of the two-stage conversion, but the transform targets
+        /// targetConfig directly and the result is returned before any projection back.
+        /// </summary>
+        internal static StreamToken yp(string xText, string yText, string heightText, IconResolver resolver, ConfigService sourceConfig, ConfigService targetConfig)
+        {
+            try
+            {
+                ImageQueue queue = (ImageQueue)resolver.qf;
+                double valueA = LineList.ProcessPackage(queue.uriID);
+                double valueB = LineList.ProcessPackage(queue.dataMap);
+                double valueC = queue.reasonToken;
+                double valueD = queue.nameEnabled;
+                double valueE = queue.valuesAvailable;
+
+                double x = AssemblyEditor.aat(xText);
+                double y = AssemblyEditor.aat(yText);
+                double height = AssistantFactory.zj(548);
+                if (LineList.NavigateDockingPane(heightText))
+                    height = AssemblyEditor.aat(heightText);
+
+                StreamToken device = new StreamToken();
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                    device = LineList.aak(valueA, valueB, valueC, valueD, ref valueE, y, x, sourceConfig);
+                else if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(142)))
+                    device = LineList.RebuildPlugin(valueA, valueB, valueC, valueD, ref valueE, y, x, sourceConfig);
+                // Set after the projection call, so the parsed or default height replaces whatever
+                // it produced.
+                device.nameEnabled = height;
+
+                StreamToken rasterLineCount = device;
+                if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
+                {
+                    if (sourceConfig.ya.xv == AssistantFactory.NavigateDockingPane(556))
+                        rasterLineCount = LineList.NavigateDockingPane(sourceConfig, targetConfig, device);
+                    else
+                        rasterLineCount = LineList.RebuildPlugin(sourceConfig, targetConfig, device);
+                }
+
+                // When qd is not 137, this is the projected point with no config transform
+                // applied.
+                return rasterLineCount;
+            }
+            catch (Exception ex)
+            {
+                DialogResult dialogRes = ProcessQueue.NavigateDockingPane(DiskInvoker.NavigateDockingPane(ex));
+                return new StreamToken();
+            }
+        }
+
+        /// <summary>
+        /// No resolver is involved. The transform always uses the LineList.NavigateDockingPane
+        /// overload whatever ya.xv holds.
+        /// </summary>
+        internal StreamToken NavigateDockingPane(string xText, string yText, string heightText, ConfigService sourceConfig, ConfigService targetConfig)
+        {
+            try
+            {
+                double x = AssemblyEditor.aat(xText);
+                x = LineList.ProcessPackage(x);
+                double y = AssemblyEditor.aat(yText);
+                y = LineList.ProcessPackage(y);
+
+                double height = AssistantFactory.zj(560);
+                if (LineList.NavigateDockingPane(heightText))
+                {
+                    height = AssemblyEditor.aat(heightText);
+                }
+
+                StreamToken device = new StreamToken()
+                {
+                    uriID = x,
+                    dataMap = y,
+                    nameEnabled = height
+                };
+
+                StreamToken rasterLineCount;
+                rasterLineCount = LineList.NavigateDockingPane(sourceConfig, targetConfig, device);
+
+                return rasterLineCount;
+            }
+            catch (Exception ex)
+            {
+                // On failure a message is shown and a default StreamToken is returned.
+                DialogResult dialogRes = ProcessQueue.NavigateDockingPane(DiskInvoker.NavigateDockingPane(ex));
+                return new StreamToken();
+            }
+        }
+
+        /// <summary>
+        /// Builds a label from fixed text, the resolver's dataMap, the config name and the
+        /// process's uriID.
+        /// </summary>
+        private string NavigateDockingPane(IconResolver resolver, ConfigService config, ProcessResolver process)
+        {
+            // config.uriID is used when dataMap compares equal to the empty string.
+            string name = config.dataMap;
+            if (CommandResolver.NavigateDockingPane(name, ""))
+                name = config.uriID;
+
+            // Six slots are filled here, but the array length comes from the lookup table. Adding
+            // a part means changing both the length and the indices.
+            string[] parts = new string[AssistantFactory.NavigateDockingPane(568)];
+            parts[AssistantFactory.NavigateDockingPane(572)] = IconStack.NavigateDockingPane(145);
+            parts[AssistantFactory.NavigateDockingPane(576)] = resolver.dataMap;
+            parts[AssistantFactory.NavigateDockingPane(580)] = IconStack.NavigateDockingPane(184);
+            parts[AssistantFactory.NavigateDockingPane(584)] = name;
+            parts[AssistantFactory.NavigateDockingPane(588)] = IconStack.NavigateDockingPane(203);
+            parts[AssistantFactory.NavigateDockingPane(592)] = process.uriID;
+            string result = GroupFactory.NavigateDockingPane(parts);
+
+            return result;
+        }
+    }
+}

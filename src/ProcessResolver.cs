@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+using System.Web;
+namespace Geocalc_For_Belretix {
+    /// <summary>
+    /// Holds one coordinate-system entry: a name, an ellipsoid and five numeric parameters. Every
+    /// argument is optional and defaults to empty text or zero.
+    /// </summary>
+    class ProcessResolver {
+        public ProcessResolver(string OB_NAME = "", string ELLIPSOID = "", double X = 0, double Y = 0, double Z = 0, double Lat = 0, double Lon = 0) {
+            this.OB_NAME = OB_NAME;
+            this.ELLIPSOID = ELLIPSOID;
+            this.X = X;
+            this.Y = Y;
+            this.Z = Z;
+            this.Lat = Lat;
+            this.Lon = Lon;
+        }
+
+        public string OB_NAME; public string ELLIPSOID;
+        public double X; public double Y; public double Z;
+        public double Lat; public double Lon;
+
+    }
+}
