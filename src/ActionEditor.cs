@@ -5,6 +5,7 @@ namespace Geocalc_For_Belretix
         public string uriID;
         public string dataMap;
         public int xv;
+        public int Kind => xv;
 
         public FormProvider(string _ChrFiles = "", string _NFS = "", int _ExstCHRS = 0)
         {

@@ -16,6 +16,10 @@ namespace Geocalc_For_Belretix
         /// </summary>
         internal TextBox points_path;
 
+        internal TextBox gx => points_path;
+
+        internal TextBox NameTextBox => points_path;
+
         private Button points_browse;
 
         private Button data_browse;

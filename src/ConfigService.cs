@@ -48,6 +48,32 @@ namespace Geocalc_For_Belretix
         
         public bool secondFlag;
         
+        public FormProvider ya => provider;
+        
+        public ProcessDictionary yb { get => processes; set => processes = value; }
+        
+        public double yc { get => firstValue; set => firstValue = value; }
+        
+        public double yd { get => secondValue; set => secondValue = value; }
+        
+        public double ye { get => thirdValue; set => thirdValue = value; }
+        
+        public FormProvider Projection => provider;
+        
+        public ProcessDictionary Ellipsoid => processes;
+        
+        public double ProjectionParam1 => firstValue;
+        
+        public double ProjectionParam2 => secondValue;
+        
+        public double ProjectionParam3 => thirdValue;
+        
+        public double AdditionalParam1 => fourthValue;
+        
+        public bool IsFirstVariant => secondFlag;
+        
+        public bool IsEditable => firstFlag;
+        
 		/// <summary>
 		/// firstFlag is the only required parameter. Here addressMap sits between thirdValue and
 		/// fourthValue, unlike the field order. Read passes every argument by position, so
@@ -97,6 +123,8 @@ namespace Geocalc_For_Belretix
 		/// uriID comes from the provider. This struct's own uriID, dataMap, nameEnabled and
 		/// reasonToken strings are not carried over.
 		/// </summary>
+		public DomainHelper NavigateDockingPane() => ToDomainHelper();
+		
 		public DomainHelper ToDomainHelper()
 		{
             DomainHelper temp;
@@ -169,6 +197,16 @@ namespace Geocalc_For_Belretix
         /// Reads the entry at the given position in the same child sequence that GetIds walks. No
         /// range check is made here.
         /// </summary>
+        public static object[] NavigateDockingPane() => GetIds();
+        
+        public static ConfigService NavigateDockingPane(int index) => Read(index);
+        
+        public static void NavigateDockingPane(string id, string processCode, string firstValue, string secondValue, string thirdValue, string providerName, string fourthValue, string valuesAvailable, string variable, string addressMap, string messageList, bool secondFlag, string reasonToken) => Add(id, processCode, firstValue, secondValue, thirdValue, providerName, fourthValue, valuesAvailable, variable, addressMap, messageList, secondFlag, reasonToken);
+        
+        public static void NavigateDockingPane(SelectionScope scope) => Update(scope);
+        
+        public static XmlNode abc(int index) => GetNode(index);
+        
         public static ConfigService Read(int index)
         {
             XmlNode document = RegistryLayout.NavigateDockingPane(EditorToken.uriID);

@@ -46,6 +46,12 @@ namespace Geocalc_For_Belretix
         /// </summary>
         internal int Quadrat = AssistantFactory.NavigateDockingPane(13948);
 
+        internal string md => SystemCoord;
+
+        internal bool me => IsCoord;
+
+        internal int mf => Quadrat;
+
         /// <summary>
         /// создание контекстного окна
         /// </summary>

@@ -19,6 +19,15 @@ namespace Geocalc_For_Belretix
         /// </summary>
         internal const int divideIdentifier = 6;
 
+        internal static List<RegistryInfo> NavigateDockingPane(int iter, string terrRef) => GetFileInfo(iter, terrRef);
+        internal static List<RegistryInfo> NavigateDockingPane(int iter, string terrRef, bool related) => GetCurData(iter, terrRef, related);
+        internal static List<string> NavigateDockingPane(string json) => ParseFileInfo(json);
+        internal static List<BitmapFactory> NavigateDockingPane(Dictionary<string, object> d) => parseCurData(d);
+        internal static int NavigateDockingPane(List<string> l) => GetCondastralKey(l);
+        internal static DockingPaneSettings NavigateDockingPane(object d) => ForwardAction(d);
+        internal static string NavigateDockingPane(DockingPaneSettings d) => SaveOptions(d);
+        internal static void NavigateDockingPane(System.Xml.XmlNode innerXmlNode, string a, object cd) => saveFromSoil(innerXmlNode, a, cd);
+
 
         /// <summary>
         /// Posts terrRef unchanged as a form-urlencoded body and returns the whole reply as text.

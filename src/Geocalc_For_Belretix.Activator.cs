@@ -57,6 +57,18 @@ namespace Geocalc_For_Belretix
 
 		internal ComboBox ellipsoidComboBox;
 
+		internal ComboBox lq => ellipsoidComboBox;
+
+		internal TextBox lh => nameTextBox;
+
+		internal TextBox lk => semiMajorAxisTextBox;
+
+		internal TextBox ln => inverseFlatteningTextBox;
+
+		internal RichTextBox lj => descriptionTextBox;
+
+		internal TextBox li => codeTextBox;
+
 		/// <summary>
 		/// Items must be filled before SelectedIndex is set, or the index is out of range. Setting
 		/// it raises SelectedIndexChanged, which fills every field.

@@ -12,6 +12,10 @@ namespace Geocalc_For_Belretix
 
         internal object tag;
 
+        internal int qe { get => index; set => index = value; }
+
+        internal object qf { get => tag; set => tag = value; }
+
         /// <summary>
         /// Set only by the constructor.
         /// </summary>

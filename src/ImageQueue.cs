@@ -14,6 +14,8 @@ namespace Geocalc_For_Belretix
 
         internal string label;
 
+        internal string qd { get => label; set => label = value; }
+
         /// <summary>
         /// Omitted values default to 0, so a struct built from a label alone holds all zeros.
         /// </summary>

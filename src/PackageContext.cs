@@ -51,6 +51,18 @@ namespace Geocalc_For_Belretix
 		
 		internal string filePath = "";
 		
+		internal string kf { get => filePath; set => filePath = value; }
+		
+		internal TextBox jx => textBox1Ein;
+		
+		internal TextBox jy => textBox1Zwei;
+		
+		internal TextBox jz => textBox1Drei;
+		
+		internal TextBox ka => textBox2Ein;
+		
+		internal TextBox kb => textBox2Zwei;
+		
 		private List<string> sectionLines = new List<string>();
 		public PackageContext()
 		{
@@ -424,7 +436,7 @@ namespace Geocalc_For_Belretix
 			foreach (string line in sectionLines) {
 				int first = line.IndexOf(separator);
 				int last = line.LastIndexOf(separator);
-				string name = line.Substring(first + 13, last - 12);
+				string name = line.Substring(first + 13, last - first - 13);
 				perhCorListBox.Items.Add(name);
 			}
 		}

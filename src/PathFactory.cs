@@ -11,6 +11,10 @@ namespace Geocalc_For_Belretix
     /// </summary>
     static class PathFactory
     {
+        public static List<XmlNode> NavigateDockingPane() => AutoHideToggle();
+
+        public static ProcessResolver NavigateDockingPane(XmlNode Контакт) => EditCaption(Контакт);
+
         /// <summary>
         /// Collects one node per page under the pages container into a new list. With no pages, the
         /// list comes back empty.

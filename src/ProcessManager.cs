@@ -53,7 +53,7 @@ namespace  Geocalc_For_Belretix
           var tbl = PartitionDictionary.NavigateDockingPane(AssistantFactory.NavigateDockingPane(26188));
           // coordinateSystem is built only here, so later edits in the opening window have no
           // effect while this dialog stays open.
-          coordinateSystem = new ConfigService(AssistantFactory.NavigateDockingPane(26192) != 0, "", "", "", "", "", source.qv.Text, projectionParameter1, projectionParameter2, projectionParameter3, AssistantFactory.zj(26196), transformParameter1, transformParameter2, transformParameter3, transformParameter4, AssistantFactory.NavigateDockingPane(26204) != 0);
+          coordinateSystem = new ConfigService(AssistantFactory.NavigateDockingPane(26192) != 0, "", "", "", "", "", source.qv.SelectedIndex, projectionParameter1, projectionParameter2, projectionParameter3, AssistantFactory.zj(26196), transformParameter1, transformParameter2, transformParameter3, transformParameter4, AssistantFactory.NavigateDockingPane(26204) != 0);
           // The two checks are separate ifs rather than else-if. If xv matches neither value,
           // config keeps the fields of the StreamToken created above, and those fields are what
           // gets displayed.

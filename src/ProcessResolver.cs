@@ -22,5 +22,9 @@ namespace Geocalc_For_Belretix {
         public double X; public double Y; public double Z;
         public double Lat; public double Lon;
 
+        public string uriID => OB_NAME; public string dataMap => ELLIPSOID;
+        public double qh => X; public double qi => Y; public double nameEnabled { get => Z; set => Z = value; }
+        public double reasonToken => Lat; public double valuesAvailable => Lon;
+
     }
 }

@@ -18,6 +18,22 @@ namespace Geocalc_For_Belretix
         string lastAdditionalParam3 = @"";
         string lastExtraValue1 = @"";
         string lastExtraValue2 = @"";
+
+        internal ComboBox rj => cbCoordinateSystem;
+        internal TextBox re => tbName;
+        internal ComboBox qu => cbProjection;
+        internal ComboBox qv => cbEllipsoid;
+        internal TextBox qw => tbProjectionParam1;
+        internal TextBox qy => tbProjectionParam2;
+        internal TextBox qx => tbProjectionParam3;
+        internal TextBox rb => tbAdditionalParam1;
+        internal TextBox ra => tbAdditionalParam2;
+        internal TextBox qz => tbAdditionalParam3;
+        internal TextBox rc => tbExtraValue1;
+        internal TextBox rd => tbExtraValue2;
+        internal RichTextBox rl => rtbDescription;
+        internal TextBox rk => tbCode;
+        internal RadioButton rm => rbVariant1;
   
         internal SelectionScope()
         {

@@ -36,6 +36,8 @@ namespace Geocalc_For_Belretix
         ///Словарь содержащий названия столбцов и их индекс
         ///</summary>
         internal Dictionary<string, int> NumColUints = new Dictionary<string, int>();
+
+        internal Dictionary<string, int> xu => NumColUints;
         
         ///<summary>
         ///Конструктор класса. Создаёт окно вывода каталога координат.
