@@ -289,6 +289,8 @@ namespace Geocalc_For_Belretix
         /// Содержимое раздела
         /// </summary>
         public List<BitmapFactory> je;
+        public object[] dateFormat => jd;
+        public List<BitmapFactory> navigation => je;
         /// <summary>
         /// Толщина линии в таблице
         /// </summary>
