@@ -17,6 +17,11 @@ namespace Geocalc_For_Belretix
         internal static XmlDocument dataMap;
         internal static bool xz;
 
+        /// <summary>
+        /// The name the dialogs use for xz: set when they change the settings document.
+        /// </summary>
+        internal static bool Modified { get => xz; set => xz = value; }
+
         [DllImport("DinamicLibrary.dll", EntryPoint = "SaveDocument__")]
         private static extern void SaveDocument(string text);
 
@@ -45,7 +50,7 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// OutlineStack turns the returned pointer into a managed string.
         /// </summary>
-        private static string ReadDocumentText()
+        internal static string ReadDocumentText()
         {
             return OutlineStack.NavigateDockingPane(LoadDocument());
         }

@@ -941,7 +941,7 @@ namespace Geocalc_For_Belretix
 
                     // The kept nodes of one file go through ControlSite together, and each file's
                     // results are appended to sourceItems.
-                    DialogProvider.NavigateDockingPane(sourceItems, ControlSite.NavigateDockingPane(parcelNodes, (System.Collections.Generic.List<string>)null, AssistantFactory.NavigateDockingPane(9868) != 0));
+                    DialogProvider.NavigateDockingPane(sourceItems, ControlSite.ReadParcels(parcelNodes, (System.Collections.Generic.List<string>)null, AssistantFactory.NavigateDockingPane(9868) != 0));
                 }
             }
             finally

@@ -763,7 +763,7 @@ namespace Geocalc_For_Belretix
         /// parts are rejoined for the three handled counts. Any other count returns the input
         /// unchanged.
         /// </summary>
-        static string NormalizeNumber(string sv)
+        internal static string NormalizeNumber(string sv)
         {
             string[] sExt = sv.Split(IconStack.NavigateDockingPane(1783).ToCharArray(), (System.StringSplitOptions)AssistantFactory.NavigateDockingPane(23196));
 

@@ -3,6 +3,12 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
+using ContourInfo = Geocalc_For_Belretix.BitmapFactory;
+using GeoPoint = Geocalc_For_Belretix.LineDesigner;
+using KeyNameForm = Geocalc_For_Belretix.ConditionSet;
+using ParcelInfo = Geocalc_For_Belretix.RegistryInfo;
+using PointsForm = Geocalc_For_Belretix.ProjectFactory;
+using TransformKey = Geocalc_For_Belretix.ProcessResolver;
 
 namespace Geocalc_For_Belretix
 {
@@ -24,6 +30,16 @@ namespace Geocalc_For_Belretix
         private const string CoordinateSeparator = "  ";
 
         internal List<XmlNode> keyNodes;
+
+        // The names PathFactory.ChangePanel(ControlSite) reads the selected key and its fields by.
+        internal List<XmlNode> ng => keyNodes;
+        internal ComboBox mh => cb_Keys;
+        internal RichTextBox mo => rtb_Description;
+        internal TextBox mi => tb_DeltaX;
+        internal TextBox mj => tb_DeltaY;
+        internal TextBox mt => tb_Angle;
+        internal TextBox ne => tb_ScaleX;
+        internal TextBox nd => tb_ScaleY;
 
         internal ControlSite()
         {
@@ -52,7 +68,7 @@ namespace Geocalc_For_Belretix
                 }
                 // The combo items and keyNodes are filled from the same list, so the selected
                 // index addresses the matching node.
-                TransformKey key = KeyStore.ReadKey(keyNodes[cb_Keys.SelectedIndex]);
+                TransformKey key = PathFactory.EditCaption(keyNodes[cb_Keys.SelectedIndex]);
                 tb_DeltaX.Text = key.DeltaX.ToString();
                 tb_DeltaY.Text = key.DeltaY.ToString();
                 tb_Angle.Text = key.Angle.ToString();
@@ -74,17 +90,17 @@ namespace Geocalc_For_Belretix
             nameForm.ShowDialog(this);
             if (nameForm.DialogResult == DialogResult.OK)
             {
-                string keyName = nameForm.tb_KeyName.Text;
+                string keyName = nameForm.NameTextBox.Text;
                 // A name made only of spaces is ignored.
                 if (keyName.Replace(" ", "") != "")
                 {
-                    KeyStore.AddKey(keyName);
+                    PathFactory.ChangePanel(keyName);
                     cb_Keys.Items.Clear();
-                    keyNodes = KeyStore.LoadKeys();
+                    keyNodes = PathFactory.AutoHideToggle();
                     cb_Keys.Items.AddRange(GetKeyNames(keyNodes));
                     // Selecting the last entry shows the new key only if it is listed last.
                     cb_Keys.SelectedIndex = cb_Keys.Items.Count - 1;
-                    ProgramState.KeysChanged = true;
+                    EditorToken.Modified = true;
                 }
             }
         }
@@ -102,7 +118,7 @@ namespace Geocalc_For_Belretix
 
         private void ControlSite_Load(object sender, EventArgs e)
         {
-            keyNodes = KeyStore.LoadKeys();
+            keyNodes = PathFactory.AutoHideToggle();
             cb_Keys.Items.AddRange(GetKeyNames(keyNodes));
             if (cb_Keys.Items.Count > 0)
             {
@@ -112,14 +128,14 @@ namespace Geocalc_For_Belretix
 
         private void b_DeleteKey_Click(object sender, EventArgs e)
         {
-            ProgramState.KeysChanged = true;
+            EditorToken.Modified = true;
             if (cb_Keys.Items.Count > 0)
             {
                 // The node is removed from its parent in memory, and the list is then reloaded.
                 XmlNode keyNode = keyNodes[cb_Keys.SelectedIndex];
                 keyNode.ParentNode.RemoveChild(keyNode);
                 cb_Keys.Items.Clear();
-                keyNodes = KeyStore.LoadKeys();
+                keyNodes = PathFactory.AutoHideToggle();
                 cb_Keys.Items.AddRange(GetKeyNames(keyNodes));
                 if (cb_Keys.Items.Count > 0)
                 {
@@ -135,44 +151,44 @@ namespace Geocalc_For_Belretix
         {
             if (cb_Keys.SelectedIndex != -1)
             {
-                // SaveKey reads the fields from this form itself, so all five are checked first.
-                // The check stops at the first field that is not a number.
-                if (!InputCheck.IsNumber(tb_DeltaY.Text))
+                // ChangePanel(this) reads the fields from this form itself, so all five are
+                // checked first. The check stops at the first field that is not a number.
+                if (!LineList.NavigateDockingPane(tb_DeltaY.Text))
                 {
                     MessageBox.Show("Значение dY должно быть числом.");
                     return;
                 }
-                if (!InputCheck.IsNumber(tb_DeltaX.Text))
+                if (!LineList.NavigateDockingPane(tb_DeltaX.Text))
                 {
                     MessageBox.Show("Значение dX должно быть числом.");
                     return;
                 }
-                if (!InputCheck.IsNumber(tb_Angle.Text))
+                if (!LineList.NavigateDockingPane(tb_Angle.Text))
                 {
                     MessageBox.Show("Угол поворота должен быть числом.");
                     return;
                 }
-                if (!InputCheck.IsNumber(tb_ScaleY.Text))
+                if (!LineList.NavigateDockingPane(tb_ScaleY.Text))
                 {
                     MessageBox.Show("Масштаб по Y должен быть числом.");
                     return;
                 }
-                if (!InputCheck.IsNumber(tb_ScaleX.Text))
+                if (!LineList.NavigateDockingPane(tb_ScaleX.Text))
                 {
                     MessageBox.Show("Масштаб по X должен быть числом.");
                     return;
                 }
-                KeyStore.SaveKey(this);
-                ProgramState.KeysChanged = true;
+                PathFactory.ChangePanel(this);
+                EditorToken.Modified = true;
             }
         }
 
         private void b_CalcShift_Click(object sender, EventArgs e)
         {
-            if (InputCheck.IsNumber(tb_Direction.Text) && InputCheck.IsNumber(tb_Distance.Text))
+            if (LineList.NavigateDockingPane(tb_Direction.Text) && LineList.NavigateDockingPane(tb_Distance.Text))
             {
-                double direction = CalcHelper.ParseDouble(tb_Direction.Text);
-                double distance = CalcHelper.ParseDouble(tb_Distance.Text);
+                double direction = AssemblyEditor.aat(tb_Direction.Text);
+                double distance = AssemblyEditor.aat(tb_Distance.Text);
                 // The direction is in degrees, with X from cos and Y from sin. The shift is the
                 // negated vector, moving points back along the bearing. For example, direction 90
                 // and distance 10 give dY = -10 and dX close to zero.
@@ -213,20 +229,20 @@ namespace Geocalc_For_Belretix
             GeoPoint sourceVector = GetVector(source1, source2);
             GeoPoint targetVector = GetVector(target1, target2);
             // The result is treated as radians.
-            double angle = CalcHelper.GetAngle(sourceVector.X, sourceVector.Y, 0.0, 0.0, targetVector.X, targetVector.Y);
+            double angle = GetAngle(sourceVector.X, sourceVector.Y, 0.0, 0.0, targetVector.X, targetVector.Y);
 
             // The first pass rotates source point 1 with zero shift. The shift is then whatever
-            // moves that rotated point onto target point 1. Transform is fed and read with X and Y
-            // swapped relative to this form's points.
-            GeoPoint rotatedFirst = SwapXY(TransformHelper.Transform(SwapXY(source1), CreateKey(angle * 180.0 / Math.PI, 0.0, 0.0)));
+            // moves that rotated point onto target point 1. The transform is fed and read with X
+            // and Y swapped relative to this form's points.
+            GeoPoint rotatedFirst = SwapXY(PartitionOptions.NavigateDockingPane(SwapXY(source1), CreateKey(angle * 180.0 / Math.PI, 0.0, 0.0)));
             double deltaX = target1.X - rotatedFirst.X;
             double deltaY = target1.Y - rotatedFirst.Y;
             // The first pass converted the angle inline, so both keys receive degrees. The radians
             // value is not used after this line.
             angle = angle * 180.0 / Math.PI;
 
-            GeoPoint shiftedFirst = SwapXY(TransformHelper.Transform(SwapXY(source1), CreateKey(angle, deltaX, deltaY)));
-            GeoPoint shiftedSecond = SwapXY(TransformHelper.Transform(SwapXY(source2), CreateKey(angle, deltaX, deltaY)));
+            GeoPoint shiftedFirst = SwapXY(PartitionOptions.NavigateDockingPane(SwapXY(source1), CreateKey(angle, deltaX, deltaY)));
+            GeoPoint shiftedSecond = SwapXY(PartitionOptions.NavigateDockingPane(SwapXY(source2), CreateKey(angle, deltaX, deltaY)));
 
             // Snap the second point's computed coordinates to the target values when they agree to
             // three decimals, or when the computed text starts with the target text and the
@@ -267,8 +283,8 @@ namespace Geocalc_For_Belretix
         private static GeoPoint ReadPoint(MatchCollection matches)
         {
             GeoPoint point = new GeoPoint();
-            point.Y = CalcHelper.ParseDouble(matches[0].Value);
-            point.X = CalcHelper.ParseDouble(matches[1].Value);
+            point.Y = AssemblyEditor.aat(matches[0].Value);
+            point.X = AssemblyEditor.aat(matches[1].Value);
             return point;
         }
 
@@ -309,6 +325,17 @@ namespace Geocalc_For_Belretix
             double cosine = first.X * second.X + first.Y * second.Y;
             cosine = cosine / Math.Sqrt(first.X * first.X + first.Y * first.Y) / Math.Sqrt(second.X * second.X + second.Y * second.Y);
             return Math.Acos(cosine);
+        }
+
+        /// <summary>
+        /// Returns the signed angle in radians, from -π to π, that turns the ray from the vertex
+        /// (x0, y0) through (x1, y1) onto the ray through (x2, y2). Positive turns X towards Y,
+        /// the direction in which the point transform rotates the form's points.
+        /// </summary>
+        private static double GetAngle(double x1, double y1, double x0, double y0, double x2, double y2)
+        {
+            double ax = x1 - x0, ay = y1 - y0, bx = x2 - x0, by = y2 - y0;
+            return Math.Atan2(ax * by - ay * bx, ax * bx + ay * by);
         }
 
         private void b_LoadFromXml_Click(object sender, EventArgs e)
@@ -395,8 +422,8 @@ namespace Geocalc_For_Belretix
             GeoPoint sourceSecond = FindMaxY(sourceParcels);
             GeoPoint sourceMinX = FindMinX(sourceParcels);
             GeoPoint sourceMaxX = FindMaxX(sourceParcels);
-            double spanY = CalcHelper.GetDistance(sourceFirst, sourceSecond);
-            double spanX = CalcHelper.GetDistance(sourceMinX, sourceMaxX);
+            double spanY = AssemblyEditor.DeployRegistry(sourceFirst, sourceSecond);
+            double spanX = AssemblyEditor.DeployRegistry(sourceMinX, sourceMaxX);
             GeoPoint targetFirst = new GeoPoint();
             GeoPoint targetSecond = new GeoPoint();
             if (spanY < spanX)
@@ -500,10 +527,10 @@ namespace Geocalc_For_Belretix
                 }
 
                 ParcelInfo parcel = new ParcelInfo();
-                parcel.CadastralNumber = CalcHelper.GetCadastralNumber(spatialNode);
+                parcel.CadastralNumber = AssemblyEditor.NavigateDockingPane(spatialNode);
                 // Both file sets pass through the same normalization, so filter comparisons see
                 // the same form of the number.
-                parcel.CadastralNumber = TransformHelper.NormalizeNumber(parcel.CadastralNumber);
+                parcel.CadastralNumber = PartitionOptions.yr(parcel.CadastralNumber);
                 if (useFilter && !numbersFilter.Contains(parcel.CadastralNumber))
                 {
                     continue;
@@ -542,13 +569,13 @@ namespace Geocalc_For_Belretix
 
                         if (swapXY)
                         {
-                            point.X = CalcHelper.ParseDouble(yNode.InnerText);
-                            point.Y = CalcHelper.ParseDouble(xNode.InnerText);
+                            point.X = AssemblyEditor.aat(yNode.InnerText);
+                            point.Y = AssemblyEditor.aat(xNode.InnerText);
                         }
                         else
                         {
-                            point.X = CalcHelper.ParseDouble(xNode.InnerText);
-                            point.Y = CalcHelper.ParseDouble(yNode.InnerText);
+                            point.X = AssemblyEditor.aat(xNode.InnerText);
+                            point.Y = AssemblyEditor.aat(yNode.InnerText);
                         }
                         points.Add(point);
                     }
@@ -571,29 +598,29 @@ namespace Geocalc_For_Belretix
                 nameForm.ShowDialog(this);
                 if (nameForm.DialogResult == DialogResult.OK)
                 {
-                    string keyName = nameForm.tb_KeyName.Text;
+                    string keyName = nameForm.NameTextBox.Text;
                     if (keyName.Replace(" ", "") != "")
                     {
                         // The new key is selected, which loads its values into the fields. It is
                         // saved before the points are calculated below, so the calculated values
                         // remain only in the fields.
-                        KeyStore.AddKey(keyName);
-                        keyNodes = KeyStore.LoadKeys();
+                        PathFactory.ChangePanel(keyName);
+                        keyNodes = PathFactory.AutoHideToggle();
                         cb_Keys.Items.Clear();
                         cb_Keys.Items.AddRange(GetKeyNames(keyNodes));
                         if (cb_Keys.Items.Count > 0)
                         {
                             cb_Keys.SelectedIndex = cb_Keys.Items.Count - 1;
                         }
-                        KeyStore.SaveKey(this);
-                        ProgramState.KeysChanged = true;
+                        PathFactory.ChangePanel(this);
+                        EditorToken.Modified = true;
                     }
                 }
                 // The point fields are filled even if naming was cancelled or the name was blank.
-                tb_SourcePoint1.Text = pointsForm.Point1.Y.ToString() + CoordinateSeparator + pointsForm.Point1.X.ToString();
-                tb_SourcePoint2.Text = pointsForm.Point2.Y.ToString() + CoordinateSeparator + pointsForm.Point2.X.ToString();
-                tb_TargetPoint1.Text = pointsForm.Point3.Y.ToString() + CoordinateSeparator + pointsForm.Point3.X.ToString();
-                tb_TargetPoint2.Text = pointsForm.Point4.Y.ToString() + CoordinateSeparator + pointsForm.Point4.X.ToString();
+                tb_SourcePoint1.Text = pointsForm.gn.Y.ToString() + CoordinateSeparator + pointsForm.gn.X.ToString();
+                tb_SourcePoint2.Text = pointsForm.go.Y.ToString() + CoordinateSeparator + pointsForm.go.X.ToString();
+                tb_TargetPoint1.Text = pointsForm.gp.Y.ToString() + CoordinateSeparator + pointsForm.gp.X.ToString();
+                tb_TargetPoint2.Text = pointsForm.gq.Y.ToString() + CoordinateSeparator + pointsForm.gq.X.ToString();
                 b_CalcKey_Click(new object(), new EventArgs());
             }
         }

@@ -1,6 +1,7 @@
 namespace Geocalc_For_Belretix {
     internal sealed class Domain {
         protected internal static readonly Domain uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.ComboBox.ObjectCollection items, int index, object value) { items[index] = value; }
     }
 
     internal sealed class DomainAttribute {
@@ -9,6 +10,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class DomainDictionary {
         protected internal static readonly DomainDictionary uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.ToolTip toolTip, int value) { toolTip.ReshowDelay = value; }
     }
 
     /// <summary>
@@ -36,10 +38,12 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class DomainLoader {
         protected internal static readonly DomainLoader uriID;
+        internal static void NavigateDockingPane(System.ComponentModel.ISupportInitialize component) { component.BeginInit(); }
     }
 
     internal sealed class DomainOptions {
         internal static readonly DomainOptions uriID;
+        internal static System.Diagnostics.Process NavigateDockingPane(string fileName, string arguments) { return System.Diagnostics.Process.Start(fileName, arguments); }
     }
 
     internal sealed class DomainProvider {
@@ -48,6 +52,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class DomainService {
         internal static readonly DomainService uriID;
+        internal static System.Text.Encoding NavigateDockingPane() { return System.Text.Encoding.UTF8; }
     }
 
     internal sealed class DomainSet {

@@ -4,6 +4,7 @@ using Microsoft.Win32;
 namespace Geocalc_For_Belretix {
     internal sealed class DriveDictionary {
         protected internal static readonly DriveDictionary uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.CheckBox checkBox, bool value) { checkBox.Checked = value; }
     }
 
     /// <summary>
@@ -20,10 +21,12 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class DriveInfo {
         protected internal static readonly DriveInfo uriID;
+        internal static System.Windows.Forms.DataGridViewRowCollection NavigateDockingPane(System.Windows.Forms.DataGridView grid) { return grid.Rows; }
     }
 
     internal sealed class DriveLoader {
         protected internal static readonly DriveLoader uriID;
+        internal static void NavigateDockingPane(System.Collections.Generic.List<string> list, int index) { list.RemoveAt(index); }
     }
 
     internal sealed class DriveToken {
@@ -32,5 +35,6 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class DriveType {
         protected internal static readonly DriveType uriID;
+        internal static void NavigateDockingPane(System.Collections.Generic.List<string> list) { list.Sort(); }
     }
 }

@@ -14,14 +14,17 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class FileInvoker {
         internal static readonly FileInvoker uriID;
+        internal static string NavigateDockingPane(string path) { return System.IO.Path.GetFileName(path); }
     }
 
     internal sealed class FileLoader {
         internal static readonly FileLoader uriID;
+        internal static string NavigateDockingPane() { return System_Coord.Properties.Resources.gpxSample; }
     }
 
     internal sealed class FileProvider {
         protected internal static readonly FileProvider uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.Control control, System.Drawing.Color value) { control.BackColor = value; }
     }
 
     /// <summary>
@@ -30,9 +33,11 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class FileStream {
         protected internal static readonly FileStream uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridView grid, System.Windows.Forms.DataGridViewCellMouseEventHandler value) { grid.CellMouseClick += value; }
     }
 
     internal sealed class FileType {
         protected internal static readonly FileType uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewSortCompareEventArgs e, int value) { e.SortResult = value; }
     }
 }

@@ -9,18 +9,22 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class FormDesigner {
         protected internal static readonly FormDesigner uriID;
+        internal static int NavigateDockingPane(System.IO.Stream stream) { return stream.ReadByte(); }
     }
 
     internal sealed class FormDictionary {
         internal static readonly FormDictionary uriID;
+        internal static void NavigateDockingPane(string path, bool recursive) { System.IO.Directory.Delete(path, recursive); }
     }
 
     internal sealed class FormEditor {
         protected internal static readonly FormEditor uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.Control control, bool value) { control.TabStop = value; }
     }
 
     internal sealed class FormResolver {
         protected internal static readonly FormResolver uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.ToolTip toolTip, int value) { toolTip.AutoPopDelay = value; }
     }
 
     internal sealed class FormSerializer {
@@ -29,17 +33,21 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class FormSet {
         protected internal static readonly FormSet uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.UpDownBase upDown, bool value) { upDown.ReadOnly = value; }
     }
 
     internal sealed class FormSite {
         internal static readonly FormSite uriID;
+        internal static void NavigateDockingPane(bool defaultValue) { System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(defaultValue); }
     }
 
     internal sealed class FormStream {
         internal static readonly FormStream uriID;
+        internal static double NavigateDockingPane(double value) { return System.Math.Sin(value); }
     }
 
     internal sealed class FormType {
         protected internal static readonly FormType uriID;
+        internal static System.Xml.XmlNode NavigateDockingPane(System.Xml.XmlNode parent, System.Xml.XmlNode newChild, System.Xml.XmlNode refChild) { return parent.InsertBefore(newChild, refChild); }
     }
 }

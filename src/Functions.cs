@@ -5,10 +5,12 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class Function {
         protected internal static readonly Function uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewColumn column, bool value) { column.ReadOnly = value; }
     }
 
     internal sealed class FunctionCollection {
         protected internal static readonly FunctionCollection uriID;
+        internal static System.Collections.IEnumerator NavigateDockingPane(System.Collections.IEnumerable collection) { return collection.GetEnumerator(); }
     }
 
     internal sealed class FunctionEventArgs {
@@ -17,14 +19,17 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class FunctionList {
         protected internal static readonly FunctionList uriID;
+        internal static bool NavigateDockingPane(System.Collections.Generic.List<int> list, int item) { return list.Contains(item); }
     }
 
     internal sealed class FunctionOptions {
         internal static readonly FunctionOptions uriID;
+        internal static void NavigateDockingPane(object obj) { System.Threading.Monitor.Exit(obj); }
     }
 
     internal sealed class FunctionResolver {
         internal static readonly FunctionResolver uriID;
+        internal static string NavigateDockingPane(ref System.Collections.Generic.KeyValuePair<string, string> pair) { return pair.Key; }
     }
 
     internal sealed class FunctionScope {

@@ -26,5 +26,11 @@ namespace Geocalc_For_Belretix {
         public double qh => X; public double qi => Y; public double nameEnabled { get => Z; set => Z = value; }
         public double reasonToken => Lat; public double valuesAvailable => Lon;
 
+        // ControlSite's key names. Read with PartitionOptions' point transform on the form's
+        // swapped axes, X shifts the form's X, Z is the angle in degrees and Lat scales X.
+        public double DeltaX { get => X; set => X = value; } public double DeltaY { get => Y; set => Y = value; }
+        public double Angle { get => Z; set => Z = value; } public string Description => ELLIPSOID;
+        public double ScaleX { get => Lat; set => Lat = value; } public double ScaleY { get => Lon; set => Lon = value; }
+
     }
 }

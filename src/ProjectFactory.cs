@@ -980,7 +980,7 @@ namespace Geocalc_For_Belretix
                     return list;
                 }
                 var dictionary = serializer.Deserialize<Dictionary<string, List<object>>>(text2);
-                list = PartitionOptions.NavigateDockingPane(dictionary, kind);
+                list = PartitionOptions.ParseTiles(dictionary, kind);
             }
             catch (Exception)
             {
@@ -1295,33 +1295,33 @@ namespace Geocalc_For_Belretix
                             PaneHelper.NavigateDockingPane(disposable2);
                         }
                     }
-                    DialogProvider.NavigateDockingPane(objects, ControlSite.NavigateDockingPane(nodes, (List<string>)null, AssistantFactory.NavigateDockingPane(8780) != 0));
+                    DialogProvider.NavigateDockingPane(objects, ControlSite.ReadParcels(nodes, (List<string>)null, AssistantFactory.NavigateDockingPane(8780) != 0));
                 }
             }
             finally
             {
                 enumerator6.Dispose();
             }
-            gn = ControlSite.NavigateDockingPane(list);
-            go = ControlSite.ProcessPackage(list);
-            var lineDesigner2 = ControlSite.RebuildPlugin(list);
-            var lineDesigner3 = ControlSite.DeployRegistry(list);
+            gn = ControlSite.FindMinY(list);
+            go = ControlSite.FindMaxY(list);
+            var lineDesigner2 = ControlSite.FindMinX(list);
+            var lineDesigner3 = ControlSite.FindMaxX(list);
             var distance = AssemblyEditor.DeployRegistry(gn, go);
             var distance2 = AssemblyEditor.DeployRegistry(lineDesigner2, lineDesigner3);
-            // Two opposite-corner pairs are measured and the pair with the larger distance is
-            // kept. gp and gq are then taken from objects with the same pair of selectors as gn
-            // and go. That keeps both extents measured along the same diagonal.
+            // The extreme points along Y and along X are measured and the farther pair is kept.
+            // gp and gq are then taken from objects along the same axis as gn and go, so both
+            // pairs are measured the same way.
             if (distance < distance2)
             {
                 gn = lineDesigner2;
                 go = lineDesigner3;
-                gp = ControlSite.RebuildPlugin(objects);
-                gq = ControlSite.DeployRegistry(objects);
+                gp = ControlSite.FindMinX(objects);
+                gq = ControlSite.FindMaxX(objects);
             }
             else
             {
-                gp = ControlSite.NavigateDockingPane(objects);
-                gq = ControlSite.ProcessPackage(objects);
+                gp = ControlSite.FindMinY(objects);
+                gq = ControlSite.FindMaxY(objects);
             }
             if (sourceSystem != null && sourceSystem.qf != null)
             {

@@ -29,6 +29,14 @@ namespace Geocalc_For_Belretix
         /// </summary>
         public string iy;
 
+        /// <summary>
+        /// ControlSite's names for the point: X is uriID, Y is dataMap and Name is iy, as the
+        /// parcel readers fill them.
+        /// </summary>
+        public double X { get => uriID; set => uriID = value; }
+        public double Y { get => dataMap; set => dataMap = value; }
+        public string Name { get => iy; set => iy = value; }
+
         public bool iz;
 
         /// <summary>
@@ -289,6 +297,11 @@ namespace Geocalc_For_Belretix
         /// Содержимое раздела
         /// </summary>
         public List<BitmapFactory> je;
+        /// <summary>
+        /// ControlSite's names for a parcel: the cadastral number in uriID and the contours in je.
+        /// </summary>
+        public string CadastralNumber { get => uriID; set => uriID = value; }
+        public List<BitmapFactory> Contours { get => je; set => je = value; }
         public object[] dateFormat => jd;
         public List<BitmapFactory> navigation => je;
         /// <summary>
@@ -365,6 +378,7 @@ namespace Geocalc_For_Belretix
     class BitmapFactory
     {
         public List<LineDesigner> uriID = new List<LineDesigner>();
+        public List<LineDesigner> Points { get => uriID; set => uriID = value; }
     }
     struct DockingPaneSettings
     {
