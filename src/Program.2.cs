@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Geocalc_For_Belretix
 {
-	internal static class PathList
+	internal static partial class PathList
 	{
 		/// <summary>
 		/// Kept in a static field so the mutex stays referenced for the whole run.

@@ -304,6 +304,12 @@ namespace Geocalc_For_Belretix
         public List<BitmapFactory> Contours { get => je; set => je = value; }
         public object[] dateFormat => jd;
         public List<BitmapFactory> navigation => je;
+        public object[] domain => jd;
+        public List<BitmapFactory> list_rs => je;
+        /// <summary>
+        /// Set by PartitionOptions.go from the record's offline flag; no other name holds it.
+        /// </summary>
+        public bool IsOffline;
         /// <summary>
         /// Толщина линии в таблице
         /// </summary>
@@ -383,6 +389,11 @@ namespace Geocalc_For_Belretix
     struct DockingPaneSettings
     {
         public double uriID,dataMap,nameEnabled,reasonToken,valuesAvailable,variable;
+        /// <summary>
+        /// The settings as request text: the same text ProjectFactory puts into its detail
+        /// request through DialogScope.
+        /// </summary>
+        public string ap_Url => DialogScope.NavigateDockingPane(this);
         /// <summary>
         /// Every parameter is optional and defaults to 0, so the fields that are not passed are
         /// zero.
