@@ -1,0 +1,369 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace Geocalc_For_Belretix
+{
+    /// <summary>
+    /// The handlers TogglePartition wires under a signature no other partial declares, and the
+    /// helpers and constants the other partials call by names nothing declares.
+    /// </summary>
+    internal partial class PartitionOptions : Form
+    {
+        // The separator of a cadastral number and the patterns that find numbers in free text.
+        // IRL finds full numbers (four parts), set1 numbers of a quarter (three parts), DMInfo any
+        // number; WebFormState finds a run of five or more parts, which no valid number has.
+        private const string url2 = ":";
+        private const string IRL = @"(?<![\d:])\d+:\d+:\d+:\d+(?![\d:])";
+        private const string set1 = @"(?<![\d:])\d+:\d+:\d+(?![\d:])";
+        private const string DMInfo = @"(?<![\d:])\d+(?::\d+)+(?![\d:])";
+        private const string WebFormState = @"(?<![\d:])\d+(?::\d+){4,}(?![\d:])";
+
+        private static class servermanager
+        {
+            internal const string cbeContainer = url2;
+        }
+
+        /// <summary>
+        /// The key of the reply list ParseTiles reads: the key DialogScope reads from replies of
+        /// the same shape.
+        /// </summary>
+        private static string ws
+        {
+            get { return IconStack.NavigateDockingPane(2783); }
+        }
+
+        /// <summary>
+        /// Cache of the folder filter delegate, filled on first use by ProcessPackage().
+        /// </summary>
+        private static Func<string, bool> fc;
+
+        /// <summary>
+        /// A folder's files are added to the list only in the four formats the converter reads.
+        /// </summary>
+        private static bool yz(string d)
+        {
+            string type = BuilderEventArgs.NavigateDockingPane(ActivatorType.NavigateDockingPane(AspectHelper.NavigateDockingPane(d)));
+            return CommandResolver.NavigateDockingPane(type, IconStack.NavigateDockingPane(232))
+                || CommandResolver.NavigateDockingPane(type, IconStack.NavigateDockingPane(241))
+                || CommandResolver.NavigateDockingPane(type, IconStack.NavigateDockingPane(250))
+                || CommandResolver.NavigateDockingPane(type, IconStack.NavigateDockingPane(259));
+        }
+
+        /// <summary>
+        /// The delete items of the result lists remove a folder with its content and a file by
+        /// itself.
+        /// </summary>
+        private static bool yv(string d)
+        {
+            return System.IO.Directory.Exists(d);
+        }
+
+        /// <summary>
+        /// File name taken from the first number in the text, its separators replaced the way
+        /// the per-object documents name their files. No number gives an empty name.
+        /// </summary>
+        private string yy(string d)
+        {
+            List<string> numbers = NavigateDockingPane(d);
+            if (numbers.Count == 0)
+            {
+                return "";
+            }
+            return numbers[0].Replace(IconStack.NavigateDockingPane(1783), IconStack.NavigateDockingPane(3912));
+        }
+
+        private static double za(RegistryInfo d)
+        {
+            return GetRegistryValue(d);
+        }
+
+        /// <summary>
+        /// Requests text from the cadastral service. The address is the one ProjectFactory's
+        /// matching batch request reads from the hidden tables.
+        /// </summary>
+        private string pac(string d)
+        {
+            return GetKadastrJSON(AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(8528), "") + d);
+        }
+
+        private static DockingPaneSettings registration_address(object d)
+        {
+            return DialogScope.NavigateDockingPane(d);
+        }
+
+        private List<RegistryInfo> NavigateDockingPane(List<string> d, int g, int l)
+        {
+            return go(d, g, l);
+        }
+
+        internal static List<BitmapFactory> NavigateDockingPane(Dictionary<string, List<object>> d, string g)
+        {
+            return ParseTiles(d, g);
+        }
+
+        /// <summary>
+        /// One document per object: land plots by RebuildPlugin, other objects by
+        /// NavigateDockingPane, each picked by the pattern of its number.
+        /// </summary>
+        private void DeployRegistry(List<RegistryInfo> records, string path)
+        {
+            foreach (RegistryInfo record in records)
+            {
+                if (ys(record.uriID))
+                {
+                    RebuildPlugin(record, path);
+                }
+                else if (yt(record.uriID))
+                {
+                    NavigateDockingPane(record, path);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the contours into the contours element the way the parcel writer in
+        /// PartitionOptions.2 does. counter runs on across every contour of the document.
+        /// </summary>
+        private static void NavigateDockingPane(XmlNode contoursNode, List<BitmapFactory> contours, ref int counter)
+        {
+            XmlNode contourTemplate = StreamDesigner.NavigateDockingPane(contoursNode, IconStack.NavigateDockingPane(1126));
+            foreach (BitmapFactory contour in contours)
+            {
+                XmlNode contourNode = StoreContext.NavigateDockingPane(contourTemplate);
+                XmlNode ordinatesNode = StreamDesigner.NavigateDockingPane(contourNode, IconStack.NavigateDockingPane(1172));
+                XmlNode ordinateTemplate = StreamDesigner.NavigateDockingPane(ordinatesNode, IconStack.NavigateDockingPane(659));
+                foreach (LineDesigner point in contour.uriID)
+                {
+                    LineDesigner contourPoint = point;
+                    XmlNode ordinateNode = StoreContext.NavigateDockingPane(ordinateTemplate);
+                    XmlNode coordinateNode = StreamDesigner.NavigateDockingPane(ordinateNode, IconStack.NavigateDockingPane(713));
+                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(496)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.uriID, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(499)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.dataMap, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(contourPoint.iy, IconStack.NavigateDockingPane(100), ""), ""))
+                    {
+                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1209)), StubResolver.NavigateDockingPane(contourPoint.iy));
+                        ActivityLoader.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1234)));
+                    }
+                    else
+                    {
+                        counter += AssistantFactory.NavigateDockingPane(1048);
+                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1209)), MemoryType.NavigateDockingPane(ref counter));
+                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1234)), IconStack.NavigateDockingPane(1255));
+                    }
+                    ProjectLoader.NavigateDockingPane(ordinatesNode, ordinateNode);
+                }
+                TextFileStream.NavigateDockingPane(ordinatesNode, ordinateTemplate);
+                ProjectLoader.NavigateDockingPane(contoursNode, contourNode);
+            }
+            TextFileStream.NavigateDockingPane(contoursNode, contourTemplate);
+        }
+
+        // The form's Load: the list buttons start in step with the list.
+        private void NavigateDockingPane(object sender, EventArgs e)
+        {
+            RebuildPlugin();
+        }
+
+        // The form's FormClosing: the dialogs only mark the settings document as changed, it is
+        // written out here.
+        private void NavigateDockingPane(object sender, FormClosingEventArgs e)
+        {
+            if (EditorToken.xz)
+            {
+                EditorToken.NavigateDockingPane();
+            }
+        }
+
+        // itemsListBox MouseMove: the tooltip of the item under the pointer.
+        private void NavigateDockingPane(object sender, MouseEventArgs e)
+        {
+            NavigateDockingPane(e);
+        }
+
+        // firstButton: choose the source system.
+        private void RebuildPlugin(object sender, EventArgs e)
+        {
+            ExtractCommand();
+        }
+
+        // secondButton: choose the target system.
+        private void ProcessPackage(object sender, EventArgs e)
+        {
+            DeployRegistry();
+        }
+
+        // listButton1: remove the selected files from the list.
+        private void RebuildControl(object sender, EventArgs e)
+        {
+            List<string> selected = new List<string>();
+            foreach (string item in ds.SelectedItems)
+            {
+                selected.Add(item);
+            }
+            foreach (string item in selected)
+            {
+                ds.Items.Remove(item);
+            }
+            RebuildPlugin();
+        }
+
+        // listButton2: empty the list.
+        private void TogglePartition(object sender, EventArgs e)
+        {
+            ds.Items.Clear();
+            RebuildPlugin();
+        }
+
+        // listButton3: add files chosen in the open dialog; a file already listed is skipped.
+        private void ExtractCommand(object sender, EventArgs e)
+        {
+            if (bq.ShowDialog(this) == DialogResult.OK)
+            {
+                foreach (string file in bq.FileNames)
+                {
+                    if (!ds.Items.Contains(file))
+                    {
+                        ds.Items.Add(file);
+                    }
+                }
+            }
+            RebuildPlugin();
+        }
+
+        // listButton4: add the files of a folder.
+        private void DeployRegistry(object sender, EventArgs e)
+        {
+            ProcessPackage();
+        }
+
+        // itemsListBox: the selection decides the remove button.
+        private void UpdateDirectory(object sender, EventArgs e)
+        {
+            RebuildPlugin();
+        }
+
+        // tabControl: button states for the shown tab.
+        private void ConnectAspect(object sender, EventArgs e)
+        {
+            RebuildPlugin();
+        }
+
+        // The three tab buttons close the window, as ClearForm does.
+        private void BatchBuildDisk(object sender, EventArgs e)
+        {
+            ClearForm(sender, e);
+        }
+
+        private void FreeStub(object sender, EventArgs e)
+        {
+            ClearForm(sender, e);
+        }
+
+        private void FreeStore(object sender, EventArgs e)
+        {
+            ClearForm(sender, e);
+        }
+
+        // optionsComboBox: the options that the chosen output format writes.
+        private void SearchIcon(object sender, EventArgs e)
+        {
+            string format = bu.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+            ShowFormatOptions(format, cq, cv, eo);
+        }
+
+        // secondOptionsComboBox: the same for the lookup tab.
+        private void PublishAssembly(object sender, EventArgs e)
+        {
+            string format = dh.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+            ShowFormatOptions(format, db, dy, ep);
+        }
+
+        /// <summary>
+        /// The first two options serve both document writers of PartitionOptions.3, the second
+        /// two only the first of them; the format button serves the text listing.
+        /// </summary>
+        private static void ShowFormatOptions(string format, Panel firstPanel, Panel secondPanel, Button formatButton)
+        {
+            bool firstDocument = format == IconStack.NavigateDockingPane(232);
+            firstPanel.Visible = firstDocument || format == IconStack.NavigateDockingPane(250);
+            secondPanel.Visible = firstDocument;
+            formatButton.Visible = format == IconStack.NavigateDockingPane(259);
+        }
+
+        // settingsRichTextBox: the lookup tab's start button needs text; a name taken from the
+        // text follows it.
+        private void SortSolution(object sender, EventArgs e)
+        {
+            dq.Enabled = eg.Text.Trim() != "";
+            if (eh.Checked)
+            {
+                ef.Text = yy(eg.Text);
+            }
+        }
+
+        // settingsButton: the folder the lookup writes into.
+        private void EditContext(object sender, EventArgs e)
+        {
+            if (ed.ShowDialog(this) == DialogResult.OK)
+            {
+                ea.Text = ed.SelectedPath + IconStack.NavigateDockingPane(7772);
+            }
+        }
+
+        // settingsCheckBox5: like settingsCheckBox7's check handler, nothing else follows it.
+        private void FreeBuilder(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Starts or stops the lookup worker cy, as ClearVector does for bw. The worker reads q,
+        /// af and y, so they are taken from the controls here.
+        /// </summary>
+        private void CheckNode(object sender, EventArgs e)
+        {
+            if (!AssemblyEditor.ProcessPackage())
+            {
+                AssemblyEditor.aaq();
+                if (!AssemblyEditor.ProcessPackage())
+                {
+                    return;
+                }
+            }
+            AssemblyEditor.aam();
+            if (dq.Text == IconStack.NavigateDockingPane(4913))
+            {
+                i[AssistantFactory.NavigateDockingPane(3960)] = dc.Checked;
+                i[AssistantFactory.NavigateDockingPane(3964)] = dd.Checked;
+                i[AssistantFactory.NavigateDockingPane(3968)] = de.Checked;
+                i[AssistantFactory.NavigateDockingPane(3972)] = df.Checked;
+                i[AssistantFactory.NavigateDockingPane(3976)] = em.Checked;
+                q = eg.Text;
+                af = ea.Text + ef.Text;
+                y = dh.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+                foreach (Control ctrl in cz.Controls)
+                {
+                    if (ctrl != dq && ctrl != dm)
+                    {
+                        ctrl.Enabled = false;
+                    }
+                }
+                ck.Enabled = false;
+                cl.Enabled = false;
+                cm.Enabled = false;
+                dn.Enabled = false;
+                bo.Enabled = false;
+                bn.Enabled = false;
+                dq.Text = IconStack.NavigateDockingPane(5025);
+                dp.Visible = true;
+                cy.RunWorkerAsync();
+            }
+            else
+            {
+                cy.CancelAsync();
+            }
+        }
+    }
+}
