@@ -11,10 +11,12 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class AspectHelper {
         internal static readonly AspectHelper uriID;
+        internal static System.IO.FileInfo NavigateDockingPane(string fileName) { return new System.IO.FileInfo(fileName); }
     }
 
     internal sealed class AspectOptions {
         protected internal static readonly AspectOptions uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewColumn column, System.Windows.Forms.DataGridViewColumnSortMode value) { column.SortMode = value; }
     }
 
     internal sealed class AspectSet {
@@ -23,10 +25,12 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class AspectSettings {
         protected internal static readonly AspectSettings uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.Control control, System.Windows.Forms.MouseEventHandler handler) { control.MouseDown += handler; }
     }
 
     internal sealed class AspectStack {
         protected internal static readonly AspectStack uriID;
+        internal static System.Xml.XmlNode NavigateDockingPane(System.Xml.XmlNode node) { return node.FirstChild; }
     }
 
     internal sealed class AspectTable {

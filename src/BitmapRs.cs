@@ -6,10 +6,12 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class BitmapCollection {
         protected internal static readonly BitmapCollection uriID;
+        internal static string[] NavigateDockingPane(System.Text.RegularExpressions.Regex regex, string input) { return regex.Split(input); }
     }
 
     internal sealed class BitmapDesigner {
         internal static readonly BitmapDesigner uriID;
+        internal static int NavigateDockingPane(object value) { return System.Convert.ToInt32(value); }
     }
 
     internal sealed class BitmapHelper {
@@ -18,6 +20,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class BitmapLoader {
         protected internal static readonly BitmapLoader uriID;
+        internal static int NavigateDockingPane(System.Windows.Forms.DataGridViewCellEventArgs e) { return e.ColumnIndex; }
     }
 
     internal sealed class BitmapType {

@@ -10,10 +10,12 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class BuilderAttribute {
         internal static readonly BuilderAttribute uriID;
+        internal static string NavigateDockingPane(ref System.DateTime date, string format) { return date.ToString(format); }
     }
 
     internal sealed class BuilderConverter {
         protected internal static readonly BuilderConverter uriID;
+        internal static System.Windows.Forms.ComboBox.ObjectCollection NavigateDockingPane(System.Windows.Forms.ComboBox comboBox) { return comboBox.Items; }
     }
 
     internal sealed class BuilderDictionary {
@@ -22,6 +24,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class BuilderEventArgs {
         protected internal static readonly BuilderEventArgs uriID;
+        internal static string NavigateDockingPane(string value) { return value.ToLower(); }
     }
 
     internal sealed class BuilderFactory {
@@ -30,25 +33,31 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class BuilderLayout {
         internal static readonly BuilderLayout uriID;
+        internal static string NavigateDockingPane(string str0, string str1, string str2) { return string.Concat(str0, str1, str2); }
     }
 
     internal sealed class BuilderProvider {
         protected internal static readonly BuilderProvider uriID;
+        internal static System.Xml.XmlAttribute NavigateDockingPane(System.Xml.XmlDocument document, string name) { return document.CreateAttribute(name); }
     }
 
     internal sealed class BuilderQueue {
         protected internal static readonly BuilderQueue uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.Control control) { control.Refresh(); }
     }
 
     internal sealed class BuilderResolver {
         internal static readonly BuilderResolver uriID;
+        internal static System.ComponentModel.ComponentResourceManager NavigateDockingPane(System.Type type) { return new System.ComponentModel.ComponentResourceManager(type); }
     }
 
     internal sealed class BuilderSerializer {
         protected internal static readonly BuilderSerializer uriID;
+        internal static void NavigateDockingPane(System.Windows.Forms.FileDialog dialog, bool value) { dialog.SupportMultiDottedExtensions = value; }
     }
 
     internal sealed class BuilderService {
         internal static readonly BuilderService uriID;
+        internal static System.ComponentModel.BackgroundWorker NavigateDockingPane() { return new System.ComponentModel.BackgroundWorker(); }
     }
 }

@@ -34,6 +34,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class FunctionScope {
         internal static readonly FunctionScope uriID;
+        internal static string NavigateDockingPane(object[] values) { return string.Concat(values); }
     }
 
 }

@@ -94,4 +94,12 @@ namespace Geocalc_For_Belretix {
         internal static readonly LineType uriID;
         internal static System.Windows.Forms.GroupBox NavigateDockingPane() { return new System.Windows.Forms.GroupBox(); }
     }
+
+    /// <summary>
+    /// List&lt;object&gt;.Count get.
+    /// </summary>
+    internal sealed class LineInfo {
+        internal static readonly LineInfo uriID;
+        internal static int NavigateDockingPane(System.Collections.Generic.List<object> list) { return list.Count; }
+    }
 }

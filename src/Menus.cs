@@ -147,4 +147,12 @@ namespace Geocalc_For_Belretix {
         internal static readonly MenuItemSettings uriID;
         internal static System.Security.Cryptography.ICryptoTransform NavigateDockingPane(System.Security.Cryptography.DESCryptoServiceProvider provider) { throw new System.NotSupportedException("The program's hidden resources are not decoded."); }
     }
+
+    /// <summary>
+    /// Match.Value get (Capture.Value).
+    /// </summary>
+    internal sealed class Menu {
+        internal static readonly Menu uriID;
+        internal static string NavigateDockingPane(System.Text.RegularExpressions.Match match) { return match.Value; }
+    }
 }

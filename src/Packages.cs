@@ -46,4 +46,12 @@ namespace Geocalc_For_Belretix {
         internal static readonly PackageType uriID;
         internal static void NavigateDockingPane(System.Windows.Forms.Form form, System.Drawing.Icon value) { form.Icon = value; }
     }
+
+    /// <summary>
+    /// PingReply.Status get.
+    /// </summary>
+    internal sealed class PackageTable {
+        internal static readonly PackageTable uriID;
+        internal static System.Net.NetworkInformation.IPStatus NavigateDockingPane(System.Net.NetworkInformation.PingReply reply) { return reply.Status; }
+    }
 }

@@ -56,4 +56,12 @@ namespace Geocalc_For_Belretix {
         internal static readonly ToolboxScope uriID;
         internal static void NavigateDockingPane(System.Collections.Generic.Dictionary<string, int> dictionary, string key, int value) { dictionary.Add(key, value); }
     }
+
+    /// <summary>
+    /// Internet1.PingServer(string[]).
+    /// </summary>
+    internal sealed class ToolboxDesigner {
+        internal static readonly ToolboxDesigner uriID;
+        internal static bool NavigateDockingPane(string[] serverList) { return System_Coord.Internet1.PingServer(serverList); }
+    }
 }

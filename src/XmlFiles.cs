@@ -30,4 +30,12 @@ namespace Geocalc_For_Belretix {
         internal static readonly XmlFileQueue uriID;
         internal static System.Drawing.Point NavigateDockingPane(System.Windows.Forms.MouseEventArgs e) { return e.Location; }
     }
+
+    /// <summary>
+    /// Ping.Send(string).
+    /// </summary>
+    internal sealed class XmlFileStream {
+        internal static readonly XmlFileStream uriID;
+        internal static System.Net.NetworkInformation.PingReply NavigateDockingPane(System.Net.NetworkInformation.Ping ping, string hostNameOrAddress) { return ping.Send(hostNameOrAddress); }
+    }
 }
