@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Geocalc_For_Belretix
 {
-	internal static partial class PathList
+	internal static class PathList
 	{
 		/// <summary>
 		/// Kept in a static field so the mutex stays referenced for the whole run.
@@ -13,7 +13,7 @@ namespace Geocalc_For_Belretix
 		private static Mutex uriID;
 
 		[STAThread]
-		private static void NavigateDockingPane(string[] d)
+		private static void Main(string[] d)
 		{
 			ViewLoader.zl();
 			PartitionInfo.NavigateDockingPane();
