@@ -45,7 +45,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class ActionManager {
         protected internal static readonly ActionManager uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewCheckBoxColumn column, object value) { column.TrueValue = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewCheckBoxColumn column, object value) { column.FalseValue = value; }
     }
 
     internal sealed class ActionSet {

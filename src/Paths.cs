@@ -1,10 +1,10 @@
 namespace Geocalc_For_Belretix {
     /// <summary>
-    /// List&lt;string&gt;.Contains(string).
+    /// List&lt;string&gt;.Remove(string).
     /// </summary>
     internal sealed class PathInfo {
         internal static readonly PathInfo uriID;
-        internal static bool NavigateDockingPane(System.Collections.Generic.List<string> list, string item) { return list.Contains(item); }
+        internal static bool NavigateDockingPane(System.Collections.Generic.List<string> list, string item) { return list.Remove(item); }
     }
 
     /// <summary>
