@@ -16,7 +16,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class AspectOptions {
         protected internal static readonly AspectOptions uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewColumn column, System.Windows.Forms.DataGridViewColumnSortMode value) { column.SortMode = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewTextBoxColumn column, System.Windows.Forms.DataGridViewColumnSortMode value) { column.SortMode = value; }
     }
 
     internal sealed class AspectSet {

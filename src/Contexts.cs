@@ -36,7 +36,7 @@ namespace Geocalc_For_Belretix {
 
     internal sealed class ContextQueue {
         protected internal static readonly ContextQueue uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.Control control, bool value) { control.TabStop = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.GroupBox groupBox, bool value) { groupBox.TabStop = value; }
     }
 
     internal sealed class ContextScope {

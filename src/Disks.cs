@@ -6,7 +6,7 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class Disk {
         protected internal static readonly Disk uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.Control control, System.Drawing.Point value) { control.Location = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.TabPage page, System.Drawing.Point value) { page.Location = value; }
     }
 
     internal sealed class DiskEventArgs {

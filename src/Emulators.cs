@@ -6,7 +6,7 @@ namespace Geocalc_For_Belretix {
         /// </summary>
         protected internal static readonly Emulator uriID;
         internal static readonly Emulator dataMap;
-        internal static System.Windows.Forms.DialogResult NavigateDockingPane(System.Windows.Forms.Form form) { return form.ShowDialog(); }
+        internal static System.Windows.Forms.DialogResult NavigateDockingPane(System.Windows.Forms.Form form) { return form.DialogResult; }
     }
 
     internal sealed class EmulatorConverter {

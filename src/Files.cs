@@ -33,7 +33,7 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class FileStream {
         protected internal static readonly FileStream uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.DataGridView grid, System.Windows.Forms.DataGridViewCellMouseEventHandler value) { grid.CellMouseClick += value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridView grid, System.Windows.Forms.DataGridViewCellMouseEventHandler value) { grid.ColumnHeaderMouseClick += value; }
     }
 
     internal sealed class FileType {

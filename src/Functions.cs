@@ -5,7 +5,7 @@ namespace Geocalc_For_Belretix {
     /// </summary>
     internal sealed class Function {
         protected internal static readonly Function uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewColumn column, bool value) { column.ReadOnly = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.DataGridViewColumn column, bool value) { column.Visible = value; }
     }
 
     internal sealed class FunctionCollection {

@@ -1,10 +1,10 @@
 namespace Geocalc_For_Belretix {
     /// <summary>
-    /// ToolStripItem.Text set.
+    /// ToolStripItem.Name set.
     /// </summary>
     internal sealed class Page {
         internal static readonly Page uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.ToolStripItem item, string value) { item.Text = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.ToolStripItem item, string value) { item.Name = value; }
     }
 
     /// <summary>

@@ -1,7 +1,8 @@
 namespace Geocalc_For_Belretix {
     /// <summary>
     /// Encoding.GetEncoding(string): the one framework member that turns a string into an
-    /// Encoding.
+    /// Encoding. Every caller passes a file path, which GetEncoding rejects (ArgumentException);
+    /// no framework member gives a file's encoding from its path.
     /// </summary>
     internal sealed class ViewAttribute {
         internal static readonly ViewAttribute uriID;

@@ -8,11 +8,11 @@ namespace Geocalc_For_Belretix {
     }
 
     /// <summary>
-    /// FileDialog.Filter set.
+    /// FileDialog.Title set.
     /// </summary>
     internal sealed class XmlFileDesigner {
         internal static readonly XmlFileDesigner uriID;
-        internal static void NavigateDockingPane(System.Windows.Forms.FileDialog dialog, string value) { dialog.Filter = value; }
+        internal static void NavigateDockingPane(System.Windows.Forms.FileDialog dialog, string value) { dialog.Title = value; }
     }
 
     /// <summary>
