@@ -99,11 +99,6 @@ namespace Geocalc_For_Belretix
             return go(d, g, l);
         }
 
-        internal static List<BitmapFactory> NavigateDockingPane(Dictionary<string, List<object>> d, string g)
-        {
-            return ParseTiles(d, g);
-        }
-
         /// <summary>
         /// One document per object: land plots by RebuildPlugin, other objects by
         /// NavigateDockingPane, each picked by the pattern of its number.
@@ -271,37 +266,33 @@ namespace Geocalc_For_Belretix
         private void SearchIcon(object sender, EventArgs e)
         {
             string format = bu.Text.Replace(IconStack.NavigateDockingPane(4950), "");
-            ShowFormatOptions(format, cq, cv, eo);
+            ShowFormatOptions(format, cv, eo);
         }
 
         // secondOptionsComboBox: the same for the lookup tab.
         private void PublishAssembly(object sender, EventArgs e)
         {
             string format = dh.Text.Replace(IconStack.NavigateDockingPane(4950), "");
-            ShowFormatOptions(format, db, dy, ep);
+            ShowFormatOptions(format, dy, ep);
         }
 
         /// <summary>
-        /// The first two options serve both document writers of PartitionOptions.3, the second
-        /// two only the first of them; the format button serves the text listing.
+        /// Shows what TogglePartition hides at the start: the second pair of options, which only
+        /// the first document writer of PartitionOptions.3 reads, and the format button, which
+        /// serves the text listing.
         /// </summary>
-        private static void ShowFormatOptions(string format, Panel firstPanel, Panel secondPanel, Button formatButton)
+        private static void ShowFormatOptions(string format, Panel secondPanel, Button formatButton)
         {
-            bool firstDocument = format == IconStack.NavigateDockingPane(232);
-            firstPanel.Visible = firstDocument || format == IconStack.NavigateDockingPane(250);
-            secondPanel.Visible = firstDocument;
+            secondPanel.Visible = format == IconStack.NavigateDockingPane(232);
             formatButton.Visible = format == IconStack.NavigateDockingPane(259);
         }
 
-        // settingsRichTextBox: the lookup tab's start button needs text; a name taken from the
-        // text follows it.
+        // settingsRichTextBox: the lookup tab's start button needs text; the file name taken
+        // from the text follows it as settingsCheckBox6's handler sets it.
         private void SortSolution(object sender, EventArgs e)
         {
             dq.Enabled = eg.Text.Trim() != "";
-            if (eh.Checked)
-            {
-                ef.Text = yy(eg.Text);
-            }
+            LoadTreeNode(sender, e);
         }
 
         // settingsButton: the folder the lookup writes into.
