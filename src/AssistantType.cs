@@ -170,10 +170,11 @@ namespace Geocalc_For_Belretix
                             // and stored. SearchIcon normalises with the same call when matching
                             // ticked numbers, so the two must agree.
                             number = PartitionOptions.yr(rawNumber);
+                            description = "";
                             // On the nested path the description is read two levels down from a
                             // child of the parcel. If that child is absent, the same two levels
                             // are read under another node. If neither chain is complete,
-                            // description keeps the value it already held.
+                            // description stays empty for this parcel.
                             if (nested)
                             {
                                 valueNode = StreamDesigner.NavigateDockingPane(parcel, IconStack.NavigateDockingPane(3978));
@@ -399,7 +400,7 @@ namespace Geocalc_For_Belretix
         {
             System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)sender;
             System.Windows.Forms.DataGridViewCell cell = PartitionInvoker.NavigateDockingPane(grid);
-            if ((object)cell is System.Windows.Forms.DataGridViewButtonCell)
+            if ((object)cell is System.Windows.Forms.DataGridViewButtonCell && ConditionHelper.NavigateDockingPane(e) >= 0)
             {
                 string path = StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(grid), ConditionHelper.NavigateDockingPane(e))), AssistantFactory.NavigateDockingPane(9572))));
                 // Any exception from the open call is caught and handed to EditorLayout with this
