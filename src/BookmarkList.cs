@@ -651,12 +651,13 @@ namespace Geocalc_For_Belretix
                 {
                     writer.Write(IconStack.NavigateDockingPane(16367) + body);
                 }
-                response = request.GetResponse();
-                stream = response.GetResponseStream();
-                reader = new System.IO.StreamReader(stream);
-
-                res = reader.ReadToEnd();
-                return res;
+                using (response = request.GetResponse())
+                using (stream = response.GetResponseStream())
+                using (reader = new System.IO.StreamReader(stream))
+                {
+                    res = reader.ReadToEnd();
+                    return res;
+                }
             }
             catch (System.Exception ex)
             {
