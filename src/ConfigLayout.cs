@@ -130,6 +130,7 @@ namespace Geocalc_For_Belretix
                 // text.
                 degrees += AssemblyEditor.aat(digits) / AssistantFactory.zj(500);
                 angle = AssemblyEditor.aat(ReferenceLoader.NavigateDockingPane(sign, MethodOptions.NavigateDockingPane(ref degrees)));
+                dataMap = true;
             }
             catch
             {
