@@ -245,16 +245,17 @@ namespace Geocalc_For_Belretix
             GeoPoint shiftedSecond = SwapXY(PartitionOptions.NavigateDockingPane(SwapXY(source2), CreateKey(angle, deltaX, deltaY)));
 
             // Snap the second point's computed coordinates to the target values when they agree to
-            // three decimals, or when the computed text starts with the target text and the
-            // integer parts match. For example, 100.50000000001 against a target of 100.5 becomes
-            // 100.5. This strips rounding noise before the scale ratios are taken.
+            // three decimals, or, for a target with a fraction, when the computed text starts with
+            // the target text and the integer parts match. For example, 100.50000000001 against a
+            // target of 100.5 becomes 100.5. This strips rounding noise before the scale ratios
+            // are taken.
             if (Math.Round(shiftedSecond.X, 3) == target2.X
-                || shiftedSecond.X.ToString().StartsWith(target2.X.ToString()) && Math.Floor(shiftedSecond.X) == Math.Floor(target2.X))
+                || shiftedSecond.X.ToString().StartsWith(target2.X.ToString()) && Math.Floor(shiftedSecond.X) == Math.Floor(target2.X) && target2.X != Math.Floor(target2.X))
             {
                 shiftedSecond.X = target2.X;
             }
             if (Math.Round(shiftedSecond.Y, 3) == target2.Y
-                || shiftedSecond.Y.ToString().StartsWith(target2.Y.ToString()) && Math.Floor(shiftedSecond.Y) == Math.Floor(target2.Y))
+                || shiftedSecond.Y.ToString().StartsWith(target2.Y.ToString()) && Math.Floor(shiftedSecond.Y) == Math.Floor(target2.Y) && target2.Y != Math.Floor(target2.Y))
             {
                 shiftedSecond.Y = target2.Y;
             }
