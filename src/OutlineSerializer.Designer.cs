@@ -727,6 +727,8 @@ namespace Geocalc_For_Belretix
                         string[] separators = new string[AssistantFactory.NavigateDockingPane(17204)];
                         separators[AssistantFactory.NavigateDockingPane(17208)] = IconStack.NavigateDockingPane(1409);
                         string[] parts = RegistryStack.NavigateDockingPane(line, separators, (StringSplitOptions)AssistantFactory.NavigateDockingPane(17212));
+                        if (!OutlineSerializer.HasFields(parts, AssistantFactory.NavigateDockingPane(17216), AssistantFactory.NavigateDockingPane(17220), AssistantFactory.NavigateDockingPane(17224), AssistantFactory.NavigateDockingPane(17228), AssistantFactory.NavigateDockingPane(17232), AssistantFactory.NavigateDockingPane(17236), AssistantFactory.NavigateDockingPane(17240), AssistantFactory.NavigateDockingPane(17244), AssistantFactory.NavigateDockingPane(17248), AssistantFactory.NavigateDockingPane(17252)))
+                            continue;
                         if (LineList.NavigateDockingPane(parts[AssistantFactory.NavigateDockingPane(17216)]))
                         {
                             if (LineList.NavigateDockingPane(parts[AssistantFactory.NavigateDockingPane(17220)]))
@@ -790,6 +792,8 @@ namespace Geocalc_For_Belretix
             if (directFormat)
             {
                 this.NavigateDockingPane(PcitureLoader.NavigateDockingPane(this.openFileDialog));
+                if (this.pj.Count == 0)
+                    return;
                 LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, AssistantFactory.NavigateDockingPane(17288)).je, AssistantFactory.NavigateDockingPane(17292)).uriID, AssistantFactory.NavigateDockingPane(17296)).dataMap);
                 this.loadedDirectly = AssistantFactory.NavigateDockingPane(17300) != 0;
                 NodeContext.NavigateDockingPane(this.standardSystemRadioButton, AssistantFactory.NavigateDockingPane(17304) != 0);
@@ -1964,6 +1968,8 @@ namespace Geocalc_For_Belretix
 
         public static void DeployRegistry(ref List<LineDesigner> points, ref List<LineDesigner> pairedPoints, int left, int right)
         {
+            if (left > right)
+                return;
             int i = left;
             int j = right;
             double pivot = EditorSettings.NavigateDockingPane(PathSerializer.NavigateDockingPane(DatabaseEditor.NavigateDockingPane(points, (left + right) / AssistantFactory.NavigateDockingPane(18844)).reasonToken, AssistantFactory.zj(18848)) + PathSerializer.NavigateDockingPane(DatabaseEditor.NavigateDockingPane(points, (left + right) / AssistantFactory.NavigateDockingPane(18856)).valuesAvailable, AssistantFactory.zj(18860)));
@@ -2176,6 +2182,16 @@ namespace Geocalc_For_Belretix
         private static double SourceDeviationKeyAscending(RegistryInfo file)
         {
             return EditorSettings.NavigateDockingPane(PathSerializer.NavigateDockingPane(file.jf, AssistantFactory.zj(19052)) + PathSerializer.NavigateDockingPane(file.jg, AssistantFactory.zj(19060)));
+        }
+
+        private static bool HasFields(string[] parts, params int[] indices)
+        {
+            foreach (int index in indices)
+            {
+                if (index < 0 || index >= parts.Length)
+                    return false;
+            }
+            return true;
         }
 
         private static double TargetDeviationKeyAscending(RegistryInfo file)
