@@ -86,9 +86,10 @@ namespace Geocalc_For_Belretix
 				{
 					attempt += AssistantFactory.NavigateDockingPane(2116);
 					// On failure the call repeats with attempt increased, starting from the last
-					// entry collected so far. Once attempt reaches the fixed value, a message is
-					// shown instead and the list is returned as it stands.
-					PaneInfo.NavigateDockingPane(entitiesList, this.TogglePartition(DiskScope.NavigateDockingPane(entitiesList, VectorType.NavigateDockingPane(entitiesList) - AssistantFactory.NavigateDockingPane(2120)), attempt, objectType));
+					// entry collected so far, or from the given number when none is collected yet.
+					// Once attempt reaches the fixed value, a message is shown instead and the list
+					// is returned as it stands.
+					PaneInfo.NavigateDockingPane(entitiesList, this.TogglePartition(VectorType.NavigateDockingPane(entitiesList) == 0 ? cadastralNumber : DiskScope.NavigateDockingPane(entitiesList, VectorType.NavigateDockingPane(entitiesList) - AssistantFactory.NavigateDockingPane(2120)), attempt, objectType));
 				}
 			}
 			return entitiesList;
