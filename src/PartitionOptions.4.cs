@@ -16,7 +16,7 @@ namespace Geocalc_For_Belretix
 		/// <param name="path">Путь для сохранения результата.</param>
 		void RebuildPlugin(List<RegistryInfo> records, string path)
 		{
-			// Any exception thrown in this method is caught here and nothing is reported. Points
+			// Any exception thrown in this method is caught here and its message is shown. Points
 			// already converted in place before the exception stay converted.
 			try
 			{
@@ -165,7 +165,10 @@ namespace Geocalc_For_Belretix
 					DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(2716), arguments);
 				}
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 
