@@ -42,8 +42,8 @@ namespace Geocalc_For_Belretix
                 z = AssistantFactory.NavigateDockingPane(3596) != 0;
                 return;
             }
-            // Adjusts w.yc, w.yd and w.ye for this run. The end of the method applies adjustments
-            // with the opposite signs under the same condition on u and u.qf.
+            // Adjusts w.yc, w.yd and w.ye for this run. UndoRunAdjustment applies adjustments
+            // with the opposite signs under the same condition on u and u.qf on every later exit.
             if (u != null && u.qf != null)
             {
                 w.yc -= AssistantFactory.zj(3600);
@@ -66,6 +66,7 @@ namespace Geocalc_For_Belretix
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5414));
                 z = AssistantFactory.NavigateDockingPane(3640) != 0;
+                UndoRunAdjustment();
                 return;
             }
 
@@ -95,6 +96,7 @@ namespace Geocalc_For_Belretix
                 if (AssistantInfo.NavigateDockingPane(cy))
                 {
                     z = AssistantFactory.NavigateDockingPane(3684) != 0;
+                    UndoRunAdjustment();
                     return;
                 }
 
@@ -200,6 +202,7 @@ namespace Geocalc_For_Belretix
             if (AssistantInfo.NavigateDockingPane(cy))
             {
                 z = AssistantFactory.NavigateDockingPane(3812) != 0;
+                UndoRunAdjustment();
                 return;
             }
 
@@ -211,8 +214,15 @@ namespace Geocalc_For_Belretix
             {
                 this.RebuildPlugin(xDocument1, af);
             }
-            // Applied with signs opposite to the adjustment made before the file loop, and under
-            // the same condition.
+            UndoRunAdjustment();
+        }
+
+        /// <summary>
+        /// Applied with signs opposite to the adjustment made before the file loop, and under
+        /// the same condition, on every exit after that adjustment.
+        /// </summary>
+        private void UndoRunAdjustment()
+        {
             if (u != null && u.qf != null)
             {
                 w.yc += AssistantFactory.zj(3820);
