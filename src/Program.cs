@@ -393,8 +393,9 @@ namespace Geocalc_For_Belretix
                 finalArgs[AssistantFactory.NavigateDockingPane(812)] = ReferenceLoader.NavigateDockingPane(sourceFile, y);
                 DialogList.NavigateDockingPane(finalWorker, finalProgress, finalArgs);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(sourceFile + ": " + ex.Message);
             }
         }
 
