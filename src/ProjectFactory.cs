@@ -405,7 +405,7 @@ namespace Geocalc_For_Belretix
                 {
                     text = NetworkToken.NavigateDockingPane(text, (object)(char)AssistantFactory.NavigateDockingPane(8272));
                 }
-                number = ReferenceLoader.NavigateDockingPane(OptionsStack.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(node), IconStack.NavigateDockingPane(3481))), number);
+                number = ReferenceLoader.NavigateDockingPane(text, number);
                 if (CountChar(number, (char)AssistantFactory.NavigateDockingPane(8276)) >= AssistantFactory.NavigateDockingPane(8280))
                 {
                     return;
@@ -1524,7 +1524,7 @@ namespace Geocalc_For_Belretix
         {
             var dataGridView = (DataGridView)sender;
             var dataGridViewCell = PartitionInvoker.NavigateDockingPane(dataGridView);
-            if (dataGridViewCell is DataGridViewButtonCell)
+            if (dataGridViewCell is DataGridViewButtonCell && ConditionHelper.NavigateDockingPane(e) >= 0)
             {
                 var text = StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(dataGridView), ConditionHelper.NavigateDockingPane(e))), AssistantFactory.NavigateDockingPane(8956))));
                 try
