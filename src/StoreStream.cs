@@ -454,8 +454,9 @@ namespace Geocalc_For_Belretix
                         S, ".", "")) == ("")) continue;
                     
                     var dataS = BitmapCollection.NavigateDockingPane(RVrfData, S);
-                    // A line with fewer fields than a chosen index throws here; the finally below
+                    // A line with fewer fields than a chosen index is skipped; the finally below
                     // still closes the reader.
+                    if (sqFl >= dataS.Length || sqBl >= dataS.Length) continue;
                     var nCoord = new ConfigLayout(dataS[sqFl]);
                     var rCoord = new ConfigLayout(dataS[sqBl]);
                     // One line whose X and Y fields both pass is enough, so a header line that
