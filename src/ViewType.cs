@@ -722,6 +722,7 @@ namespace Geocalc_For_Belretix
         {
             
             // tg's state follows whether the chosen output system has an empty uriID.
+            if (DiskSettings.NavigateDockingPane(this.tb) != AssistantFactory.NavigateDockingPane(21784))
             if (CommandResolver.NavigateDockingPane(StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(tr, DiskSettings.NavigateDockingPane(tb))).uriID, ""))
             {
                 RegistryProvider.NavigateDockingPane(this.tg, AssistantFactory.NavigateDockingPane(21776) != 0);
