@@ -334,9 +334,13 @@ namespace Geocalc_For_Belretix
         }
         private XmlNode FindPointByName(XmlNode root, string name)
         {
-            // Looks only at direct children named "file". A null result sends the caller on to the
-            // parameter match or to appending.
-            XmlNode result = root.SelectSingleNode("file[@name=\"" + name + "\"]");
+            // Looks only at direct children whose point number equals name. A null result sends the
+            // caller on to the parameter match or to appending.
+            if (name == "")
+            {
+                return null;
+            }
+            XmlNode result = root.SelectSingleNode("*[@NOMER_OPISANIYA_POVOROTNOI_TOCHKI=\"" + name + "\"]");
             return result;
         }
         private void FormOptions_Load(object sender, EventArgs e)
@@ -368,6 +372,11 @@ namespace Geocalc_For_Belretix
             this.progressBar.Visible = false;
             this.panelOptions.Enabled = true;
             this.labelStatus.Visible = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message);
+                return;
+            }
             DialogResult dialogResult = MessageBox.Show(this, "Обработано ЗУ: " + this.processedCount.ToString() + ".");
         }
         private void backgroundWorker_ProcessRequest(object sender, DoWorkEventArgs e)
