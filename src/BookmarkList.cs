@@ -1203,7 +1203,7 @@ namespace Geocalc_For_Belretix
         {
             System.Windows.Forms.DataGridView dgv = (System.Windows.Forms.DataGridView)sender;
             System.Windows.Forms.DataGridViewCell cell = dgv.CurrentCell;
-            if (cell is System.Windows.Forms.DataGridViewButtonCell)
+            if (cell is System.Windows.Forms.DataGridViewButtonCell && e.RowIndex >= 0)
             {
                 string number = System.Convert.ToString(dgv.Rows[e.RowIndex].Cells[AssistantFactory.NavigateDockingPane(23704)].Value);
                 try
