@@ -54,11 +54,12 @@ namespace Geocalc_For_Belretix
                     ((IDisposable)sw).Dispose();
             }
 
-            var resp = req.GetResponse();
-            var s1 = resp.GetResponseStream(); // полученные данные
-            var sr = new System.IO.StreamReader(s1);
-
-            return sr.ReadToEnd();
+            using (var resp = req.GetResponse())
+            using (var s1 = resp.GetResponseStream()) // полученные данные
+            using (var sr = new System.IO.StreamReader(s1))
+            {
+                return sr.ReadToEnd();
+            }
         }
 
         /// <summary>
