@@ -462,10 +462,12 @@ namespace Geocalc_For_Belretix
                 {
                     streamWriter.Write("Serialize=" + payload);
                 }
-                response = httpWebRequest.GetResponse();
-                responseStream = response.GetResponseStream();
-                streamReader = new StreamReader(responseStream);
-                str = streamReader.ReadToEnd();
+                using (response = httpWebRequest.GetResponse())
+                using (responseStream = response.GetResponseStream())
+                using (streamReader = new StreamReader(responseStream))
+                {
+                    str = streamReader.ReadToEnd();
+                }
                 dictionary = javaScriptSerializer.Deserialize<Dictionary<string, string>>(str);
                 // Errors come back in the "Error" value as XML after
                 // DomainSerializer.RebuildPlugin. Each child is one coordinate system, with a
@@ -534,10 +536,12 @@ namespace Geocalc_For_Belretix
                 {
                     streamWriter2.Write("Serialize=" + payload);
                 }
-                response = httpWebRequest.GetResponse();
-                responseStream = response.GetResponseStream();
-                streamReader = new StreamReader(responseStream);
-                str = streamReader.ReadToEnd();
+                using (response = httpWebRequest.GetResponse())
+                using (responseStream = response.GetResponseStream())
+                using (streamReader = new StreamReader(responseStream))
+                {
+                    str = streamReader.ReadToEnd();
+                }
                 dictionary = javaScriptSerializer.Deserialize<Dictionary<string, string>>(str);
                 if (dictionary["Status"] == "Failed")
                 {
