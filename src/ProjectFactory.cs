@@ -514,6 +514,7 @@ namespace Geocalc_For_Belretix
                             var nodeNumber = "";
                             NavigateDockingPane(xmlNode2, ref nodeNumber);
                             text = PartitionOptions.yr(nodeNumber);
+                            text2 = "";
                             if (flag)
                             {
                                 xmlNode = StreamDesigner.NavigateDockingPane(xmlNode2, IconStack.NavigateDockingPane(3978));
