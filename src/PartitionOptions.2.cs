@@ -45,13 +45,13 @@ namespace Geocalc_For_Belretix
                 bool inContour = (byte)AssistantFactory.NavigateDockingPane(936) != 0;
                 bool contourEnded = (byte)AssistantFactory.NavigateDockingPane(940) != 0;
                 Regex separator = BookmarkProvider.NavigateDockingPane(IconStack.NavigateDockingPane(511), (RegexOptions)AssistantFactory.NavigateDockingPane(944));
-                // Lines are read until end of file. A row with too few fields, or whose
-                // coordinates fail ConfigLayout's check, does not add a point. If a contour is
-                // open, that row closes it.
+                // Lines are read until end of file. A row with too few fields for the fixed or the
+                // mapped columns, or whose coordinates fail ConfigLayout's check, does not add a
+                // point. If a contour is open, that row closes it.
                 while ((line = ComponentToken.NavigateDockingPane(reader)) != null)
                 {
                     string[] fields = BitmapCollection.NavigateDockingPane(separator, line);
-                    if (fields.Length >= AssistantFactory.NavigateDockingPane(948))
+                    if (fields.Length >= AssistantFactory.NavigateDockingPane(948) && (!hasColumnMap || fields.Length > Math.Max(nameColumn, Math.Max(xColumn, yColumn))))
                     {
                         ConfigLayout xValue = null;
                         ConfigLayout yValue = null;
