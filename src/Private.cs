@@ -1,4 +1,4 @@
-// PartitionOptions.8.cs imports this namespace, and no code uses a type from it, so it is
+// PartitionOptions.Designer.cs imports this namespace, and no code uses a type from it, so it is
 // declared empty.
 namespace Geocalc_For_Belretix.Private
 {

@@ -7,8 +7,8 @@ using System.Xml;
 namespace Geocalc_For_Belretix
 {
     /// <summary>
-    /// The handlers TogglePartition wires under a signature no other partial declares, and the
-    /// helpers and constants the other partials call by names nothing declares.
+    /// Handlers that TogglePartition wires to the main window's controls, and the helpers and
+    /// constants that the other partials call.
     /// </summary>
     internal partial class PartitionOptions : Form
     {
@@ -120,7 +120,7 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Writes the contours into the contours element the way the parcel writer in
-        /// PartitionOptions.2 does. counter runs on across every contour of the document.
+        /// PartitionOptions.Files.cs does. counter runs on across every contour of the document.
         /// </summary>
         private static void NavigateDockingPane(XmlNode contoursNode, List<BitmapFactory> contours, ref int counter)
         {
@@ -278,8 +278,8 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Shows what TogglePartition hides at the start: the second pair of options, which only
-        /// the first document writer of PartitionOptions.3 reads, and the format button, which
-        /// serves the text listing.
+        /// the first document writer of PartitionOptions.Documents.cs reads, and the format
+        /// button, which serves the text listing.
         /// </summary>
         private static void ShowFormatOptions(string format, Panel secondPanel, Button formatButton)
         {
