@@ -162,7 +162,7 @@ namespace Geocalc_For_Belretix
 				{
 					object[] arguments = new object[AssistantFactory.NavigateDockingPane(2720)];
 					arguments[AssistantFactory.NavigateDockingPane(2724)] = path;
-					DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(2716), arguments);
+					DialogList.NavigateDockingPane(secondBackgroundWorker, AssistantFactory.NavigateDockingPane(2716), arguments);
 				}
 			}
 			catch (Exception ex)
@@ -514,13 +514,13 @@ namespace Geocalc_For_Belretix
 			// separator that splits cadastral numbers is replaced before the number becomes part
 			// of the name.
 			string fileName = MenuQueue.NavigateDockingPane(directory, BuilderLayout.NavigateDockingPane(IconStack.NavigateDockingPane(3903), MenuItemHelper.NavigateDockingPane(record.uriID, IconStack.NavigateDockingPane(1783), IconStack.NavigateDockingPane(3912)), IconStack.NavigateDockingPane(241)));
-			// The name returned by TogglePartition is the one saved and then passed to cy.
+			// The name returned by TogglePartition is the one saved and then passed to secondBackgroundWorker.
 			fileName = TogglePartition(fileName);
 			TextFileInvoker.NavigateDockingPane(document, fileName);
 
 			object[] arguments = new object[AssistantFactory.NavigateDockingPane(2952)];
 			arguments[AssistantFactory.NavigateDockingPane(2956)] = fileName;
-			DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(2948), arguments);
+			DialogList.NavigateDockingPane(secondBackgroundWorker, AssistantFactory.NavigateDockingPane(2948), arguments);
 		}
 
 
@@ -597,7 +597,7 @@ namespace Geocalc_For_Belretix
 
 			object[] arguments = new object[AssistantFactory.NavigateDockingPane(3016)];
 			arguments[AssistantFactory.NavigateDockingPane(3020)] = fileName;
-			DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(3012), arguments);
+			DialogList.NavigateDockingPane(secondBackgroundWorker, AssistantFactory.NavigateDockingPane(3012), arguments);
 		}
 	}
 }

@@ -52,21 +52,21 @@ namespace Geocalc_For_Belretix
                     param2 = (ImageQueue)u.qf;
                 }
                 // готовим входные данные
-                ConfigLayout numparser1 = new ConfigLayout(bb.Text);
+                ConfigLayout numparser1 = new ConfigLayout(valueTextBox2.Text);
                 // def value -1
                 double number1 = numparser1.NavigateDockingPane();
                 // if not allowed - set as -1
                 string str1 = MethodOptions.NavigateDockingPane(ref number1);
                 // The parser variable is reused for the second field; the first value is already
                 // held in number1 and str1.
-                numparser1 = new ConfigLayout(ba.Text);
+                numparser1 = new ConfigLayout(valueTextBox1.Text);
                 // def value -1
                 double number2 = numparser1.NavigateDockingPane();
                 // if not allowed - set as -1
                 string str2 = MethodOptions.NavigateDockingPane(ref number2);
-                // str3 is the raw text of bc and is used only in the branch where both t.qf and
-                // u.qf are set; the other branches read bc through PaneTable.
-                string str3 = bc.Text;
+                // str3 is the raw text of valueTextBox3 and is used only in the branch where both t.qf and
+                // u.qf are set; the other branches read valueTextBox3 through PaneTable.
+                string str3 = valueTextBox3.Text;
                 // flag1 starts from one table value. It is replaced by a second table value only
                 // when any of qh, qi or nameEnabled on aa differs from its stored value.
                 bool flag1 = (byte)AssistantFactory.NavigateDockingPane(4192) != 0;
@@ -112,16 +112,16 @@ namespace Geocalc_For_Belretix
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
                         // Output order is keyed on param1, while the input order above is keyed on
-                        // param2. When param1.qd equals string 142, dataMap goes to bi and uriID
-                        // to bj; otherwise the reverse. The two swaps are independent, so all four
+                        // param2. When param1.qd equals string 142, dataMap goes to valueTextBox5 and uriID
+                        // to valueTextBox6; otherwise the reverse. The two swaps are independent, so all four
                         // combinations can occur.
-                        DatabaseList.NavigateDockingPane(bi, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bj, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(bi, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bj, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -130,7 +130,7 @@ namespace Geocalc_For_Belretix
                 {
                     // готовим цикл
                     LineDesigner pointData = NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(bc), u, v, w);
+                    PaneTable.NavigateDockingPane(valueTextBox3), u, v, w);
                     // Only u is passed here, since t has no qf. The result is corrected with aa
                     // under the same flag1 rule as in the branch above.
                     if (flag1)
@@ -142,13 +142,13 @@ namespace Geocalc_For_Belretix
                     {
                         // Output order in this branch is keyed on param2, because param1 is only
                         // the default instance when t.qf is null.
-                        DatabaseList.NavigateDockingPane(bi, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bj, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(bi, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bj, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -163,12 +163,12 @@ namespace Geocalc_For_Belretix
                     {
                         // Input order is keyed on param1 here, the reverse of the rule in the
                         // first branch: a match passes str1 first.
-                        res1 = yp(str1, str2, PaneTable.NavigateDockingPane(bc),
+                        res1 = yp(str1, str2, PaneTable.NavigateDockingPane(valueTextBox3),
                             t, v, w);
                     }
                     else
                     {
-                        res1 = yp(str2, str1, PaneTable.NavigateDockingPane(bc),
+                        res1 = yp(str2, str1, PaneTable.NavigateDockingPane(valueTextBox3),
                             t, v, w);
                     }
                     // Each coordinate is multiplied by one table factor and then divided by
@@ -181,12 +181,12 @@ namespace Geocalc_For_Belretix
                     numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref res1.uriID));
                     // MethodOptions takes the value by ref, so the call can change res1.uriID as
                     // well as format it. The text is parsed again and written out using an, ao and
-                    // dataInstance; uriID goes to bi and dataMap to bj.
-                    DatabaseList.NavigateDockingPane(bi, numparser1.NavigateDockingPane(an,
+                    // dataInstance; uriID goes to valueTextBox5 and dataMap to valueTextBox6.
+                    DatabaseList.NavigateDockingPane(valueTextBox5, numparser1.NavigateDockingPane(an,
                     ao, AssistantFactory.NavigateDockingPane(4280) != 0,
                     dataInstance));
                     numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref res1.dataMap));
-                    DatabaseList.NavigateDockingPane(bj, numparser1.NavigateDockingPane(an,
+                    DatabaseList.NavigateDockingPane(valueTextBox6, numparser1.NavigateDockingPane(an,
                     ao, AssistantFactory.NavigateDockingPane(4284) != 0,
                     dataInstance));
                     // готово
@@ -195,8 +195,8 @@ namespace Geocalc_For_Belretix
                 {
                     // возвращаем координаты
                     StreamToken res = this.NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(bc), v, w);
-                    // Neither t nor u carries qf here, so only the parsed strings, bc, v and w
+                    PaneTable.NavigateDockingPane(valueTextBox3), v, w);
+                    // Neither t nor u carries qf here, so only the parsed strings, valueTextBox3, v and w
                     // reach the calculation, and the result is scaled by its own table factors.
                     res.uriID = res.uriID * AssistantFactory.zj(4288) /
                     AssistantFactory.zj(4296);
@@ -204,13 +204,13 @@ namespace Geocalc_For_Belretix
                     AssistantFactory.zj(4312);
                     // говорим - что всё проверили - возвращаем данные
                     numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref res.dataMap));
-                    // dataMap is written to bj before uriID is written to bi. The field mapping
+                    // dataMap is written to valueTextBox6 before uriID is written to valueTextBox5. The field mapping
                     // matches the branch above; only the order of the writes differs.
-                    DatabaseList.NavigateDockingPane(bj, numparser1.NavigateDockingPane(an,
+                    DatabaseList.NavigateDockingPane(valueTextBox6, numparser1.NavigateDockingPane(an,
                     ao, AssistantFactory.NavigateDockingPane(4320) != 0,
                     dataInstance));
                     numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref res.uriID));
-                    DatabaseList.NavigateDockingPane(bi, numparser1.NavigateDockingPane(an,
+                    DatabaseList.NavigateDockingPane(valueTextBox5, numparser1.NavigateDockingPane(an,
                     ao, AssistantFactory.NavigateDockingPane(4324) != 0,
                     dataInstance));
                 }
@@ -273,12 +273,12 @@ namespace Geocalc_For_Belretix
                     }
                 }
                 // готовим входные данные
-                ConfigLayout numparser1 = new ConfigLayout(bi.Text);
+                ConfigLayout numparser1 = new ConfigLayout(valueTextBox5.Text);
                 // def value -1
                 double number1 = numparser1.NavigateDockingPane();
                 // if not allowed - set as -1
                 string str1 = MethodOptions.NavigateDockingPane(ref number1);
-                numparser1 = new ConfigLayout(bj.Text);
+                numparser1 = new ConfigLayout(valueTextBox6.Text);
                 // def value -1
                 double number2 = numparser1.NavigateDockingPane();
                 // if not allowed - set as -1
@@ -293,16 +293,16 @@ namespace Geocalc_For_Belretix
                     // в ином случае меняем местами значения
                     if (CommandResolver.NavigateDockingPane(param2.qd, IconStack.NavigateDockingPane(142)))
                     {
-                        // This is the reverse direction: inputs come from bi and bj, results go to
-                        // ba and bb, and t, u and v, w are passed exchanged compared with the
+                        // This is the reverse direction: inputs come from valueTextBox5 and valueTextBox6, results go to
+                        // valueTextBox1 and valueTextBox2, and t, u and v, w are passed exchanged compared with the
                         // forward handler.
                         pointData = NavigateDockingPane(str2, str1,
-                        PaneTable.NavigateDockingPane(bh), u, t, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), u, t, w, v);
                     }
                     else
                     {
                         pointData = NavigateDockingPane(str1, str2,
-                        PaneTable.NavigateDockingPane(bh), u, t, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), u, t, w, v);
                     }
                     if (flag1)
                     {
@@ -311,13 +311,13 @@ namespace Geocalc_For_Belretix
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
-                        DatabaseList.NavigateDockingPane(ba, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bb, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(ba, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bb, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -333,7 +333,7 @@ namespace Geocalc_For_Belretix
                         // обратный ход расчета - передача долготы и широты
                         // а возврат - имеенно координат
                         pointData = yp(str1, str2,
-                        PaneTable.NavigateDockingPane(bh), u, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), u, w, v);
                         // обратный ход расчета - координаты всегда должны быть как 6789.1234
                         // нужно преобразовать их в корректный вид до 7.6.4 (сначала 6, потом 7, потом 4)
                         pointData.uriID = pointData.uriID * AssistantFactory.zj(4384) /
@@ -341,13 +341,13 @@ namespace Geocalc_For_Belretix
                         pointData.dataMap = pointData.dataMap * AssistantFactory.zj(4400) / AssistantFactory.zj(4408);
                         // говорим - что всё проверили - возвращаем данные
                         numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.dataMap));
-                        // dataMap goes to ba and uriID to bb, formatted with al, am and outputList
+                        // dataMap goes to valueTextBox1 and uriID to valueTextBox2, formatted with al, am and outputList
                         // instead of the forward handler's an, ao and dataInstance.
-                        DatabaseList.NavigateDockingPane(ba, numparser1.NavigateDockingPane(al,
+                        DatabaseList.NavigateDockingPane(valueTextBox1, numparser1.NavigateDockingPane(al,
                         am, AssistantFactory.NavigateDockingPane(4416) != 0,
                         outputList));
                         numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.uriID));
-                        DatabaseList.NavigateDockingPane(bb, numparser1.NavigateDockingPane(al,
+                        DatabaseList.NavigateDockingPane(valueTextBox2, numparser1.NavigateDockingPane(al,
                         am, AssistantFactory.NavigateDockingPane(4420) != 0,
                         outputList));
                         // готово
@@ -358,7 +358,7 @@ namespace Geocalc_For_Belretix
                         // координаты всегда должны быть как 6789.1234
                         // нужно преобразовать их в корректный вид до 7.6.4 (сначала 6, потом 7, потом 4)
                         pointData = yp(str2, str1,
-                        PaneTable.NavigateDockingPane(bh), u, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), u, w, v);
                         // This arm repeats the one above with str2 and str1 exchanged; the scaling
                         // factors and output fields are the same.
                         pointData.uriID = pointData.uriID * AssistantFactory.zj(4384) /
@@ -366,11 +366,11 @@ namespace Geocalc_For_Belretix
                         pointData.dataMap = pointData.dataMap * AssistantFactory.zj(4400) / AssistantFactory.zj(4408);
                         // говорим - что всё проверили - возвращаем данные
                         numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.dataMap));
-                        DatabaseList.NavigateDockingPane(ba, numparser1.NavigateDockingPane(al,
+                        DatabaseList.NavigateDockingPane(valueTextBox1, numparser1.NavigateDockingPane(al,
                         am, AssistantFactory.NavigateDockingPane(4416) != 0,
                         outputList));
                         numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.uriID));
-                        DatabaseList.NavigateDockingPane(bb, numparser1.NavigateDockingPane(al,
+                        DatabaseList.NavigateDockingPane(valueTextBox2, numparser1.NavigateDockingPane(al,
                         am, AssistantFactory.NavigateDockingPane(4420) != 0,
                         outputList));
                     }
@@ -381,8 +381,8 @@ namespace Geocalc_For_Belretix
                 {
                     // готовим цикл
                     LineDesigner pointData = NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(bh), t, w, v);
-                    // Here a match on param1.qd sends uriID to ba and dataMap to bb, which is the
+                    PaneTable.NavigateDockingPane(valueTextBox4), t, w, v);
+                    // Here a match on param1.qd sends uriID to valueTextBox1 and dataMap to valueTextBox2, which is the
                     // opposite of the mapping used when both qf are set.
                     if (flag1)
                     {
@@ -391,13 +391,13 @@ namespace Geocalc_For_Belretix
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
-                        DatabaseList.NavigateDockingPane(ba, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bb, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(ba, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(bb, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -408,7 +408,7 @@ namespace Geocalc_For_Belretix
                     // нужно преобразовать их в корректный вид до 7.6.4 (сначала 6, потом 7, потом 4)
                     // возвращаем данные
                     StreamToken pointData = this.NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(bh), w, v);
+                    PaneTable.NavigateDockingPane(valueTextBox4), w, v);
                     // Both qf are missing, so t and u are not passed, and w goes before v,
                     // reversed from the forward handler.
                     pointData.uriID = pointData.uriID * AssistantFactory.zj(4424) /
@@ -416,10 +416,10 @@ namespace Geocalc_For_Belretix
                     pointData.dataMap = pointData.dataMap * AssistantFactory.zj(4440) / AssistantFactory.zj(4448);
                     // говорим - что всё проверили - возвращаем данные
                     numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.dataMap));
-                    DatabaseList.NavigateDockingPane(ba, numparser1.NavigateDockingPane(al,
+                    DatabaseList.NavigateDockingPane(valueTextBox1, numparser1.NavigateDockingPane(al,
                     am, AssistantFactory.NavigateDockingPane(4456) != 0, outputList));
                     numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.uriID));
-                    DatabaseList.NavigateDockingPane(bb, numparser1.NavigateDockingPane(al,
+                    DatabaseList.NavigateDockingPane(valueTextBox2, numparser1.NavigateDockingPane(al,
                     am, AssistantFactory.NavigateDockingPane(4460) != 0, outputList));
                 }
             }
@@ -435,52 +435,52 @@ namespace Geocalc_For_Belretix
         private void RebuildPlugin(object d, System.Windows.Forms.MouseEventArgs g)
         {
             // при нажатии кнопки мыши на желаемый элемент
-            int count = DiskEventArgs.NavigateDockingPane(di, XmlFileQueue.NavigateDockingPane(g));
+            int count = DiskEventArgs.NavigateDockingPane(secondOptionsListBox, XmlFileQueue.NavigateDockingPane(g));
             // The index under the pointer must be at least the lower bound and below the item
-            // count of di. Any other position, including the empty area under the last item, falls
+            // count of secondOptionsListBox. Any other position, including the empty area under the last item, falls
             // through and clears the text.
             if (count >= AssistantFactory.NavigateDockingPane(4464)) // меньше 0 быть не может
             {
-                if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(di)))
+                if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox)))
                 {
                     // если случайно нажать на пустом месте списка - ничего не выполнится
                     // прежде чем двигаться далее - проверим - это путь или просто имя
                     // или просто строка
-                    string newStr = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(di), count));
+                    string newStr = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), count));
                     // The text is set only when SelectionService returns true for the new text and
-                    // the current value from br. Either way the method returns here, so a hit on
+                    // the current value from toolTip. Either way the method returns here, so a hit on
                     // an item never reaches the clearing below.
-                    if (SelectionService.NavigateDockingPane(newStr, TemplateLoader.NavigateDockingPane(br, di)))
+                    if (SelectionService.NavigateDockingPane(newStr, TemplateLoader.NavigateDockingPane(toolTip, secondOptionsListBox)))
                     {
-                        AddinStream.NavigateDockingPane(br, di, newStr);
+                        AddinStream.NavigateDockingPane(toolTip, secondOptionsListBox, newStr);
                     }
                     // готово!
                     return;
                 }
             }
             // This is reached only when the pointer is not over an item.
-            AddinStream.NavigateDockingPane(br, di, "");
+            AddinStream.NavigateDockingPane(toolTip, secondOptionsListBox, "");
         }
 
         private void ProcessPackage(object d, System.Windows.Forms.MouseEventArgs g)
         {
             // при нажатии кнопки мыши на желаемый элемент
             // ПРАВОЙ кнопки - раскрываем контекстное меню
-            int count = DiskEventArgs.NavigateDockingPane(di, XmlFileQueue.NavigateDockingPane(g));
+            int count = DiskEventArgs.NavigateDockingPane(secondOptionsListBox, XmlFileQueue.NavigateDockingPane(g));
             // The handler acts only for the mouse button matching the table value. The index is
-            // bounded the same way as in the hover handler before menu dj is shown and the item is
+            // bounded the same way as in the hover handler before menu secondContextMenu is shown and the item is
             // passed to IconSet.
             if ((int)DeploymentSerializer.NavigateDockingPane(g) == AssistantFactory.NavigateDockingPane(4468))
             {
                 if (count >= AssistantFactory.NavigateDockingPane(4472)) // меньше 0 быть не может
                 {
-                    if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(di)))
+                    if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox)))
                     {
                         // если случайно нажать на пустом месте списка - ничего не выполнится
                         // значит - раскрываем меню - выполняем инициализацию
-                        TemplateCollection.NavigateDockingPane(dj, IconTable.NavigateDockingPane(), (System.Windows.Forms.ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4476));
+                        TemplateCollection.NavigateDockingPane(secondContextMenu, IconTable.NavigateDockingPane(), (System.Windows.Forms.ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4476));
                         // создаем связь элементов
-                        IconSet.NavigateDockingPane(di, count); // сказали - какой элемент странно выделить - готовы работать
+                        IconSet.NavigateDockingPane(secondOptionsListBox, count); // сказали - какой элемент странно выделить - готовы работать
                     }
                 }
             }
@@ -490,7 +490,7 @@ namespace Geocalc_For_Belretix
         private void OpenServer(object d, System.EventArgs g)
         {
             // готовим запуск проводника - и выделяем - то что нужно!
-            System.Diagnostics.Process proc = DomainOptions.NavigateDockingPane(IconStack.NavigateDockingPane(7011), NetworkToken.NavigateDockingPane(IconStack.NavigateDockingPane(7036), DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(di), DiskSettings.NavigateDockingPane(di))));
+            System.Diagnostics.Process proc = DomainOptions.NavigateDockingPane(IconStack.NavigateDockingPane(7011), NetworkToken.NavigateDockingPane(IconStack.NavigateDockingPane(7036), DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), DiskSettings.NavigateDockingPane(secondOptionsListBox))));
         }
 
         // создаем связь кнопок
@@ -501,13 +501,13 @@ namespace Geocalc_For_Belretix
             try
             {
                 // The selected names are copied into fList first because each pass of the second
-                // loop hands di's item collection to IconScope. The loop therefore never
-                // enumerates di's selection while that call runs.
-                if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(di)) > AssistantFactory.NavigateDockingPane(4480)) // выделять можно только при наличии чего-то
+                // loop hands secondOptionsListBox's item collection to IconScope. The loop therefore never
+                // enumerates secondOptionsListBox's selection while that call runs.
+                if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(secondOptionsListBox)) > AssistantFactory.NavigateDockingPane(4480)) // выделять можно только при наличии чего-то
                 {
                     // находим все строки сопоставления именам
                     System.Collections.Generic.List<string> fList = VectorAttribute.NavigateDockingPane();
-                    foreach (string fNam in VectorOptions.NavigateDockingPane(di))
+                    foreach (string fNam in VectorOptions.NavigateDockingPane(secondOptionsListBox))
                     {
                         SelectionList.NavigateDockingPane(fList, fNam);
                     }
@@ -527,7 +527,7 @@ namespace Geocalc_For_Belretix
                             {
                                 QueueSerializer.NavigateDockingPane(fName);
                             }
-                            IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(di), fName);
+                            IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), fName);
                         }
                         catch
                         {
@@ -545,10 +545,10 @@ namespace Geocalc_For_Belretix
         {
             // находим все строки сопоставленрия именам
             System.Collections.Generic.List<string> fList = VectorAttribute.NavigateDockingPane();
-            // This handler works on every item of di, not only the selected ones, with no
+            // This handler works on every item of secondOptionsListBox, not only the selected ones, with no
             // selection check and no outer catch. An empty list does nothing, and failures are
             // handled per file as above.
-            foreach (string fNam in DiskService.NavigateDockingPane(di))
+            foreach (string fNam in DiskService.NavigateDockingPane(secondOptionsListBox))
             {
                 SelectionList.NavigateDockingPane(fList, fNam);
             }
@@ -565,7 +565,7 @@ namespace Geocalc_For_Belretix
                     {
                         QueueSerializer.NavigateDockingPane(fName);
                     }
-                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(di), fName);
+                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), fName);
                 }
                 catch
                 {
@@ -578,17 +578,17 @@ namespace Geocalc_For_Belretix
         {
             // Same selection check and copy as above, but only IconScope is called; no file is
             // opened.
-            if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(di)) > AssistantFactory.NavigateDockingPane(4492)) // выделять можно только при наличии чего-то
+            if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(secondOptionsListBox)) > AssistantFactory.NavigateDockingPane(4492)) // выделять можно только при наличии чего-то
             {
                 // находим все строки сопоставленрия именам
                 System.Collections.Generic.List<string> fList = VectorAttribute.NavigateDockingPane();
-                foreach (string fNam in VectorOptions.NavigateDockingPane(di))
+                foreach (string fNam in VectorOptions.NavigateDockingPane(secondOptionsListBox))
                 {
                     SelectionList.NavigateDockingPane(fList, fNam);
                 }
                 foreach (string fName in fList)
                 {
-                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(di), fName);
+                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), fName);
                 }
             }
         }
@@ -596,54 +596,54 @@ namespace Geocalc_For_Belretix
         // создаем связь кнопок
         private void SplitEditor(object d, System.EventArgs g)
         {
-            // Acts on the whole item collection of di at once.
-            AssistantAttribute.NavigateDockingPane(DiskService.NavigateDockingPane(di));
+            // Acts on the whole item collection of secondOptionsListBox at once.
+            AssistantAttribute.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox));
         }
 
         // создаем событие
         private void DeployRegistry(object d, System.Windows.Forms.MouseEventArgs g)
         {
             // при нажатии кнопки мыши на желаемый элемент
-            int count = DiskEventArgs.NavigateDockingPane(bt, XmlFileQueue.NavigateDockingPane(g));
-            // Same bounds rule as the hover handler for di, applied to list bt; the text is
+            int count = DiskEventArgs.NavigateDockingPane(optionsListBox, XmlFileQueue.NavigateDockingPane(g));
+            // Same bounds rule as the hover handler for secondOptionsListBox, applied to list optionsListBox; the text is
             // cleared when the pointer is off the items.
             if (count >= AssistantFactory.NavigateDockingPane(4496)) // меньше 0 быть не может
             {
-                if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(bt)))
+                if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox)))
                 {
                     // если случайно нажать на пустом месте списка - ничего не выполнится
                     // прежде чем двигаться далее - проверим - это путь или просто имя
                     // или просто строка
-                    string newStr = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(bt), count));
-                    if (SelectionService.NavigateDockingPane(newStr, TemplateLoader.NavigateDockingPane(br, bt)))
+                    string newStr = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), count));
+                    if (SelectionService.NavigateDockingPane(newStr, TemplateLoader.NavigateDockingPane(toolTip, optionsListBox)))
                     {
-                        AddinStream.NavigateDockingPane(br, bt, newStr);
+                        AddinStream.NavigateDockingPane(toolTip, optionsListBox, newStr);
                     }
                     // готово!
                     return;
                 }
             }
-            AddinStream.NavigateDockingPane(br, bt, "");
+            AddinStream.NavigateDockingPane(toolTip, optionsListBox, "");
         }
 
         private void ExtractCommand(object d, System.Windows.Forms.MouseEventArgs g)
         {
             // при нажатии кнопки мыши на желаемый элемент
             // ПРАВОЙ кнопки - раскрываем контекстное меню
-            int count = DiskEventArgs.NavigateDockingPane(bt, XmlFileQueue.NavigateDockingPane(g));
-            // Mirrors the di handler: one mouse button, bounded index, then menu bx and IconSet on
-            // bt.
+            int count = DiskEventArgs.NavigateDockingPane(optionsListBox, XmlFileQueue.NavigateDockingPane(g));
+            // Mirrors the secondOptionsListBox handler: one mouse button, bounded index, then menu firstContextMenu and IconSet on
+            // optionsListBox.
             if ((int)DeploymentSerializer.NavigateDockingPane(g) == AssistantFactory.NavigateDockingPane(4500))
             {
                 if (count >= AssistantFactory.NavigateDockingPane(4504)) // меньше 0 быть не может
                 {
-                    if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(bt)))
+                    if (count < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox)))
                     {
                         // если случайно нажать на пустом месте списка - ничего не выполнится
                         // значит - раскрываем меню - выполняем инициализацию
-                        TemplateCollection.NavigateDockingPane(bx, IconTable.NavigateDockingPane(), (System.Windows.Forms.ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4508));
+                        TemplateCollection.NavigateDockingPane(firstContextMenu, IconTable.NavigateDockingPane(), (System.Windows.Forms.ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4508));
                         // создаем связь элементов
-                        IconSet.NavigateDockingPane(bt, count); // сказали - какой элемент странно выделить - готовы работать
+                        IconSet.NavigateDockingPane(optionsListBox, count); // сказали - какой элемент странно выделить - готовы работать
                     }
                 }
             }
@@ -654,13 +654,13 @@ namespace Geocalc_For_Belretix
         {
             try
             {
-                // Same rule as for di: names are copied before IconScope runs, and a failure in
+                // Same rule as for secondOptionsListBox: names are copied before IconScope runs, and a failure in
                 // one file skips only that file.
-                if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(bt)) > AssistantFactory.NavigateDockingPane(4512)) // выделять можно только при наличии чего-то
+                if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(optionsListBox)) > AssistantFactory.NavigateDockingPane(4512)) // выделять можно только при наличии чего-то
                 {
                     // находим все строки сопоставленрия именам
                     System.Collections.Generic.List<string> fList = VectorAttribute.NavigateDockingPane();
-                    foreach (string fNam in VectorOptions.NavigateDockingPane(bt))
+                    foreach (string fNam in VectorOptions.NavigateDockingPane(optionsListBox))
                     {
                         SelectionList.NavigateDockingPane(fList, fNam);
                     }
@@ -677,7 +677,7 @@ namespace Geocalc_For_Belretix
                             {
                                 QueueSerializer.NavigateDockingPane(fName);
                             }
-                            IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(bt), fName);
+                            IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), fName);
                         }
                         catch
                         {
@@ -694,32 +694,32 @@ namespace Geocalc_For_Belretix
         private void IncreaseComponent(object d, System.EventArgs g)
         {
             // готовим запуск проводника - и выделяем - то что нужно!
-            System.Diagnostics.Process proc = DomainOptions.NavigateDockingPane(IconStack.NavigateDockingPane(7011), NetworkToken.NavigateDockingPane(IconStack.NavigateDockingPane(7036), DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(bt), DiskSettings.NavigateDockingPane(bt))));
+            System.Diagnostics.Process proc = DomainOptions.NavigateDockingPane(IconStack.NavigateDockingPane(7011), NetworkToken.NavigateDockingPane(IconStack.NavigateDockingPane(7036), DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), DiskSettings.NavigateDockingPane(optionsListBox))));
         }
 
         // создаем связь кнопок
         private void DisconnectDisk(object d, System.EventArgs g)
         {
-            // Acts on the whole item collection of bt at once.
-            AssistantAttribute.NavigateDockingPane(DiskService.NavigateDockingPane(bt));
+            // Acts on the whole item collection of optionsListBox at once.
+            AssistantAttribute.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox));
         }
 
         // создаем связь кнопок
         private void SaveDrive(object d, System.EventArgs g)
         {
             // выделять можно только при наличии чего-то
-            if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(bt)) > AssistantFactory.NavigateDockingPane(4520))
+            if (LineStream.NavigateDockingPane(VectorOptions.NavigateDockingPane(optionsListBox)) > AssistantFactory.NavigateDockingPane(4520))
             {
                 // находим все строки сопоставленрия именам
                 System.Collections.Generic.List<string> fList = VectorAttribute.NavigateDockingPane();
-                foreach (string fNam in VectorOptions.NavigateDockingPane(bt))
+                foreach (string fNam in VectorOptions.NavigateDockingPane(optionsListBox))
                 {
                     SelectionList.NavigateDockingPane(fList, fNam);
                 }
                 foreach (string fName in fList)
                 {
-                    // Selected items of bt go only to IconScope; no file is opened.
-                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(bt), fName);
+                    // Selected items of optionsListBox go only to IconScope; no file is opened.
+                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), fName);
                 }
             }
         }
@@ -729,9 +729,9 @@ namespace Geocalc_For_Belretix
         {
             // находим все строки сопоставленрия именам
             System.Collections.Generic.List<string> fList = VectorAttribute.NavigateDockingPane();
-            // Every item of bt is processed, not only the selected ones, with per-file failure
+            // Every item of optionsListBox is processed, not only the selected ones, with per-file failure
             // handling.
-            foreach (string fNam in DiskService.NavigateDockingPane(bt))
+            foreach (string fNam in DiskService.NavigateDockingPane(optionsListBox))
             {
                 SelectionList.NavigateDockingPane(fList, fNam);
             }
@@ -748,7 +748,7 @@ namespace Geocalc_For_Belretix
                     {
                         QueueSerializer.NavigateDockingPane(fName);
                     }
-                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(bt), fName);
+                    IconScope.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), fName);
                 }
                 catch
                 {
@@ -844,12 +844,12 @@ namespace Geocalc_For_Belretix
         // создаем связь со кнопками
         private void LoadTreeNode(object d, System.EventArgs g)
         {
-            // The result of ImageScope for eh is turned into 1 or 0 and compared with a table
-            // value to set ef. ef's text is refilled from eg only when that result is true.
-            OutlineResolver.NavigateDockingPane(this.ef, (ImageScope.NavigateDockingPane(this.eh) ? 1 : 0) == AssistantFactory.NavigateDockingPane(4544));
-            if (ImageScope.NavigateDockingPane(this.eh))
+            // The result of ImageScope for settingsCheckBox6 is turned into 1 or 0 and compared with a table
+            // value to set settingsTextBox. settingsTextBox's text is refilled from settingsRichTextBox only when that result is true.
+            OutlineResolver.NavigateDockingPane(this.settingsTextBox, (ImageScope.NavigateDockingPane(this.settingsCheckBox6) ? 1 : 0) == AssistantFactory.NavigateDockingPane(4544));
+            if (ImageScope.NavigateDockingPane(this.settingsCheckBox6))
             {
-                DatabaseList.NavigateDockingPane(this.ef, yy(PaneTable.NavigateDockingPane(this.eg)));
+                DatabaseList.NavigateDockingPane(this.settingsTextBox, yy(PaneTable.NavigateDockingPane(this.settingsRichTextBox)));
             }
         }
 
@@ -861,17 +861,17 @@ namespace Geocalc_For_Belretix
         // создаем связь со кнопками
         private void UnregisterDevice(object d, System.EventArgs g)
         {
-            // When ActivatorLayout returns false for em, a fixed table value is used instead of
-            // em's state.
-            RegistryProvider.NavigateDockingPane(this.ei, ActivatorLayout.NavigateDockingPane(this.em) ? (ImageScope.NavigateDockingPane(this.em) ? 1 : 0) == AssistantFactory.NavigateDockingPane(4548) : AssistantFactory.NavigateDockingPane(4552) != 0);
+            // When ActivatorLayout returns false for settingsCheckBox7, a fixed table value is used instead of
+            // settingsCheckBox7's state.
+            RegistryProvider.NavigateDockingPane(this.settingsCheckBox1, ActivatorLayout.NavigateDockingPane(this.settingsCheckBox7) ? (ImageScope.NavigateDockingPane(this.settingsCheckBox7) ? 1 : 0) == AssistantFactory.NavigateDockingPane(4548) : AssistantFactory.NavigateDockingPane(4552) != 0);
         }
 
         // создаем связь со кнопками
         private void ToggleFunction(object d, System.EventArgs g)
         {
-            if (ImageScope.NavigateDockingPane(this.el))
+            if (ImageScope.NavigateDockingPane(this.settingsCheckBox2))
             {
-                // The message is shown only when ImageScope returns true for el.
+                // The message is shown only when ImageScope returns true for settingsCheckBox2.
                 DialogResult d1 = DatabaseScope.NavigateDockingPane(this, IconStack.NavigateDockingPane(7219), IconStack.NavigateDockingPane(7549), (System.Windows.Forms.MessageBoxButtons)AssistantFactory.NavigateDockingPane(4556), (System.Windows.Forms.MessageBoxIcon)AssistantFactory.NavigateDockingPane(4560));
             }
         }

@@ -156,7 +156,7 @@ namespace Geocalc_For_Belretix
                     if (CommandResolver.NavigateDockingPane(targetType, sourceType))
                     {
                         this.NavigateDockingPane(document, targetFile, sourceSystem, targetSystem, sourceParameters, targetParameters, applyCorrection);
-                        System.ComponentModel.BackgroundWorker worker = bw;
+                        System.ComponentModel.BackgroundWorker worker = backgroundWorker;
                         int progressValue = AssistantFactory.NavigateDockingPane(680);
                         object[] progressArgs;
                         progressArgs = new object[AssistantFactory.NavigateDockingPane(684)];
@@ -386,7 +386,7 @@ namespace Geocalc_For_Belretix
                 }
                 // Progress is reported once per file, after the output is written, with the
                 // ReferenceLoader value for sourceFile and y.
-                System.ComponentModel.BackgroundWorker finalWorker = bw;
+                System.ComponentModel.BackgroundWorker finalWorker = backgroundWorker;
                 int finalProgress = AssistantFactory.NavigateDockingPane(804);
                 object[] finalArgs;
                 finalArgs = new object[AssistantFactory.NavigateDockingPane(808)];

@@ -8,26 +8,26 @@ namespace Geocalc_For_Belretix
 	{
 		private void TogglePartition(object sender, MouseEventArgs e)
 		{
-			int index = DiskEventArgs.NavigateDockingPane(ds, XmlFileQueue.NavigateDockingPane(e));
+			int index = DiskEventArgs.NavigateDockingPane(itemsListBox, XmlFileQueue.NavigateDockingPane(e));
 			if ((int)DeploymentSerializer.NavigateDockingPane(e) == AssistantFactory.NavigateDockingPane(4576))
 			{
 				if (index >= AssistantFactory.NavigateDockingPane(4580))
 				{
-					if (index < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(ds)))
+					if (index < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox)))
 					{
-						string itemText = BuilderEventArgs.NavigateDockingPane(ActivatorType.NavigateDockingPane(AspectHelper.NavigateDockingPane(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), index)))));
+						string itemText = BuilderEventArgs.NavigateDockingPane(ActivatorType.NavigateDockingPane(AspectHelper.NavigateDockingPane(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), index)))));
 						// When the item text fails this check, no menu appears and messageList
 						// keeps its earlier value.
 						if (!TreeNodeStream.NavigateDockingPane(itemText, IconStack.NavigateDockingPane(7570)))
 						{
 							return;
 						}
-						TemplateCollection.NavigateDockingPane(eq, IconTable.NavigateDockingPane(), (ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4584));
+						TemplateCollection.NavigateDockingPane(thirdContextMenu, IconTable.NavigateDockingPane(), (ToolStripDropDownDirection)AssistantFactory.NavigateDockingPane(4584));
 						// Show reads messageList later, so it has to be set here before the menu
 						// item can be clicked; it is only assigned for an index inside the item
 						// range.
 						messageList = index;
-						IconSet.NavigateDockingPane(ds, index);
+						IconSet.NavigateDockingPane(itemsListBox, index);
 					}
 				}
 			}
@@ -37,8 +37,8 @@ namespace Geocalc_For_Belretix
 		{
 			// The editor and the stored entry both use the text of the item at messageList, so
 			// every per-file setting is keyed by that text.
-			string key = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), messageList));
-			StoreStream editor = new StoreStream(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), messageList)), ae);
+			string key = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), messageList));
+			StoreStream editor = new StoreStream(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), messageList)), ae);
 			OptionsEventArgs.NavigateDockingPane(editor, this);
 			if ((int)Emulator.NavigateDockingPane(editor) == AssistantFactory.NavigateDockingPane(4588))
 			{
@@ -84,45 +84,45 @@ namespace Geocalc_For_Belretix
 
 		private void NavigateDockingPane(MouseEventArgs e)
 		{
-			int index = DiskEventArgs.NavigateDockingPane(ds, XmlFileQueue.NavigateDockingPane(e));
+			int index = DiskEventArgs.NavigateDockingPane(itemsListBox, XmlFileQueue.NavigateDockingPane(e));
 			if (index >= AssistantFactory.NavigateDockingPane(4600))
 			{
-				if (index < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(ds)))
+				if (index < ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox)))
 				{
-					string text = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(ds), index));
+					string text = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), index));
 					// The tooltip is only set again when this check against its current text
 					// passes, not on every mouse move.
-					if (SelectionService.NavigateDockingPane(text, TemplateLoader.NavigateDockingPane(br, ds)))
+					if (SelectionService.NavigateDockingPane(text, TemplateLoader.NavigateDockingPane(toolTip, itemsListBox)))
 					{
-						AddinStream.NavigateDockingPane(br, ds, text);
+						AddinStream.NavigateDockingPane(toolTip, itemsListBox, text);
 					}
 					return;
 				}
 			}
 			// A point outside every item, or a negative index, resets the tooltip to an empty
 			// string.
-			AddinStream.NavigateDockingPane(br, ds, "");
+			AddinStream.NavigateDockingPane(toolTip, itemsListBox, "");
 		}
 
 		private void RebuildPlugin()
 		{
 			// Button states are worked out here only on the tab at index 0; every other tab goes
 			// to SortSolution.
-			if (ClientSettings.NavigateDockingPane(cn) == 0)
+			if (ClientSettings.NavigateDockingPane(tabControl) == 0)
 			{
-				if (ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(ds)) >= AssistantFactory.NavigateDockingPane(4604))
+				if (ContextStack.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox)) >= AssistantFactory.NavigateDockingPane(4604))
 				{
-					RegistryProvider.NavigateDockingPane(dw, AssistantFactory.NavigateDockingPane(4608) != 0);
-					if (DiskSettings.NavigateDockingPane(ds) != AssistantFactory.NavigateDockingPane(4612))
+					RegistryProvider.NavigateDockingPane(listButton2, AssistantFactory.NavigateDockingPane(4608) != 0);
+					if (DiskSettings.NavigateDockingPane(itemsListBox) != AssistantFactory.NavigateDockingPane(4612))
 					{
-						RegistryProvider.NavigateDockingPane(dv, AssistantFactory.NavigateDockingPane(4616) != 0);
+						RegistryProvider.NavigateDockingPane(listButton1, AssistantFactory.NavigateDockingPane(4616) != 0);
 					}
-					RegistryProvider.NavigateDockingPane(co, AssistantFactory.NavigateDockingPane(4620) != 0);
+					RegistryProvider.NavigateDockingPane(firstTabButton2, AssistantFactory.NavigateDockingPane(4620) != 0);
 					return;
 				}
-				RegistryProvider.NavigateDockingPane(dw, AssistantFactory.NavigateDockingPane(4624) != 0);
-				RegistryProvider.NavigateDockingPane(dv, AssistantFactory.NavigateDockingPane(4628) != 0);
-				RegistryProvider.NavigateDockingPane(co, AssistantFactory.NavigateDockingPane(4632) != 0);
+				RegistryProvider.NavigateDockingPane(listButton2, AssistantFactory.NavigateDockingPane(4624) != 0);
+				RegistryProvider.NavigateDockingPane(listButton1, AssistantFactory.NavigateDockingPane(4628) != 0);
+				RegistryProvider.NavigateDockingPane(firstTabButton2, AssistantFactory.NavigateDockingPane(4632) != 0);
 				return;
 			}
 			// Buttons on other tabs take their state from SortSolution.
@@ -133,11 +133,11 @@ namespace Geocalc_For_Belretix
 		{
 			// The path is cleared first, so the dialog does not start from the previously chosen
 			// folder.
-			SolutionTable.NavigateDockingPane(bp, "");
-			NetworkHelper.NavigateDockingPane(bp, IconStack.NavigateDockingPane(7612));
-			if ((int)SelectionInvoker.NavigateDockingPane(bp) == AssistantFactory.NavigateDockingPane(4636))
+			SolutionTable.NavigateDockingPane(fileDialog, "");
+			NetworkHelper.NavigateDockingPane(fileDialog, IconStack.NavigateDockingPane(7612));
+			if ((int)SelectionInvoker.NavigateDockingPane(fileDialog) == AssistantFactory.NavigateDockingPane(4636))
 			{
-				string folder = ToolbarType.NavigateDockingPane(bp);
+				string folder = ToolbarType.NavigateDockingPane(fileDialog);
 				if (SelectionService.NavigateDockingPane(folder, ""))
 				{
 					string[] allFiles = ConfigScope.NavigateDockingPane(ReferenceLoader.NavigateDockingPane(folder, IconStack.NavigateDockingPane(7772)), IconStack.NavigateDockingPane(7775));
@@ -154,9 +154,9 @@ namespace Geocalc_For_Belretix
 						string file = pending[index];
 						// A file already in the list is skipped, so choosing the same folder twice
 						// adds no duplicates.
-						if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(ds), file))
+						if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), file))
 						{
-							ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(ds), file);
+							ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), file);
 						}
 					}
 				}
@@ -192,9 +192,9 @@ namespace Geocalc_For_Belretix
 					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
 					if (u.qf != null)
 					{
-						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4664) != 0);
-						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4668) != 0);
-						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4672) != 0);
+						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4664) != 0);
+						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4668) != 0);
+						CommandType.NavigateDockingPane(parameterButton4, AssistantFactory.NavigateDockingPane(4672) != 0);
 						// The cast throws InvalidCastException if qf holds anything other than an
 						// ImageQueue.
 						ImageQueue image = (ImageQueue)u.qf;
@@ -202,9 +202,9 @@ namespace Geocalc_For_Belretix
 					}
 					else
 					{
-						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4676) != 0);
-						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4680) != 0);
-						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4684) != 0);
+						CommandType.NavigateDockingPane(parameterButton4, AssistantFactory.NavigateDockingPane(4676) != 0);
+						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4680) != 0);
+						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4684) != 0);
 					}
 					// valuesAvailable has to be set above before w is derived from it.
 					w = PartitionDictionary.NavigateDockingPane(valuesAvailable);
@@ -220,17 +220,17 @@ namespace Geocalc_For_Belretix
 					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
 					if (u.qf != null)
 					{
-						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4692) != 0);
-						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4696) != 0);
-						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4700) != 0);
+						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4692) != 0);
+						CommandType.NavigateDockingPane(parameterButton4, AssistantFactory.NavigateDockingPane(4696) != 0);
+						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4700) != 0);
 						ImageQueue image = (ImageQueue)u.qf;
 						u.qf = (object)image;
 					}
 					else
 					{
-						CommandType.NavigateDockingPane(es, AssistantFactory.NavigateDockingPane(4704) != 0);
-						RegistryProvider.NavigateDockingPane(ep, AssistantFactory.NavigateDockingPane(4708) != 0);
-						RegistryProvider.NavigateDockingPane(eo, AssistantFactory.NavigateDockingPane(4712) != 0);
+						CommandType.NavigateDockingPane(parameterButton4, AssistantFactory.NavigateDockingPane(4704) != 0);
+						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4708) != 0);
+						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4712) != 0);
 					}
 					w = PartitionDictionary.NavigateDockingPane(valuesAvailable);
 				}
@@ -244,7 +244,7 @@ namespace Geocalc_For_Belretix
 				}
 				// When no branch matches, the label is still refreshed, from the values already
 				// held.
-				DatabaseList.NavigateDockingPane(az, this.NavigateDockingPane(u, w, aa));
+				DatabaseList.NavigateDockingPane(secondLabel, this.NavigateDockingPane(u, w, aa));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace Geocalc_For_Belretix
 		{
 			BookmarkList dialog;
 			// Same flow as DeployRegistry, for the other side: t, v, ab and reasonToken, the
-			// control er and the label ay.
+			// control parameterButton3 and the label firstLabel.
 			if ((dialog = ac) == null)
 			{
 				dialog = new BookmarkList();
@@ -274,11 +274,11 @@ namespace Geocalc_For_Belretix
 					{
 						ImageQueue image = (ImageQueue)t.qf;
 						t.qf = (object)image;
-						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4736) != 0);
+						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4736) != 0);
 					}
 					else
 					{
-						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4740) != 0);
+						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4740) != 0);
 					}
 					// reasonToken is assigned above before v is derived from it.
 					v = PartitionDictionary.NavigateDockingPane(reasonToken);
@@ -296,11 +296,11 @@ namespace Geocalc_For_Belretix
 					{
 						ImageQueue image = (ImageQueue)t.qf;
 						t.qf = (object)image;
-						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4748) != 0);
+						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4748) != 0);
 					}
 					else
 					{
-						CommandType.NavigateDockingPane(er, AssistantFactory.NavigateDockingPane(4752) != 0);
+						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4752) != 0);
 					}
 					v = PartitionDictionary.NavigateDockingPane(reasonToken);
 				}
@@ -310,7 +310,7 @@ namespace Geocalc_For_Belretix
 					v = dialog.uj;
 					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4756)));
 				}
-				DatabaseList.NavigateDockingPane(ay, this.NavigateDockingPane(t, v, ab));
+				DatabaseList.NavigateDockingPane(firstLabel, this.NavigateDockingPane(t, v, ab));
 			}
 		}
 
@@ -318,11 +318,11 @@ namespace Geocalc_For_Belretix
 		{
 			if (disposing)
 			{
-				// ap is released only on an explicit dispose and only if it was created; the base
+				// components is released only on an explicit dispose and only if it was created; the base
 				// call below runs on both paths.
-				if (ap != null)
+				if (components != null)
 				{
-					PaneHelper.NavigateDockingPane(ap);
+					PaneHelper.NavigateDockingPane(components);
 				}
 			}
 			PageScope.NavigateDockingPane(this, disposing);

@@ -194,13 +194,13 @@ namespace Geocalc_For_Belretix
         private void RebuildControl(object sender, EventArgs e)
         {
             List<string> selected = new List<string>();
-            foreach (string item in ds.SelectedItems)
+            foreach (string item in itemsListBox.SelectedItems)
             {
                 selected.Add(item);
             }
             foreach (string item in selected)
             {
-                ds.Items.Remove(item);
+                itemsListBox.Items.Remove(item);
             }
             RebuildPlugin();
         }
@@ -208,20 +208,20 @@ namespace Geocalc_For_Belretix
         // listButton2: empty the list.
         private void TogglePartition(object sender, EventArgs e)
         {
-            ds.Items.Clear();
+            itemsListBox.Items.Clear();
             RebuildPlugin();
         }
 
         // listButton3: add files chosen in the open dialog; a file already listed is skipped.
         private void ExtractCommand(object sender, EventArgs e)
         {
-            if (bq.ShowDialog(this) == DialogResult.OK)
+            if (commonDialog.ShowDialog(this) == DialogResult.OK)
             {
-                foreach (string file in bq.FileNames)
+                foreach (string file in commonDialog.FileNames)
                 {
-                    if (!ds.Items.Contains(file))
+                    if (!itemsListBox.Items.Contains(file))
                     {
-                        ds.Items.Add(file);
+                        itemsListBox.Items.Add(file);
                     }
                 }
             }
@@ -265,15 +265,15 @@ namespace Geocalc_For_Belretix
         // optionsComboBox: the options that the chosen output format writes.
         private void SearchIcon(object sender, EventArgs e)
         {
-            string format = bu.Text.Replace(IconStack.NavigateDockingPane(4950), "");
-            ShowFormatOptions(format, cv, eo);
+            string format = optionsComboBox.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+            ShowFormatOptions(format, optionsPanel2, optionsButton);
         }
 
         // secondOptionsComboBox: the same for the lookup tab.
         private void PublishAssembly(object sender, EventArgs e)
         {
-            string format = dh.Text.Replace(IconStack.NavigateDockingPane(4950), "");
-            ShowFormatOptions(format, dy, ep);
+            string format = secondOptionsComboBox.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+            ShowFormatOptions(format, secondOptionsPanel2, secondOptionsButton);
         }
 
         /// <summary>
@@ -291,16 +291,16 @@ namespace Geocalc_For_Belretix
         // from the text follows it as settingsCheckBox6's handler sets it.
         private void SortSolution(object sender, EventArgs e)
         {
-            dq.Enabled = eg.Text.Trim() != "";
+            secondTabButton2.Enabled = settingsRichTextBox.Text.Trim() != "";
             LoadTreeNode(sender, e);
         }
 
         // settingsButton: the folder the lookup writes into.
         private void EditContext(object sender, EventArgs e)
         {
-            if (ed.ShowDialog(this) == DialogResult.OK)
+            if (otherFileDialog.ShowDialog(this) == DialogResult.OK)
             {
-                ea.Text = ed.SelectedPath + IconStack.NavigateDockingPane(7772);
+                settingsTitleLabel.Text = otherFileDialog.SelectedPath + IconStack.NavigateDockingPane(7772);
             }
         }
 
@@ -310,7 +310,7 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// Starts or stops the lookup worker cy, as ClearVector does for bw. The worker reads q,
+        /// Starts or stops the lookup worker secondBackgroundWorker, as ClearVector does for backgroundWorker. The worker reads q,
         /// af and y, so they are taken from the controls here.
         /// </summary>
         private void CheckNode(object sender, EventArgs e)
@@ -324,36 +324,36 @@ namespace Geocalc_For_Belretix
                 }
             }
             AssemblyEditor.aam();
-            if (dq.Text == IconStack.NavigateDockingPane(4913))
+            if (secondTabButton2.Text == IconStack.NavigateDockingPane(4913))
             {
-                i[AssistantFactory.NavigateDockingPane(3960)] = dc.Checked;
-                i[AssistantFactory.NavigateDockingPane(3964)] = dd.Checked;
-                i[AssistantFactory.NavigateDockingPane(3968)] = de.Checked;
-                i[AssistantFactory.NavigateDockingPane(3972)] = df.Checked;
-                i[AssistantFactory.NavigateDockingPane(3976)] = em.Checked;
-                q = eg.Text;
-                af = ea.Text + ef.Text;
-                y = dh.Text.Replace(IconStack.NavigateDockingPane(4950), "");
-                foreach (Control ctrl in cz.Controls)
+                i[AssistantFactory.NavigateDockingPane(3960)] = secondOptionsCheckBox1.Checked;
+                i[AssistantFactory.NavigateDockingPane(3964)] = secondOptionsCheckBox2.Checked;
+                i[AssistantFactory.NavigateDockingPane(3968)] = secondOptionsCheckBox3.Checked;
+                i[AssistantFactory.NavigateDockingPane(3972)] = secondOptionsCheckBox4.Checked;
+                i[AssistantFactory.NavigateDockingPane(3976)] = settingsCheckBox7.Checked;
+                q = settingsRichTextBox.Text;
+                af = settingsTitleLabel.Text + settingsTextBox.Text;
+                y = secondOptionsComboBox.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+                foreach (Control ctrl in secondTabPage.Controls)
                 {
-                    if (ctrl != dq && ctrl != dm)
+                    if (ctrl != secondTabButton2 && ctrl != secondTabLabel)
                     {
                         ctrl.Enabled = false;
                     }
                 }
-                ck.Enabled = false;
-                cl.Enabled = false;
-                cm.Enabled = false;
-                dn.Enabled = false;
-                bo.Enabled = false;
-                bn.Enabled = false;
-                dq.Text = IconStack.NavigateDockingPane(5025);
-                dp.Visible = true;
-                cy.RunWorkerAsync();
+                mainMenu.Enabled = false;
+                firstGroupBox.Enabled = false;
+                secondGroupBox.Enabled = false;
+                secondTabButton.Enabled = false;
+                thirdTabPage.Enabled = false;
+                firstTabPage.Enabled = false;
+                secondTabButton2.Text = IconStack.NavigateDockingPane(5025);
+                secondTabView.Visible = true;
+                secondBackgroundWorker.RunWorkerAsync();
             }
             else
             {
-                cy.CancelAsync();
+                secondBackgroundWorker.CancelAsync();
             }
         }
     }

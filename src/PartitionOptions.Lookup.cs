@@ -32,7 +32,7 @@ namespace Geocalc_For_Belretix
 				parts[AssistantFactory.NavigateDockingPane(1996)] = AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2000), "");
 				string url = GroupFactory.NavigateDockingPane(parts);
 				string kadastrJSON = this.GetKadastrJSON(url);
-				if (AssistantInfo.NavigateDockingPane(this.cy))
+				if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 				{
 					this.z = AssistantFactory.NavigateDockingPane(2004) != 0;
 					return VectorAttribute.NavigateDockingPane();
@@ -61,7 +61,7 @@ namespace Geocalc_For_Belretix
 					parts2[AssistantFactory.NavigateDockingPane(2088)] = AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2092), "");
 					url = GroupFactory.NavigateDockingPane(parts2);
 					kadastrJSON = this.GetKadastrJSON(url);
-					if (AssistantInfo.NavigateDockingPane(this.cy))
+					if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 					{
 						this.z = AssistantFactory.NavigateDockingPane(2096) != 0;
 						return VectorAttribute.NavigateDockingPane();
@@ -111,9 +111,9 @@ namespace Geocalc_For_Belretix
 				IntPtr num = AssemblyEditor.NavigateDockingPane(cadastralNumber);
 				string url = OutlineStack.NavigateDockingPane(num);
 				string kadastrJSON = this.GetKadastrJSON(url);
-				// The check on cy follows every network call. When it is true, z is set and an
+				// The check on secondBackgroundWorker follows every network call. When it is true, z is set and an
 				// empty list is returned, so no partial result reaches the caller.
-				if (AssistantInfo.NavigateDockingPane(this.cy))
+				if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 				{
 					this.z = AssistantFactory.NavigateDockingPane(2132) != 0;
 					return new List<RegistryInfo>();
@@ -126,7 +126,7 @@ namespace Geocalc_For_Belretix
 				if (ImageCollection.NavigateDockingPane(arrayList) > AssistantFactory.NavigateDockingPane(2136))
 				{
 					Dictionary<string, object> dictionary2 = (Dictionary<string, object>)DirectoryManager.NavigateDockingPane(arrayList, AssistantFactory.NavigateDockingPane(2140));
-					if (AssistantInfo.NavigateDockingPane(this.cy))
+					if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 					{
 						this.z = AssistantFactory.NavigateDockingPane(2144) != 0;
 						return new List<RegistryInfo>();
@@ -153,10 +153,10 @@ namespace Geocalc_For_Belretix
 								progress[AssistantFactory.NavigateDockingPane(2164)] = AssistantFactory.NavigateDockingPane(2168);
 								progress[AssistantFactory.NavigateDockingPane(2172)] = AssistantFactory.NavigateDockingPane(2176);
 								progress[AssistantFactory.NavigateDockingPane(2180)] = IconStack.NavigateDockingPane(2920);
-								DialogList.NavigateDockingPane(this.cy, AssistantFactory.NavigateDockingPane(2156), progress);
+								DialogList.NavigateDockingPane(this.secondBackgroundWorker, AssistantFactory.NavigateDockingPane(2156), progress);
 								registryInfo.jh = DialogScope.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2184), text, AssistantFactory.NavigateDockingPane(2188) != 0);
 							}
-							if (AssistantInfo.NavigateDockingPane(this.cy))
+							if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 							{
 								this.z = AssistantFactory.NavigateDockingPane(2192) != 0;
 								return new List<RegistryInfo>();
@@ -167,10 +167,10 @@ namespace Geocalc_For_Belretix
 								progress2[AssistantFactory.NavigateDockingPane(2208)] = AssistantFactory.NavigateDockingPane(2212);
 								progress2[AssistantFactory.NavigateDockingPane(2216)] = AssistantFactory.NavigateDockingPane(2220);
 								progress2[AssistantFactory.NavigateDockingPane(2224)] = IconStack.NavigateDockingPane(2971);
-								DialogList.NavigateDockingPane(this.cy, AssistantFactory.NavigateDockingPane(2200), progress2);
+								DialogList.NavigateDockingPane(this.secondBackgroundWorker, AssistantFactory.NavigateDockingPane(2200), progress2);
 								registryInfo.ji = DialogScope.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2228), text, AssistantFactory.NavigateDockingPane(2232) != 0);
 							}
-							if (AssistantInfo.NavigateDockingPane(this.cy))
+							if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 							{
 								this.z = AssistantFactory.NavigateDockingPane(2236) != 0;
 								return new List<RegistryInfo>();
@@ -181,10 +181,10 @@ namespace Geocalc_For_Belretix
 								progress3[AssistantFactory.NavigateDockingPane(2252)] = AssistantFactory.NavigateDockingPane(2256);
 								progress3[AssistantFactory.NavigateDockingPane(2260)] = AssistantFactory.NavigateDockingPane(2264);
 								progress3[AssistantFactory.NavigateDockingPane(2268)] = IconStack.NavigateDockingPane(3036);
-								DialogList.NavigateDockingPane(this.cy, AssistantFactory.NavigateDockingPane(2244), progress3);
+								DialogList.NavigateDockingPane(this.secondBackgroundWorker, AssistantFactory.NavigateDockingPane(2244), progress3);
 								registryInfo.nameEnabled = DialogScope.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2272), text);
 							}
-							if (AssistantInfo.NavigateDockingPane(this.cy))
+							if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 							{
 								this.z = AssistantFactory.NavigateDockingPane(2276) != 0;
 								return new List<RegistryInfo>();
@@ -262,7 +262,7 @@ namespace Geocalc_For_Belretix
 						}
 						List<string> range = ProjectHelper.NavigateDockingPane(list2, chunk * num2, num4);
 						DialogProvider.NavigateDockingPane(list, this.NavigateDockingPane(range, AssistantFactory.NavigateDockingPane(2348), AssistantFactory.NavigateDockingPane(2352)));
-						if (AssistantInfo.NavigateDockingPane(this.cy))
+						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
 							this.z = AssistantFactory.NavigateDockingPane(2356) != 0;
 							return new List<RegistryInfo>();
@@ -308,7 +308,7 @@ namespace Geocalc_For_Belretix
 						}
 						List<string> range2 = ProjectHelper.NavigateDockingPane(list3, chunk2 * num2, num5);
 						DialogProvider.NavigateDockingPane(list, this.NavigateDockingPane(range2, AssistantFactory.NavigateDockingPane(2408), AssistantFactory.NavigateDockingPane(2412)));
-						if (AssistantInfo.NavigateDockingPane(this.cy))
+						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
 							this.z = AssistantFactory.NavigateDockingPane(2416) != 0;
 							return new List<RegistryInfo>();
@@ -328,7 +328,7 @@ namespace Geocalc_For_Belretix
 					{
 						string url2 = AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2436), cadastralNumber);
 						kadastrJSON = this.GetKadastrJSON(url2);
-						if (AssistantInfo.NavigateDockingPane(this.cy))
+						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
 							this.z = AssistantFactory.NavigateDockingPane(2440) != 0;
 							return new List<RegistryInfo>();
@@ -413,7 +413,7 @@ namespace Geocalc_For_Belretix
 						}
 						List<string> range3 = ProjectHelper.NavigateDockingPane(source, batch * AssistantFactory.NavigateDockingPane(2528), num7);
 						DialogProvider.NavigateDockingPane(list, this.NavigateDockingPane(range3, AssistantFactory.NavigateDockingPane(2532), AssistantFactory.NavigateDockingPane(2536)));
-						if (AssistantInfo.NavigateDockingPane(this.cy))
+						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
 							this.z = AssistantFactory.NavigateDockingPane(2540) != 0;
 							return new List<RegistryInfo>();
@@ -459,7 +459,7 @@ namespace Geocalc_For_Belretix
 			progress[AssistantFactory.NavigateDockingPane(2564)] = AssistantFactory.NavigateDockingPane(2568);
 			progress[AssistantFactory.NavigateDockingPane(2572)] = AssistantFactory.NavigateDockingPane(2576);
 			progress[AssistantFactory.NavigateDockingPane(2580)] = IconStack.NavigateDockingPane(3189);
-			DialogList.NavigateDockingPane(this.cy, AssistantFactory.NavigateDockingPane(2556), progress);
+			DialogList.NavigateDockingPane(this.secondBackgroundWorker, AssistantFactory.NavigateDockingPane(2556), progress);
 			try
 			{
 				// The using blocks dispose the reader, the stream and the response in reverse

@@ -136,7 +136,7 @@ namespace Geocalc_For_Belretix
                 }
                 full_s += wd[wd.Count - 1];
                 string wwww1 = pac(full_s);
-                if (cy.CancellationPending)
+                if (secondBackgroundWorker.CancellationPending)
                 {
                     z = true;
                     return new List<RegistryInfo>();
@@ -173,7 +173,7 @@ namespace Geocalc_For_Belretix
                         // ag holds the current record's number, so tile failures can be recorded
                         // against it.
                         ag = server_registry.uriID;
-                        cy.ReportProgress(1, new object[] { 0, 0, "Обработка" });
+                        secondBackgroundWorker.ReportProgress(1, new object[] { 0, 0, "Обработка" });
                         server_registry.domain[0] = cn["long1"];
                         // A record whose long1 is NaN or Infinity is left out entirely.
                         if (server_registry.domain[0] != null && (Convert.ToString(server_registry.domain[0]) == "NaN" ||
@@ -229,7 +229,7 @@ namespace Geocalc_For_Belretix
                             }
                         }
                         pls.Add(server_registry);
-                        if (cy.CancellationPending)
+                        if (secondBackgroundWorker.CancellationPending)
                         {
                             z = true;
                             return new List<RegistryInfo>();
@@ -312,7 +312,7 @@ namespace Geocalc_For_Belretix
                     "&format=json"
                 };
                 string wwww = string.Join("", pd); string wwww1 = pac(wwww);
-                if (cy.CancellationPending)
+                if (secondBackgroundWorker.CancellationPending)
                 {
                     z = true;
                     return new List<BitmapFactory>();

@@ -84,16 +84,16 @@ namespace Geocalc_For_Belretix
                 object[] Param = new object[AssistantFactory.NavigateDockingPane(3656)];
                 Param[AssistantFactory.NavigateDockingPane(3660)] = AssistantFactory.NavigateDockingPane(3664);
                 Param[AssistantFactory.NavigateDockingPane(3668)] = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(2119), ag);
-                DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(3652), Param);
+                DialogList.NavigateDockingPane(secondBackgroundWorker, AssistantFactory.NavigateDockingPane(3652), Param);
 
                 // The percentage uses integer arithmetic, multiplying before dividing so small
                 // counters are not truncated to zero. The division sits inside the loop, so an
                 // empty FileList never divides by zero.
-                MenuItemSet.NavigateDockingPane(cy, (FileCounter + AssistantFactory.NavigateDockingPane(3672)) * AssistantFactory.NavigateDockingPane(3676) / VectorType.NavigateDockingPane(FileList));
+                MenuItemSet.NavigateDockingPane(secondBackgroundWorker, (FileCounter + AssistantFactory.NavigateDockingPane(3672)) * AssistantFactory.NavigateDockingPane(3676) / VectorType.NavigateDockingPane(FileList));
                 FileCounter += AssistantFactory.NavigateDockingPane(3680);
                 // The stop request is checked after the file is announced but before it is
                 // processed. A stopped run never starts work on the file just shown.
-                if (AssistantInfo.NavigateDockingPane(cy))
+                if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
                 {
                     z = AssistantFactory.NavigateDockingPane(3684) != 0;
                     UndoRunAdjustment();
@@ -177,7 +177,7 @@ namespace Geocalc_For_Belretix
                     }
                     List<string> Batch = ProjectHelper.NavigateDockingPane(FailedFileList, BatchIndex * BatchSize, Count);
                     DialogProvider.NavigateDockingPane(xDocument1, this.NavigateDockingPane(Batch, AssistantFactory.NavigateDockingPane(3756), AssistantFactory.NavigateDockingPane(3760)));
-                    if (AssistantInfo.NavigateDockingPane(cy))
+                    if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
                     {
                         z = AssistantFactory.NavigateDockingPane(3764) != 0;
                         // Emptying r here ends the outer retry loop too, after the stop request.
@@ -196,10 +196,10 @@ namespace Geocalc_For_Belretix
             Status[AssistantFactory.NavigateDockingPane(3792)] = AssistantFactory.NavigateDockingPane(3796);
             Status[AssistantFactory.NavigateDockingPane(3800)] = AssistantFactory.NavigateDockingPane(3804);
             Status[AssistantFactory.NavigateDockingPane(3808)] = IconStack.NavigateDockingPane(5983);
-            DialogList.NavigateDockingPane(cy, AssistantFactory.NavigateDockingPane(3776), Status);
+            DialogList.NavigateDockingPane(secondBackgroundWorker, AssistantFactory.NavigateDockingPane(3776), Status);
             // A stop requested during the last batch is caught here, before anything is written
             // below.
-            if (AssistantInfo.NavigateDockingPane(cy))
+            if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
             {
                 z = AssistantFactory.NavigateDockingPane(3812) != 0;
                 UndoRunAdjustment();
@@ -280,32 +280,32 @@ namespace Geocalc_For_Belretix
                 {
                     if (SelectionService.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(3880)], ""))
                     {
-                        DatabaseList.NavigateDockingPane(dm, (string)Param[AssistantFactory.NavigateDockingPane(3884)]);
+                        DatabaseList.NavigateDockingPane(secondTabLabel, (string)Param[AssistantFactory.NavigateDockingPane(3884)]);
                     }
-                    StoreFactory.NavigateDockingPane(dp, (int)Param[AssistantFactory.NavigateDockingPane(3888)]);
-                    StoreEditor.NavigateDockingPane(dp, AssistantFactory.NavigateDockingPane(3892));
+                    StoreFactory.NavigateDockingPane(secondTabView, (int)Param[AssistantFactory.NavigateDockingPane(3888)]);
+                    StoreEditor.NavigateDockingPane(secondTabView, AssistantFactory.NavigateDockingPane(3892));
                 }
                 else if (Param.Length == AssistantFactory.NavigateDockingPane(3896))
                 {
-                    if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(di), Param[AssistantFactory.NavigateDockingPane(3900)]))
+                    if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), Param[AssistantFactory.NavigateDockingPane(3900)]))
                     {
-                        ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(di), Param[AssistantFactory.NavigateDockingPane(3904)]);
+                        ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(secondOptionsListBox), Param[AssistantFactory.NavigateDockingPane(3904)]);
                     }
                 }
                 else if (Param.Length == AssistantFactory.NavigateDockingPane(3908))
                 {
                     // ag is the field the worker sets to the current input name before its
                     // reports.
-                    DatabaseList.NavigateDockingPane(dm, ReferenceLoader.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(3912)], ag));
+                    DatabaseList.NavigateDockingPane(secondTabLabel, ReferenceLoader.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(3912)], ag));
                 }
                 else if (Param.Length == AssistantFactory.NavigateDockingPane(3916))
                 {
-                    DatabaseList.NavigateDockingPane(dm, (string)Param[AssistantFactory.NavigateDockingPane(3920)]);
+                    DatabaseList.NavigateDockingPane(secondTabLabel, (string)Param[AssistantFactory.NavigateDockingPane(3920)]);
                 }
             }
             if (Param == null)
             {
-                StoreEditor.NavigateDockingPane(dp, LineAttribute.NavigateDockingPane(e));
+                StoreEditor.NavigateDockingPane(secondTabView, LineAttribute.NavigateDockingPane(e));
             }
         }
 
@@ -315,11 +315,11 @@ namespace Geocalc_For_Belretix
         /// </summary>
         private void NavigateDockingPane(object sender, RunWorkerCompletedEventArgs e)
         {
-            DatabaseList.NavigateDockingPane(dm, "");
-            CommandType.NavigateDockingPane(dp, AssistantFactory.NavigateDockingPane(3924) != 0);
+            DatabaseList.NavigateDockingPane(secondTabLabel, "");
+            CommandType.NavigateDockingPane(secondTabView, AssistantFactory.NavigateDockingPane(3924) != 0);
             // Written as the expanded form of foreach: the enumerator is disposed in finally even
             // if changing a control throws.
-            IEnumerator ControlEnumerator = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(cz));
+            IEnumerator ControlEnumerator = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(secondTabPage));
             try
             {
                 while (PathLoader.NavigateDockingPane(ControlEnumerator))
@@ -336,13 +336,13 @@ namespace Geocalc_For_Belretix
                     PaneHelper.NavigateDockingPane(disp);
                 }
             }
-            RegistryProvider.NavigateDockingPane(ck, AssistantFactory.NavigateDockingPane(3932) != 0);
-            RegistryProvider.NavigateDockingPane(cl, AssistantFactory.NavigateDockingPane(3936) != 0);
-            RegistryProvider.NavigateDockingPane(cm, AssistantFactory.NavigateDockingPane(3940) != 0);
-            RegistryProvider.NavigateDockingPane(dn, AssistantFactory.NavigateDockingPane(3944) != 0);
-            RegistryProvider.NavigateDockingPane(bo, AssistantFactory.NavigateDockingPane(3948) != 0);
-            RegistryProvider.NavigateDockingPane(bn, AssistantFactory.NavigateDockingPane(3952) != 0);
-            DatabaseList.NavigateDockingPane(dq, IconStack.NavigateDockingPane(4913));
+            RegistryProvider.NavigateDockingPane(mainMenu, AssistantFactory.NavigateDockingPane(3932) != 0);
+            RegistryProvider.NavigateDockingPane(firstGroupBox, AssistantFactory.NavigateDockingPane(3936) != 0);
+            RegistryProvider.NavigateDockingPane(secondGroupBox, AssistantFactory.NavigateDockingPane(3940) != 0);
+            RegistryProvider.NavigateDockingPane(secondTabButton, AssistantFactory.NavigateDockingPane(3944) != 0);
+            RegistryProvider.NavigateDockingPane(thirdTabPage, AssistantFactory.NavigateDockingPane(3948) != 0);
+            RegistryProvider.NavigateDockingPane(firstTabPage, AssistantFactory.NavigateDockingPane(3952) != 0);
+            DatabaseList.NavigateDockingPane(secondTabButton2, IconStack.NavigateDockingPane(4913));
 
             RebuildPlugin();
 
@@ -361,7 +361,7 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// Both branches depend on the caption of co. The completed handler sets the caption tested
+        /// Both branches depend on the caption of firstTabButton2. The completed handler sets the caption tested
         /// here, so after every run the control returns to the first branch.
         /// </summary>
         private void ClearVector(object sender, EventArgs e)
@@ -376,19 +376,19 @@ namespace Geocalc_For_Belretix
                 }
             }
             AssemblyEditor.aam();
-            if (CommandResolver.NavigateDockingPane(PaneTable.NavigateDockingPane(co), IconStack.NavigateDockingPane(4913)))
+            if (CommandResolver.NavigateDockingPane(PaneTable.NavigateDockingPane(firstTabButton2), IconStack.NavigateDockingPane(4913)))
             {
-                i[AssistantFactory.NavigateDockingPane(3960)] = ImageScope.NavigateDockingPane(cr);
-                i[AssistantFactory.NavigateDockingPane(3964)] = ImageScope.NavigateDockingPane(cs);
-                i[AssistantFactory.NavigateDockingPane(3968)] = ImageScope.NavigateDockingPane(ct);
-                i[AssistantFactory.NavigateDockingPane(3972)] = ImageScope.NavigateDockingPane(cu);
-                i[AssistantFactory.NavigateDockingPane(3976)] = ImageScope.NavigateDockingPane(em);
+                i[AssistantFactory.NavigateDockingPane(3960)] = ImageScope.NavigateDockingPane(optionsCheckBox1);
+                i[AssistantFactory.NavigateDockingPane(3964)] = ImageScope.NavigateDockingPane(optionsCheckBox2);
+                i[AssistantFactory.NavigateDockingPane(3968)] = ImageScope.NavigateDockingPane(optionsCheckBox3);
+                i[AssistantFactory.NavigateDockingPane(3972)] = ImageScope.NavigateDockingPane(optionsCheckBox4);
+                i[AssistantFactory.NavigateDockingPane(3976)] = ImageScope.NavigateDockingPane(settingsCheckBox7);
                 // The worker reads x, not the control, so the items are copied here on the UI
                 // thread before the run starts.
                 x = VectorAttribute.NavigateDockingPane();
                 string string2;
                 Control ctrl;
-                IEnumerator enum2 = EditorContext.NavigateDockingPane(DiskService.NavigateDockingPane(ds));
+                IEnumerator enum2 = EditorContext.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox));
                 try
                 {
                     while (PathLoader.NavigateDockingPane(enum2))
@@ -406,8 +406,8 @@ namespace Geocalc_For_Belretix
                     }
                 }
                 // y is also read by the worker, so it is computed here before the start.
-                y = MenuItemHelper.NavigateDockingPane(PaneTable.NavigateDockingPane(bu), IconStack.NavigateDockingPane(4950), "");
-                IEnumerator enum1 = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(bn));
+                y = MenuItemHelper.NavigateDockingPane(PaneTable.NavigateDockingPane(optionsComboBox), IconStack.NavigateDockingPane(4950), "");
+                IEnumerator enum1 = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(firstTabPage));
                 try
                 {
                     while (PathLoader.NavigateDockingPane(enum1))
@@ -432,21 +432,21 @@ namespace Geocalc_For_Belretix
                         PaneHelper.NavigateDockingPane(disp1);
                     }
                 }
-                RegistryProvider.NavigateDockingPane(ck, AssistantFactory.NavigateDockingPane(3984) != 0);
-                RegistryProvider.NavigateDockingPane(cl, AssistantFactory.NavigateDockingPane(3988) != 0);
-                RegistryProvider.NavigateDockingPane(cm, AssistantFactory.NavigateDockingPane(3992) != 0);
-                RegistryProvider.NavigateDockingPane(cp, AssistantFactory.NavigateDockingPane(3996) != 0);
-                RegistryProvider.NavigateDockingPane(bo, AssistantFactory.NavigateDockingPane(4000) != 0);
-                RegistryProvider.NavigateDockingPane(cz, AssistantFactory.NavigateDockingPane(4004) != 0);
+                RegistryProvider.NavigateDockingPane(mainMenu, AssistantFactory.NavigateDockingPane(3984) != 0);
+                RegistryProvider.NavigateDockingPane(firstGroupBox, AssistantFactory.NavigateDockingPane(3988) != 0);
+                RegistryProvider.NavigateDockingPane(secondGroupBox, AssistantFactory.NavigateDockingPane(3992) != 0);
+                RegistryProvider.NavigateDockingPane(firstTabButton, AssistantFactory.NavigateDockingPane(3996) != 0);
+                RegistryProvider.NavigateDockingPane(thirdTabPage, AssistantFactory.NavigateDockingPane(4000) != 0);
+                RegistryProvider.NavigateDockingPane(secondTabPage, AssistantFactory.NavigateDockingPane(4004) != 0);
                 // The caption is changed as the run starts, so the next press takes the other
                 // branch while the run is active.
-                DatabaseList.NavigateDockingPane(co, IconStack.NavigateDockingPane(5025));
-                CommandType.NavigateDockingPane(ci, AssistantFactory.NavigateDockingPane(4008) != 0);
-                AssistantEditor.NavigateDockingPane(bw);
+                DatabaseList.NavigateDockingPane(firstTabButton2, IconStack.NavigateDockingPane(5025));
+                CommandType.NavigateDockingPane(firstTabView, AssistantFactory.NavigateDockingPane(4008) != 0);
+                AssistantEditor.NavigateDockingPane(backgroundWorker);
             }
             else
             {
-                ReferenceList.NavigateDockingPane(bw);
+                ReferenceList.NavigateDockingPane(backgroundWorker);
             }
         }
 
@@ -530,14 +530,14 @@ namespace Geocalc_For_Belretix
                 object[] Param = new object[AssistantFactory.NavigateDockingPane(4064)];
                 Param[AssistantFactory.NavigateDockingPane(4068)] = AssistantFactory.NavigateDockingPane(4072);
                 Param[AssistantFactory.NavigateDockingPane(4076)] = GroupFactory.NavigateDockingPane(StatusText);
-                DialogList.NavigateDockingPane(bw, AssistantFactory.NavigateDockingPane(4060), Param);
+                DialogList.NavigateDockingPane(backgroundWorker, AssistantFactory.NavigateDockingPane(4060), Param);
 
                 // Integer percentage as in the other worker. The loop body never runs for an empty
                 // x, so the division by its count is never reached then.
-                MenuItemSet.NavigateDockingPane(bw, (FileIndex + AssistantFactory.NavigateDockingPane(4108)) * AssistantFactory.NavigateDockingPane(4112) / VectorType.NavigateDockingPane(x));
+                MenuItemSet.NavigateDockingPane(backgroundWorker, (FileIndex + AssistantFactory.NavigateDockingPane(4108)) * AssistantFactory.NavigateDockingPane(4112) / VectorType.NavigateDockingPane(x));
                 // The stop request is checked before the file is processed, so the file just
                 // announced is left untouched.
-                if (AssistantInfo.NavigateDockingPane(bw))
+                if (AssistantInfo.NavigateDockingPane(backgroundWorker))
                 {
                     z = AssistantFactory.NavigateDockingPane(4116) != 0;
                     return;
@@ -555,9 +555,9 @@ namespace Geocalc_For_Belretix
         /// </summary>
         private void RebuildPlugin(object sender, RunWorkerCompletedEventArgs e)
         {
-            DatabaseList.NavigateDockingPane(cj, "");
-            CommandType.NavigateDockingPane(ci, AssistantFactory.NavigateDockingPane(4124) != 0);
-            IEnumerator ControlEnumerator = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(bn));
+            DatabaseList.NavigateDockingPane(firstTabLabel, "");
+            CommandType.NavigateDockingPane(firstTabView, AssistantFactory.NavigateDockingPane(4124) != 0);
+            IEnumerator ControlEnumerator = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(firstTabPage));
             try
             {
                 while (PathLoader.NavigateDockingPane(ControlEnumerator))
@@ -574,13 +574,13 @@ namespace Geocalc_For_Belretix
                     PaneHelper.NavigateDockingPane(disp);
                 }
             }
-            RegistryProvider.NavigateDockingPane(ck, AssistantFactory.NavigateDockingPane(4132) != 0);
-            RegistryProvider.NavigateDockingPane(cl, AssistantFactory.NavigateDockingPane(4136) != 0);
-            RegistryProvider.NavigateDockingPane(cm, AssistantFactory.NavigateDockingPane(4140) != 0);
-            RegistryProvider.NavigateDockingPane(cp, AssistantFactory.NavigateDockingPane(4144) != 0);
-            RegistryProvider.NavigateDockingPane(bo, AssistantFactory.NavigateDockingPane(4148) != 0);
-            RegistryProvider.NavigateDockingPane(cz, AssistantFactory.NavigateDockingPane(4152) != 0);
-            DatabaseList.NavigateDockingPane(co, IconStack.NavigateDockingPane(4913));
+            RegistryProvider.NavigateDockingPane(mainMenu, AssistantFactory.NavigateDockingPane(4132) != 0);
+            RegistryProvider.NavigateDockingPane(firstGroupBox, AssistantFactory.NavigateDockingPane(4136) != 0);
+            RegistryProvider.NavigateDockingPane(secondGroupBox, AssistantFactory.NavigateDockingPane(4140) != 0);
+            RegistryProvider.NavigateDockingPane(firstTabButton, AssistantFactory.NavigateDockingPane(4144) != 0);
+            RegistryProvider.NavigateDockingPane(thirdTabPage, AssistantFactory.NavigateDockingPane(4148) != 0);
+            RegistryProvider.NavigateDockingPane(secondTabPage, AssistantFactory.NavigateDockingPane(4152) != 0);
+            DatabaseList.NavigateDockingPane(firstTabButton2, IconStack.NavigateDockingPane(4913));
 
             RebuildPlugin();
 
@@ -610,22 +610,22 @@ namespace Geocalc_For_Belretix
                 {
                     if (SelectionService.NavigateDockingPane((string)Param[AssistantFactory.NavigateDockingPane(4164)], ""))
                     {
-                        DatabaseList.NavigateDockingPane(cj, (string)Param[AssistantFactory.NavigateDockingPane(4168)]);
+                        DatabaseList.NavigateDockingPane(firstTabLabel, (string)Param[AssistantFactory.NavigateDockingPane(4168)]);
                     }
-                    StoreFactory.NavigateDockingPane(ci, (int)Param[AssistantFactory.NavigateDockingPane(4172)]);
-                    StoreEditor.NavigateDockingPane(ci, AssistantFactory.NavigateDockingPane(4176));
+                    StoreFactory.NavigateDockingPane(firstTabView, (int)Param[AssistantFactory.NavigateDockingPane(4172)]);
+                    StoreEditor.NavigateDockingPane(firstTabView, AssistantFactory.NavigateDockingPane(4176));
                 }
                 else if (Param.Length == AssistantFactory.NavigateDockingPane(4180))
                 {
-                    if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(bt), Param[AssistantFactory.NavigateDockingPane(4184)]))
+                    if (!SelectionResolver.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), Param[AssistantFactory.NavigateDockingPane(4184)]))
                     {
-                        ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(bt), Param[AssistantFactory.NavigateDockingPane(4188)]);
+                        ServerScope.NavigateDockingPane(DiskService.NavigateDockingPane(optionsListBox), Param[AssistantFactory.NavigateDockingPane(4188)]);
                     }
                 }
             }
             if (Param == null)
             {
-                StoreEditor.NavigateDockingPane(ci, LineAttribute.NavigateDockingPane(e));
+                StoreEditor.NavigateDockingPane(firstTabView, LineAttribute.NavigateDockingPane(e));
             }
         }
     }
