@@ -824,7 +824,7 @@ namespace Geocalc_For_Belretix
             }
 
             ConfigService sourceSystem = PartitionDictionary.NavigateDockingPane(resolver.qe);
-            ConfigService targetSystem = PartitionOptions.h;
+            ConfigService targetSystem = PartitionOptions.intermediateParameters;
             System.Collections.Generic.Dictionary<string, string> checkedFiles = PluginHelper.NavigateDockingPane();
             System.Collections.IEnumerator rows = DeviceInvoker.NavigateDockingPane(DriveInfo.NavigateDockingPane(filesGrid));
             try

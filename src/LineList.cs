@@ -583,7 +583,7 @@ namespace Geocalc_For_Belretix
                                             // Height is passed as "", so the default height is
                                             // used. Y, the point already recalculated, goes in as
                                             // the fe argument.
-                                            LineDesigner vyh = NavigateDockingPane(xn, MethodOptions.NavigateDockingPane(ref val1), "", coord, PartitionOptions.h, csSecond, Y);
+                                            LineDesigner vyh = NavigateDockingPane(xn, MethodOptions.NavigateDockingPane(ref val1), "", coord, PartitionOptions.intermediateParameters, csSecond, Y);
                                             PathProvider.NavigateDockingPane(y1, vyh.dataMap);
                                             PathProvider.NavigateDockingPane(x1, vyh.uriID);
                                             averageX += vyh.uriID;

@@ -934,7 +934,7 @@ namespace Geocalc_For_Belretix
                             while (pointIndex < PaneSite.NavigateDockingPane(contour.uriID))
                             {
                                 LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, pointIndex);
-                                StreamToken converted = PartitionOptions.yp(MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.nameEnabled), this.sourceProjection, this.sourceSystem, PartitionOptions.h);
+                                StreamToken converted = PartitionOptions.yp(MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.nameEnabled), this.sourceProjection, this.sourceSystem, PartitionOptions.intermediateParameters);
                                 converted.ja = point.iy;
                                 NetworkTable.NavigateDockingPane(contour.uriID, pointIndex, new LineDesigner(converted));
                                 pointIndex += AssistantFactory.NavigateDockingPane(17500);
@@ -1074,7 +1074,7 @@ namespace Geocalc_For_Belretix
                                 double scaledX = sourcePoint.uriID * AssistantFactory.zj(17636) / AssistantFactory.zj(17644);
                                 string xText = MethodOptions.NavigateDockingPane(ref scaledX);
                                 double scaledY = sourcePoint.dataMap * AssistantFactory.zj(17652) / AssistantFactory.zj(17660);
-                                LineDesigner converted = LineList.NavigateDockingPane(xText, MethodOptions.NavigateDockingPane(ref scaledY), "", this.targetProjection, PartitionOptions.h, this.targetSystem, targetPoint);
+                                LineDesigner converted = LineList.NavigateDockingPane(xText, MethodOptions.NavigateDockingPane(ref scaledY), "", this.targetProjection, PartitionOptions.intermediateParameters, this.targetSystem, targetPoint);
                                 PathProvider.NavigateDockingPane(fileY, converted.dataMap);
                                 PathProvider.NavigateDockingPane(fileX, converted.uriID);
                                 sumX += converted.uriID;

@@ -25,24 +25,24 @@ namespace Geocalc_For_Belretix
 				string packageAction = IconStack.NavigateDockingPane(250);
 				string listingAction = IconStack.NavigateDockingPane(259);
 
-				// The flag depends on whether aa exists and whether any of its five fields differs
+				// The flag depends on whether targetKey exists and whether any of its five fields differs
 				// from a stored value. It goes unchanged to every per-record conversion call.
 				bool changed = AssistantFactory.NavigateDockingPane(2600) != 0;
-				if (aa == null)
+				if (targetKey == null)
 				{
 					changed = AssistantFactory.NavigateDockingPane(2604) != 0;
 				}
-				else if (aa.qh != AssistantFactory.zj(2608) ||
-						 aa.qi != AssistantFactory.zj(2616) ||
-						 aa.nameEnabled != AssistantFactory.zj(2624) ||
-						 aa.valuesAvailable != AssistantFactory.zj(2632) ||
-						 aa.reasonToken != AssistantFactory.zj(2640))
+				else if (targetKey.qh != AssistantFactory.zj(2608) ||
+						 targetKey.qi != AssistantFactory.zj(2616) ||
+						 targetKey.nameEnabled != AssistantFactory.zj(2624) ||
+						 targetKey.valuesAvailable != AssistantFactory.zj(2632) ||
+						 targetKey.reasonToken != AssistantFactory.zj(2640))
 				{
 					changed = AssistantFactory.NavigateDockingPane(2648) != 0;
 				}
 
 				// defaultAction is always deployAction, so the check in the deploy branch below
-				// always holds. Deploy therefore always takes u and w as the target.
+				// always holds. Deploy therefore always takes targetSystem and targetParameters as the target.
 				string defaultAction = deployAction;
 				//Действие
 				string action = BuilderEventArgs.NavigateDockingPane(ActivatorType.NavigateDockingPane(AspectHelper.NavigateDockingPane(path)));
@@ -50,10 +50,10 @@ namespace Geocalc_For_Belretix
 				IconResolver targetIcon = new IconResolver("", "", "", AssistantFactory.NavigateDockingPane(2660), null, AssistantFactory.NavigateDockingPane(2664));
 				ConfigService sourceConfig = default(ConfigService);
 				ConfigService targetConfig = default(ConfigService);
-				// The source side always comes from t and v, whatever the action. The resolver
+				// The source side always comes from sourceSystem and sourceParameters, whatever the action. The resolver
 				// built just above for the source is replaced.
-				sourceIcon = t;
-				sourceConfig = v;
+				sourceIcon = sourceSystem;
+				sourceConfig = sourceParameters;
 				// The rebuild and package actions take the target config from PartitionDictionary.
 				// The target resolver stays the one built above.
 				if (CommandResolver.NavigateDockingPane(action, rebuildAction) || CommandResolver.NavigateDockingPane(action, packageAction))
@@ -62,12 +62,12 @@ namespace Geocalc_For_Belretix
 				}
 				else if (CommandResolver.NavigateDockingPane(action, listingAction))
 				{
-					// A listing goes to u and w only when u has a qf. Otherwise the target config
+					// A listing goes to targetSystem and targetParameters only when targetSystem has a qf. Otherwise the target config
 					// comes from PartitionDictionary.
-					if (u != null && u.qf != null)
+					if (targetSystem != null && targetSystem.qf != null)
 					{
-						targetIcon = u;
-						targetConfig = w;
+						targetIcon = targetSystem;
+						targetConfig = targetParameters;
 					}
 					else
 					{
@@ -78,8 +78,8 @@ namespace Geocalc_For_Belretix
 				{
 					if (CommandResolver.NavigateDockingPane(defaultAction, deployAction))
 					{
-						targetIcon = u;
-						targetConfig = w;
+						targetIcon = targetSystem;
+						targetConfig = targetParameters;
 					}
 				}
 				// When neither config has a uriID, nothing is converted or written.
@@ -187,11 +187,11 @@ namespace Geocalc_For_Belretix
 				string line = "";
 				string format = "";
 				bool formatted = (byte)AssistantFactory.NavigateDockingPane(2732) != 0;
-				// A null u, or a u without qf, gives the same header and numeric format. Only a u
+				// A null targetSystem, or a targetSystem without qf, gives the same header and numeric format. Only a targetSystem
 				// with qf switches to layout-based output.
-				if (u != null)
+				if (targetSystem != null)
 				{
-					if (u.qf != null)
+					if (targetSystem.qf != null)
 					{
 						line = IconStack.NavigateDockingPane(1258);
 						format = IconStack.NavigateDockingPane(963);

@@ -32,7 +32,7 @@ namespace Geocalc_For_Belretix
             }
             // запускаем вычисление
             // сначала проверяем - всё ли правильно заполнено
-            if (t != null && u != null)
+            if (sourceSystem != null && targetSystem != null)
             {
                 // готовим параметры
                 ImageQueue param1 = new ImageQueue();
@@ -41,15 +41,15 @@ namespace Geocalc_For_Belretix
                 ImageQueue param2 = new ImageQueue();
                 // узнаем типы данных
                 // от них всё зависит
-                if (this.t.qf != null)
+                if (this.sourceSystem.qf != null)
                 {
                     // The cast throws InvalidCastException if qf holds anything other than an
                     // ImageQueue; the null case is handled by the check above.
-                    param1 = (ImageQueue)t.qf;
+                    param1 = (ImageQueue)sourceSystem.qf;
                 }
-                if (this.u.qf != null)
+                if (this.targetSystem.qf != null)
                 {
-                    param2 = (ImageQueue)u.qf;
+                    param2 = (ImageQueue)targetSystem.qf;
                 }
                 // готовим входные данные
                 ConfigLayout numparser1 = new ConfigLayout(valueTextBox2.Text);
@@ -64,29 +64,29 @@ namespace Geocalc_For_Belretix
                 double number2 = numparser1.NavigateDockingPane();
                 // if not allowed - set as -1
                 string str2 = MethodOptions.NavigateDockingPane(ref number2);
-                // str3 is the raw text of valueTextBox3 and is used only in the branch where both t.qf and
-                // u.qf are set; the other branches read valueTextBox3 through PaneTable.
+                // str3 is the raw text of valueTextBox3 and is used only in the branch where both sourceSystem.qf and
+                // targetSystem.qf are set; the other branches read valueTextBox3 through PaneTable.
                 string str3 = valueTextBox3.Text;
                 // flag1 starts from one table value. It is replaced by a second table value only
-                // when any of qh, qi or nameEnabled on aa differs from its stored value.
+                // when any of qh, qi or nameEnabled on targetKey differs from its stored value.
                 bool flag1 = (byte)AssistantFactory.NavigateDockingPane(4192) != 0;
-                if (aa.qh != AssistantFactory.zj(4196) || (aa.qi != AssistantFactory.zj(4204) ||
-                    aa.nameEnabled != AssistantFactory.zj(4212)))
+                if (targetKey.qh != AssistantFactory.zj(4196) || (targetKey.qi != AssistantFactory.zj(4204) ||
+                    targetKey.nameEnabled != AssistantFactory.zj(4212)))
                 {
                     flag1 = (byte)AssistantFactory.NavigateDockingPane(4220) != 0;
-                    if (aa.nameEnabled != AssistantFactory.zj(4224))
+                    if (targetKey.nameEnabled != AssistantFactory.zj(4224))
                     {
                         // The division runs before the multiplication, and swapping them changes
                         // the result whenever the division is not exact. nameEnabled is rewritten
-                        // in place on the field aa, so the adjusted value is what the next run
+                        // in place on the field targetKey, so the adjusted value is what the next run
                         // compares against.
-                        aa.nameEnabled = aa.nameEnabled / AssistantFactory.zj(4232) *
+                        targetKey.nameEnabled = targetKey.nameEnabled / AssistantFactory.zj(4232) *
                         AssistantFactory.zj(4240);
                     }
                 }
                 // смотрим параметр возврата
                 // если первый - просто запускаем функцию
-                if (t.qf != null && u.qf != null)
+                if (sourceSystem.qf != null && targetSystem.qf != null)
                 {
                     // готовим цикл
                     LineDesigner pointData = new LineDesigner();
@@ -96,17 +96,17 @@ namespace Geocalc_For_Belretix
                     {
                         // When param2.qd equals string 142, the parsed inputs are passed reversed,
                         // str2 before str1; otherwise str1 goes first.
-                        pointData = NavigateDockingPane(str2, str1, str3, t, u, v, w);
+                        pointData = NavigateDockingPane(str2, str1, str3, sourceSystem, targetSystem, sourceParameters, targetParameters);
                     }
                     else
                     {
-                        pointData = NavigateDockingPane(str1, str2, str3, t, u, v, w);
+                        pointData = NavigateDockingPane(str1, str2, str3, sourceSystem, targetSystem, sourceParameters, targetParameters);
                     }
                     if (flag1)
                     {
-                        // The second pass with aa runs only when flag1 is set; its result replaces
+                        // The second pass with targetKey runs only when flag1 is set; its result replaces
                         // the first one entirely.
-                        pointData = NavigateDockingPane(pointData, aa);
+                        pointData = NavigateDockingPane(pointData, targetKey);
                     }
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
@@ -126,22 +126,22 @@ namespace Geocalc_For_Belretix
                     // готово
                 }
                 // если передача полная горизонтальная - горизонтальный - вертикальный
-                else if (t.qf == null && u.qf != null)
+                else if (sourceSystem.qf == null && targetSystem.qf != null)
                 {
                     // готовим цикл
                     LineDesigner pointData = NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(valueTextBox3), u, v, w);
-                    // Only u is passed here, since t has no qf. The result is corrected with aa
+                    PaneTable.NavigateDockingPane(valueTextBox3), targetSystem, sourceParameters, targetParameters);
+                    // Only targetSystem is passed here, since sourceSystem has no qf. The result is corrected with targetKey
                     // under the same flag1 rule as in the branch above.
                     if (flag1)
                     {
-                        pointData = NavigateDockingPane(pointData, aa);
+                        pointData = NavigateDockingPane(pointData, targetKey);
                     }
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param2.qd, IconStack.NavigateDockingPane(142)))
                     {
                         // Output order in this branch is keyed on param2, because param1 is only
-                        // the default instance when t.qf is null.
+                        // the default instance when sourceSystem.qf is null.
                         DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
                         DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
                     }
@@ -153,7 +153,7 @@ namespace Geocalc_For_Belretix
                     // готово
                 }
                 // если передача полная горизонтальный - вертикальная - горизонтальный
-                else if (u.qf == null && t.qf != null)
+                else if (targetSystem.qf == null && sourceSystem.qf != null)
                 {
                     // готовим цикл
                     StreamToken res1 = new StreamToken();
@@ -164,12 +164,12 @@ namespace Geocalc_For_Belretix
                         // Input order is keyed on param1 here, the reverse of the rule in the
                         // first branch: a match passes str1 first.
                         res1 = yp(str1, str2, PaneTable.NavigateDockingPane(valueTextBox3),
-                            t, v, w);
+                            sourceSystem, sourceParameters, targetParameters);
                     }
                     else
                     {
                         res1 = yp(str2, str1, PaneTable.NavigateDockingPane(valueTextBox3),
-                            t, v, w);
+                            sourceSystem, sourceParameters, targetParameters);
                     }
                     // Each coordinate is multiplied by one table factor and then divided by
                     // another, always in that order, before being formatted.
@@ -191,12 +191,12 @@ namespace Geocalc_For_Belretix
                     dataInstance));
                     // готово
                 }
-                else if (u.qf == null && t.qf == null)
+                else if (targetSystem.qf == null && sourceSystem.qf == null)
                 {
                     // возвращаем координаты
                     StreamToken res = this.NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(valueTextBox3), v, w);
-                    // Neither t nor u carries qf here, so only the parsed strings, valueTextBox3, v and w
+                    PaneTable.NavigateDockingPane(valueTextBox3), sourceParameters, targetParameters);
+                    // Neither sourceSystem nor targetSystem carries qf here, so only the parsed strings, valueTextBox3, sourceParameters and targetParameters
                     // reach the calculation, and the result is scaled by its own table factors.
                     res.uriID = res.uriID * AssistantFactory.zj(4288) /
                     AssistantFactory.zj(4296);
@@ -244,32 +244,32 @@ namespace Geocalc_For_Belretix
             }
             // запускаем вычисление
             // сначала проверяем - всё ли правильно заполнено
-            if (t != null && u != null)
+            if (sourceSystem != null && targetSystem != null)
             {
                 // готовим параметры
                 ImageQueue param1 = new ImageQueue();
                 ImageQueue param2 = new ImageQueue();
                 // узнаем типы данных
                 // от них всё зависит
-                if (this.t.qf != null)
+                if (this.sourceSystem.qf != null)
                 {
-                    param1 = (ImageQueue)t.qf;
+                    param1 = (ImageQueue)sourceSystem.qf;
                 }
-                if (this.u.qf != null)
+                if (this.targetSystem.qf != null)
                 {
-                    param2 = (ImageQueue)u.qf;
+                    param2 = (ImageQueue)targetSystem.qf;
                 }
-                // Unlike the forward handler, flag1 is computed from ab before the inputs are
-                // parsed. The check reads only ab and the table, so this order does not change the
+                // Unlike the forward handler, flag1 is computed from sourceKey before the inputs are
+                // parsed. The check reads only sourceKey and the table, so this order does not change the
                 // result.
                 bool flag1 = (byte)AssistantFactory.NavigateDockingPane(4328) != 0;
-                if (ab.qh != AssistantFactory.zj(4332) || (ab.qi != AssistantFactory.zj(4340) ||
-                ab.nameEnabled != AssistantFactory.zj(4348)))
+                if (sourceKey.qh != AssistantFactory.zj(4332) || (sourceKey.qi != AssistantFactory.zj(4340) ||
+                sourceKey.nameEnabled != AssistantFactory.zj(4348)))
                 {
                     flag1 = (byte)AssistantFactory.NavigateDockingPane(4356) != 0;
-                    if (ab.nameEnabled != AssistantFactory.zj(4360))
+                    if (sourceKey.nameEnabled != AssistantFactory.zj(4360))
                     {
-                        ab.nameEnabled = ab.nameEnabled / AssistantFactory.zj(4368) * AssistantFactory.zj(4376);
+                        sourceKey.nameEnabled = sourceKey.nameEnabled / AssistantFactory.zj(4368) * AssistantFactory.zj(4376);
                     }
                 }
                 // готовим входные данные
@@ -285,7 +285,7 @@ namespace Geocalc_For_Belretix
                 string str2 = MethodOptions.NavigateDockingPane(ref number2);
                 // смотрим параметр возврата
                 // если первый - просто запускаем функцию
-                if (t.qf != null && u.qf != null)
+                if (sourceSystem.qf != null && targetSystem.qf != null)
                 {
                     // готовим цикл
                     LineDesigner pointData = new LineDesigner();
@@ -294,19 +294,19 @@ namespace Geocalc_For_Belretix
                     if (CommandResolver.NavigateDockingPane(param2.qd, IconStack.NavigateDockingPane(142)))
                     {
                         // This is the reverse direction: inputs come from valueTextBox5 and valueTextBox6, results go to
-                        // valueTextBox1 and valueTextBox2, and t, u and v, w are passed exchanged compared with the
+                        // valueTextBox1 and valueTextBox2, and sourceSystem, targetSystem and sourceParameters, targetParameters are passed exchanged compared with the
                         // forward handler.
                         pointData = NavigateDockingPane(str2, str1,
-                        PaneTable.NavigateDockingPane(valueTextBox4), u, t, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), targetSystem, sourceSystem, targetParameters, sourceParameters);
                     }
                     else
                     {
                         pointData = NavigateDockingPane(str1, str2,
-                        PaneTable.NavigateDockingPane(valueTextBox4), u, t, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), targetSystem, sourceSystem, targetParameters, sourceParameters);
                     }
                     if (flag1)
                     {
-                        pointData = NavigateDockingPane(pointData, ab);
+                        pointData = NavigateDockingPane(pointData, sourceKey);
                     }
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
@@ -322,7 +322,7 @@ namespace Geocalc_For_Belretix
                     // готово
                 }
                 // если передача полная горизонтальная - горизонтальный - вертикальный
-                else if (t.qf == null && u.qf != null)
+                else if (sourceSystem.qf == null && targetSystem.qf != null)
                 {
                     // готовим цикл
                     StreamToken pointData = new StreamToken();
@@ -333,7 +333,7 @@ namespace Geocalc_For_Belretix
                         // обратный ход расчета - передача долготы и широты
                         // а возврат - имеенно координат
                         pointData = yp(str1, str2,
-                        PaneTable.NavigateDockingPane(valueTextBox4), u, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), targetSystem, targetParameters, sourceParameters);
                         // обратный ход расчета - координаты всегда должны быть как 6789.1234
                         // нужно преобразовать их в корректный вид до 7.6.4 (сначала 6, потом 7, потом 4)
                         pointData.uriID = pointData.uriID * AssistantFactory.zj(4384) /
@@ -358,7 +358,7 @@ namespace Geocalc_For_Belretix
                         // координаты всегда должны быть как 6789.1234
                         // нужно преобразовать их в корректный вид до 7.6.4 (сначала 6, потом 7, потом 4)
                         pointData = yp(str2, str1,
-                        PaneTable.NavigateDockingPane(valueTextBox4), u, w, v);
+                        PaneTable.NavigateDockingPane(valueTextBox4), targetSystem, targetParameters, sourceParameters);
                         // This arm repeats the one above with str2 and str1 exchanged; the scaling
                         // factors and output fields are the same.
                         pointData.uriID = pointData.uriID * AssistantFactory.zj(4384) /
@@ -377,16 +377,16 @@ namespace Geocalc_For_Belretix
                     // готово
                 }
                 // если передача полная горизонтальная - вертикальная - горизонтальный
-                else if (u.qf == null && t.qf != null)
+                else if (targetSystem.qf == null && sourceSystem.qf != null)
                 {
                     // готовим цикл
                     LineDesigner pointData = NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(valueTextBox4), t, w, v);
+                    PaneTable.NavigateDockingPane(valueTextBox4), sourceSystem, targetParameters, sourceParameters);
                     // Here a match on param1.qd sends uriID to valueTextBox1 and dataMap to valueTextBox2, which is the
                     // opposite of the mapping used when both qf are set.
                     if (flag1)
                     {
-                        pointData = NavigateDockingPane(pointData, ab);
+                        pointData = NavigateDockingPane(pointData, sourceKey);
                     }
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
@@ -401,15 +401,15 @@ namespace Geocalc_For_Belretix
                     }
                     // готово
                 }
-                else if (u.qf == null && t.qf == null)
+                else if (targetSystem.qf == null && sourceSystem.qf == null)
                 {
                     // обратный ход расчета
                     // координаты всегда должны быть как 6789.1234
                     // нужно преобразовать их в корректный вид до 7.6.4 (сначала 6, потом 7, потом 4)
                     // возвращаем данные
                     StreamToken pointData = this.NavigateDockingPane(str1, str2,
-                    PaneTable.NavigateDockingPane(valueTextBox4), w, v);
-                    // Both qf are missing, so t and u are not passed, and w goes before v,
+                    PaneTable.NavigateDockingPane(valueTextBox4), targetParameters, sourceParameters);
+                    // Both qf are missing, so sourceSystem and targetSystem are not passed, and targetParameters goes before sourceParameters,
                     // reversed from the forward handler.
                     pointData.uriID = pointData.uriID * AssistantFactory.zj(4424) /
                     AssistantFactory.zj(4432);

@@ -21,18 +21,18 @@ namespace Geocalc_For_Belretix
                 string secondFormat = IconStack.NavigateDockingPane(241);
                 string thirdFormat = IconStack.NavigateDockingPane(250);
                 string textFormat = IconStack.NavigateDockingPane(259);
-                // The correction flag starts from one stored value. With no aa, a second stored
-                // value replaces it. With an aa whose five fields differ in any way from the
-                // stored reference values, a third one replaces it. An aa that matches all five
+                // The correction flag starts from one stored value. With no targetKey, a second stored
+                // value replaces it. With a targetKey whose five fields differ in any way from the
+                // stored reference values, a third one replaces it. A targetKey that matches all five
                 // keeps the starting value.
                 bool applyCorrection = AssistantFactory.NavigateDockingPane(596) != 0;
-                if (PartitionOptions.aa == null)
+                if (PartitionOptions.targetKey == null)
                 {
                     applyCorrection = (AssistantFactory.NavigateDockingPane(600) != 0);
                 }
                 else
                 {
-                    if (PartitionOptions.aa.qh != AssistantFactory.zj(604) || PartitionOptions.aa.qi != AssistantFactory.zj(612) || PartitionOptions.aa.nameEnabled != AssistantFactory.zj(620) || PartitionOptions.aa.valuesAvailable != AssistantFactory.zj(628) || PartitionOptions.aa.reasonToken != AssistantFactory.zj(636))
+                    if (PartitionOptions.targetKey.qh != AssistantFactory.zj(604) || PartitionOptions.targetKey.qi != AssistantFactory.zj(612) || PartitionOptions.targetKey.nameEnabled != AssistantFactory.zj(620) || PartitionOptions.targetKey.valuesAvailable != AssistantFactory.zj(628) || PartitionOptions.targetKey.reasonToken != AssistantFactory.zj(636))
                     {
                         applyCorrection = (AssistantFactory.NavigateDockingPane(644) != 0);
                     }
@@ -67,61 +67,61 @@ namespace Geocalc_For_Belretix
                 ConfigService targetParameters;
                 targetParameters = default(ConfigService);
                 // Systems and parameters are picked by the format pair. For first- and
-                // third-format files, the parameters come from t.qe or u.qe, or from a stored
+                // third-format files, the parameters come from sourceSystem.qe or targetSystem.qe, or from a stored
                 // fallback when that field is null. Other formats take system and parameters from
-                // t and v (source) or u and w (target). A pair that matches no branch keeps the
+                // sourceSystem and sourceParameters (source) or targetSystem and targetParameters (target). A pair that matches no branch keeps the
                 // systems built above and default parameters.
                 if (CommandResolver.NavigateDockingPane(sourceType, firstFormat) || CommandResolver.NavigateDockingPane(sourceType, thirdFormat))
                 {
                     if (CommandResolver.NavigateDockingPane(targetType, firstFormat) || CommandResolver.NavigateDockingPane(targetType, thirdFormat))
                     {
-                        if (t != null)
+                        if (this.sourceSystem != null)
                         {
-                            sourceParameters = PartitionDictionary.NavigateDockingPane(t.qe);
+                            sourceParameters = PartitionDictionary.NavigateDockingPane(this.sourceSystem.qe);
                         }
                         else
                         {
                             sourceParameters = PartitionDictionary.NavigateDockingPane(AssistantFactory.NavigateDockingPane(668));
                         }
-                        if (u != null)
+                        if (this.targetSystem != null)
                         {
-                            targetParameters = PartitionDictionary.NavigateDockingPane(u.qe);
+                            targetParameters = PartitionDictionary.NavigateDockingPane(this.targetSystem.qe);
                         }
                         else
                         {
-                            // Without u, the target reuses the source parameters, so both sides
+                            // Without targetSystem, the target reuses the source parameters, so both sides
                             // convert with the same parameter set.
                             targetParameters = sourceParameters;
                         }
                     }
                     else
                     {
-                        if (t != null)
+                        if (this.sourceSystem != null)
                         {
-                            sourceParameters = PartitionDictionary.NavigateDockingPane(t.qe);
+                            sourceParameters = PartitionDictionary.NavigateDockingPane(this.sourceSystem.qe);
                         }
                         else
                         {
                             sourceParameters = PartitionDictionary.NavigateDockingPane(AssistantFactory.NavigateDockingPane(672));
                         }
-                        targetSystem = u;
-                        targetParameters = w;
+                        targetSystem = this.targetSystem;
+                        targetParameters = this.targetParameters;
                     }
                 }
                 else
                 {
                     if (CommandResolver.NavigateDockingPane(targetType, firstFormat) || CommandResolver.NavigateDockingPane(targetType, thirdFormat))
                     {
-                        if (u != null)
+                        if (this.targetSystem != null)
                         {
-                            targetParameters = PartitionDictionary.NavigateDockingPane(u.qe);
+                            targetParameters = PartitionDictionary.NavigateDockingPane(this.targetSystem.qe);
                         }
                         else
                         {
                             targetParameters = PartitionDictionary.NavigateDockingPane(AssistantFactory.NavigateDockingPane(676));
                         }
-                        sourceSystem = t;
-                        sourceParameters = v;
+                        sourceSystem = this.sourceSystem;
+                        sourceParameters = this.sourceParameters;
                     }
                     else
                     {
@@ -129,10 +129,10 @@ namespace Geocalc_For_Belretix
                         {
                             if (CommandResolver.NavigateDockingPane(sourceType, secondFormat) || CommandResolver.NavigateDockingPane(sourceType, textFormat))
                             {
-                                targetSystem = u;
-                                targetParameters = w;
-                                sourceSystem = t;
-                                sourceParameters = v;
+                                targetSystem = this.targetSystem;
+                                targetParameters = this.targetParameters;
+                                sourceSystem = this.sourceSystem;
+                                sourceParameters = this.sourceParameters;
                             }
                         }
                     }
@@ -214,7 +214,7 @@ namespace Geocalc_For_Belretix
                                         LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref original.uriID), MethodOptions.NavigateDockingPane(ref original.dataMap), MethodOptions.NavigateDockingPane(ref original.nameEnabled), sourceSystem, targetSystem, sourceParameters, targetParameters);
                                         if (applyCorrection)
                                         {
-                                            converted = NavigateDockingPane(converted, PartitionOptions.aa);
+                                            converted = NavigateDockingPane(converted, PartitionOptions.targetKey);
                                         }
                                         // The converted point gets the original name so that
                                         // output points keep their input names. It is written back
@@ -243,7 +243,7 @@ namespace Geocalc_For_Belretix
                         LineDesigner convertedPoint = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), sourceSystem, targetSystem, sourceParameters, targetParameters);
                         if (applyCorrection)
                         {
-                            convertedPoint = NavigateDockingPane(convertedPoint, PartitionOptions.aa);
+                            convertedPoint = NavigateDockingPane(convertedPoint, PartitionOptions.targetKey);
                         }
                         convertedPoint.iy = point.iy;
                         NetworkTable.NavigateDockingPane(freePoints, pointIndex, convertedPoint);
@@ -275,7 +275,7 @@ namespace Geocalc_For_Belretix
                                             LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref original.uriID), MethodOptions.NavigateDockingPane(ref original.dataMap), MethodOptions.NavigateDockingPane(ref original.nameEnabled), targetSystem, sourceParameters, targetParameters);
                                             if (applyCorrection)
                                             {
-                                                converted = NavigateDockingPane(converted, PartitionOptions.aa);
+                                                converted = NavigateDockingPane(converted, PartitionOptions.targetKey);
                                             }
                                             converted.iy = original.iy;
                                             NetworkTable.NavigateDockingPane(part.uriID, index, converted);
@@ -300,7 +300,7 @@ namespace Geocalc_For_Belretix
                             LineDesigner convertedPoint = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), targetSystem, sourceParameters, targetParameters);
                             if (applyCorrection)
                             {
-                                convertedPoint = NavigateDockingPane(convertedPoint, PartitionOptions.aa);
+                                convertedPoint = NavigateDockingPane(convertedPoint, PartitionOptions.targetKey);
                             }
                             convertedPoint.iy = point.iy;
                             NetworkTable.NavigateDockingPane(freePoints, pointIndex, convertedPoint);

@@ -38,17 +38,17 @@ namespace Geocalc_For_Belretix
 			// The editor and the stored entry both use the text of the item at messageList, so
 			// every per-file setting is keyed by that text.
 			string key = StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), messageList));
-			StoreStream editor = new StoreStream(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), messageList)), ae);
+			StoreStream editor = new StoreStream(StubResolver.NavigateDockingPane(DeploymentEventArgs.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox), messageList)), columnMaps);
 			OptionsEventArgs.NavigateDockingPane(editor, this);
 			if ((int)Emulator.NavigateDockingPane(editor) == AssistantFactory.NavigateDockingPane(4588))
 			{
-				// When this check on ae and key passes, the call below runs before the store, so
+				// When this check on columnMaps and key passes, the call below runs before the store, so
 				// one key never gets two store steps in a row.
-				if (StreamConverter.NavigateDockingPane(ae, key))
+				if (StreamConverter.NavigateDockingPane(columnMaps, key))
 				{
-					EmulatorConverter.NavigateDockingPane(ae, key);
+					EmulatorConverter.NavigateDockingPane(columnMaps, key);
 				}
-				SelectionSite.NavigateDockingPane(ae, key, editor.xu);
+				SelectionSite.NavigateDockingPane(columnMaps, key, editor.xu);
 			}
 		}
 
@@ -169,36 +169,36 @@ namespace Geocalc_For_Belretix
 		private void DeployRegistry()
 		{
 			BookmarkList dialog;
-			// A cached dialog in ad is reused, so its earlier choices show again.
-			if ((dialog = ad) == null)
+			// A cached dialog in targetSystemDialog is reused, so its earlier choices show again.
+			if ((dialog = targetSystemDialog) == null)
 			{
 				dialog = new BookmarkList();
 			}
 			CommandType.NavigateDockingPane(dialog.uz, AssistantFactory.NavigateDockingPane(4648) != 0);
 			CommandType.NavigateDockingPane(dialog.va, AssistantFactory.NavigateDockingPane(4652) != 0);
-			// On any other result nothing below runs and u, w, aa and the label stay as they were.
+			// On any other result nothing below runs and targetSystem, targetParameters, targetKey and the label stay as they were.
 			if ((int)OptionsEventArgs.NavigateDockingPane(dialog, this) == AssistantFactory.NavigateDockingPane(4656))
 			{
 				if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7782)))
 				{
-					// This return comes before u, valuesAvailable and aa are touched, so a partial
+					// This return comes before targetSystem, valuesAvailable and targetKey are touched, so a partial
 					// choice is never stored.
 					if (DiskSettings.NavigateDockingPane(dialog.uv) == AssistantFactory.NavigateDockingPane(4660))
 					{
 						return;
 					}
-					u = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.dataMap, DiskSettings.NavigateDockingPane(dialog.uv)));
+					targetSystem = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.dataMap, DiskSettings.NavigateDockingPane(dialog.uv)));
 					valuesAvailable = DiskSettings.NavigateDockingPane(dialog.vx);
-					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
-					if (u.qf != null)
+					targetKey = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
+					if (targetSystem.qf != null)
 					{
 						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4664) != 0);
 						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4668) != 0);
 						CommandType.NavigateDockingPane(parameterButton4, AssistantFactory.NavigateDockingPane(4672) != 0);
 						// The cast throws InvalidCastException if qf holds anything other than an
 						// ImageQueue.
-						ImageQueue image = (ImageQueue)u.qf;
-						u.qf = (object)image;
+						ImageQueue image = (ImageQueue)targetSystem.qf;
+						targetSystem.qf = (object)image;
 					}
 					else
 					{
@@ -206,8 +206,8 @@ namespace Geocalc_For_Belretix
 						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4680) != 0);
 						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4684) != 0);
 					}
-					// valuesAvailable has to be set above before w is derived from it.
-					w = PartitionDictionary.NavigateDockingPane(valuesAvailable);
+					// valuesAvailable has to be set above before targetParameters is derived from it.
+					targetParameters = PartitionDictionary.NavigateDockingPane(valuesAvailable);
 				}
 				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7803)))
 				{
@@ -215,16 +215,16 @@ namespace Geocalc_For_Belretix
 					{
 						return;
 					}
-					u = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.uriID, DiskSettings.NavigateDockingPane(dialog.us)));
+					targetSystem = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.uriID, DiskSettings.NavigateDockingPane(dialog.us)));
 					valuesAvailable = DiskSettings.NavigateDockingPane(dialog.vy);
-					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
-					if (u.qf != null)
+					targetKey = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
+					if (targetSystem.qf != null)
 					{
 						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4692) != 0);
 						CommandType.NavigateDockingPane(parameterButton4, AssistantFactory.NavigateDockingPane(4696) != 0);
 						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4700) != 0);
-						ImageQueue image = (ImageQueue)u.qf;
-						u.qf = (object)image;
+						ImageQueue image = (ImageQueue)targetSystem.qf;
+						targetSystem.qf = (object)image;
 					}
 					else
 					{
@@ -232,28 +232,28 @@ namespace Geocalc_For_Belretix
 						RegistryProvider.NavigateDockingPane(secondOptionsButton, AssistantFactory.NavigateDockingPane(4708) != 0);
 						RegistryProvider.NavigateDockingPane(optionsButton, AssistantFactory.NavigateDockingPane(4712) != 0);
 					}
-					w = PartitionDictionary.NavigateDockingPane(valuesAvailable);
+					targetParameters = PartitionDictionary.NavigateDockingPane(valuesAvailable);
 				}
 				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7818)))
 				{
-					// This branch takes the dialog's ready values for u and w instead of building
+					// This branch takes the dialog's ready values for targetSystem and targetParameters instead of building
 					// them from list indexes.
-					u = dialog.uk;
-					w = dialog.uj;
-					aa = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4716)));
+					targetSystem = dialog.uk;
+					targetParameters = dialog.uj;
+					targetKey = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4716)));
 				}
 				// When no branch matches, the label is still refreshed, from the values already
 				// held.
-				DatabaseList.NavigateDockingPane(secondLabel, this.NavigateDockingPane(u, w, aa));
+				DatabaseList.NavigateDockingPane(secondLabel, this.NavigateDockingPane(targetSystem, targetParameters, targetKey));
 			}
 		}
 
 		private void ExtractCommand()
 		{
 			BookmarkList dialog;
-			// Same flow as DeployRegistry, for the other side: t, v, ab and reasonToken, the
+			// Same flow as DeployRegistry, for the other side: sourceSystem, sourceParameters, sourceKey and reasonToken, the
 			// control parameterButton3 and the label firstLabel.
-			if ((dialog = ac) == null)
+			if ((dialog = sourceSystemDialog) == null)
 			{
 				dialog = new BookmarkList();
 			}
@@ -267,21 +267,21 @@ namespace Geocalc_For_Belretix
 					{
 						return;
 					}
-					t = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.dataMap, DiskSettings.NavigateDockingPane(dialog.uv)));
+					sourceSystem = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.dataMap, DiskSettings.NavigateDockingPane(dialog.uv)));
 					reasonToken = DiskSettings.NavigateDockingPane(dialog.vx);
-					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
-					if (t.qf != null)
+					sourceKey = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vi)));
+					if (sourceSystem.qf != null)
 					{
-						ImageQueue image = (ImageQueue)t.qf;
-						t.qf = (object)image;
+						ImageQueue image = (ImageQueue)sourceSystem.qf;
+						sourceSystem.qf = (object)image;
 						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4736) != 0);
 					}
 					else
 					{
 						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4740) != 0);
 					}
-					// reasonToken is assigned above before v is derived from it.
-					v = PartitionDictionary.NavigateDockingPane(reasonToken);
+					// reasonToken is assigned above before sourceParameters is derived from it.
+					sourceParameters = PartitionDictionary.NavigateDockingPane(reasonToken);
 				}
 				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7803)))
 				{
@@ -289,28 +289,28 @@ namespace Geocalc_For_Belretix
 					{
 						return;
 					}
-					t = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.uriID, DiskSettings.NavigateDockingPane(dialog.us)));
+					sourceSystem = StreamTable.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.uriID, DiskSettings.NavigateDockingPane(dialog.us)));
 					reasonToken = DiskSettings.NavigateDockingPane(dialog.vy);
-					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
-					if (t.qf != null)
+					sourceKey = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, DiskSettings.NavigateDockingPane(dialog.vb)));
+					if (sourceSystem.qf != null)
 					{
-						ImageQueue image = (ImageQueue)t.qf;
-						t.qf = (object)image;
+						ImageQueue image = (ImageQueue)sourceSystem.qf;
+						sourceSystem.qf = (object)image;
 						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4748) != 0);
 					}
 					else
 					{
 						CommandType.NavigateDockingPane(parameterButton3, AssistantFactory.NavigateDockingPane(4752) != 0);
 					}
-					v = PartitionDictionary.NavigateDockingPane(reasonToken);
+					sourceParameters = PartitionDictionary.NavigateDockingPane(reasonToken);
 				}
 				else if (CommandResolver.NavigateDockingPane(LineInvoker.NavigateDockingPane(TreeNodeAttribute.NavigateDockingPane(dialog.uy)), IconStack.NavigateDockingPane(7818)))
 				{
-					t = dialog.uk;
-					v = dialog.uj;
-					ab = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4756)));
+					sourceSystem = dialog.uk;
+					sourceParameters = dialog.uj;
+					sourceKey = PathFactory.NavigateDockingPane(LineToken.NavigateDockingPane(dialog.nameEnabled, AssistantFactory.NavigateDockingPane(4756)));
 				}
-				DatabaseList.NavigateDockingPane(firstLabel, this.NavigateDockingPane(t, v, ab));
+				DatabaseList.NavigateDockingPane(firstLabel, this.NavigateDockingPane(sourceSystem, sourceParameters, sourceKey));
 			}
 		}
 

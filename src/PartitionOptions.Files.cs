@@ -29,10 +29,10 @@ namespace Geocalc_For_Belretix
             // When a column map exists for this file, the y, x and name positions come from the
             // header dictionary instead of the fixed positions above. The flag chosen here decides
             // which set of indexes the loop uses.
-            if (StreamConverter.NavigateDockingPane(ae, path))
+            if (StreamConverter.NavigateDockingPane(columnMaps, path))
             {
                 hasColumnMap = (byte)AssistantFactory.NavigateDockingPane(932) != 0;
-                columns = (Dictionary<string, int>)StubConverter.NavigateDockingPane(ae, path);
+                columns = (Dictionary<string, int>)StubConverter.NavigateDockingPane(columnMaps, path);
                 yColumn = TreeNodeLayout.NavigateDockingPane(columns, IconStack.NavigateDockingPane(496));
                 xColumn = TreeNodeLayout.NavigateDockingPane(columns, IconStack.NavigateDockingPane(499));
                 nameColumn = TreeNodeLayout.NavigateDockingPane(columns, IconStack.NavigateDockingPane(502));
@@ -455,7 +455,7 @@ namespace Geocalc_For_Belretix
                     converted = NavigateDockingPane(AssistantProvider.NavigateDockingPane(xNode), AssistantProvider.NavigateDockingPane(yNode), IconStack.NavigateDockingPane(114), source, target, sourceSettings, targetSettings);
                     if (applyLocal)
                     {
-                        converted = NavigateDockingPane(converted, aa);
+                        converted = NavigateDockingPane(converted, targetKey);
                     }
                     // Cross-write: the first converted component goes into the node found as
                     // yNode, and the second into xNode. The conversion above is given xNode's text
@@ -632,10 +632,10 @@ namespace Geocalc_For_Belretix
                 string line = "";
                 string format = "";
                 bool formatted = (byte)AssistantFactory.NavigateDockingPane(1056) != 0;
-                // When u and u.qf are present, the header, the format string and the output style
+                // When targetSystem and targetSystem.qf are present, the header, the format string and the output style
                 // all change together. In that case the formatted flag is taken from a different
                 // constant than the default.
-                if (u != null && u.qf != null)
+                if (targetSystem != null && targetSystem.qf != null)
                 {
                     line = IconStack.NavigateDockingPane(1258);
                     format = IconStack.NavigateDockingPane(963);

@@ -311,7 +311,7 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Starts or stops the lookup worker secondBackgroundWorker, as ClearVector does for backgroundWorker. The worker reads q,
-        /// af and y, so they are taken from the controls here.
+        /// targetPath and y, so they are taken from the controls here.
         /// </summary>
         private void CheckNode(object sender, EventArgs e)
         {
@@ -332,7 +332,7 @@ namespace Geocalc_For_Belretix
                 i[AssistantFactory.NavigateDockingPane(3972)] = secondOptionsCheckBox4.Checked;
                 i[AssistantFactory.NavigateDockingPane(3976)] = settingsCheckBox7.Checked;
                 q = settingsRichTextBox.Text;
-                af = settingsTitleLabel.Text + settingsTextBox.Text;
+                targetPath = settingsTitleLabel.Text + settingsTextBox.Text;
                 y = secondOptionsComboBox.Text.Replace(IconStack.NavigateDockingPane(4950), "");
                 foreach (Control ctrl in secondTabPage.Controls)
                 {

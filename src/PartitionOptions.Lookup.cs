@@ -105,9 +105,9 @@ namespace Geocalc_For_Belretix
 			try
 			{
 				DateTime now = DockingPaneQueue.NavigateDockingPane();
-				// s is reset here and GetKadastrJSON adds to it once for each request that
+				// successfulRequests is reset here and GetKadastrJSON adds to it once for each request that
 				// succeeds.
-				this.s = AssistantFactory.zj(2124);
+				this.successfulRequests = AssistantFactory.zj(2124);
 				IntPtr num = AssemblyEditor.NavigateDockingPane(cadastralNumber);
 				string url = OutlineStack.NavigateDockingPane(num);
 				string kadastrJSON = this.GetKadastrJSON(url);
@@ -118,7 +118,7 @@ namespace Geocalc_For_Belretix
 					this.z = AssistantFactory.NavigateDockingPane(2132) != 0;
 					return new List<RegistryInfo>();
 				}
-				Dictionary<string, object> dictionary = this.j.Deserialize<Dictionary<string, object>>(kadastrJSON);
+				Dictionary<string, object> dictionary = this.serializer.Deserialize<Dictionary<string, object>>(kadastrJSON);
 				ArrayList arrayList = (ArrayList)StubConverter.NavigateDockingPane(dictionary, IconStack.NavigateDockingPane(2066));
 				// Only when the list under this key has more elements than the threshold is a full
 				// record built. Otherwise the number is still recorded, with only uriID and jl
@@ -143,7 +143,7 @@ namespace Geocalc_For_Belretix
 						string text = "";
 						if (StreamConverter.NavigateDockingPane(dictionary3, IconStack.NavigateDockingPane(2826)))
 						{
-							text = StoreManager.NavigateDockingPane(this.j, dictionary3);
+							text = StoreManager.NavigateDockingPane(this.serializer, dictionary3);
 							text = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(2901), TextFileProvider.NavigateDockingPane(text));
 							// Each optional stage is switched on by its own entry in i. Progress
 							// is reported before the request, so the stage is shown while it runs.
@@ -244,12 +244,12 @@ namespace Geocalc_For_Belretix
 						if (AssemblyEditor.aan())
 						{
 							// With aan() true, once more records are collected than the limit
-							// allows, a message is shown, r is emptied and the records gathered so
+							// allows, a message is shown, failedEntries is emptied and the records gathered so
 							// far are returned.
 							if (PcitureStream.NavigateDockingPane(list) > AssistantFactory.NavigateDockingPane(2332))
 							{
 								DialogResult dialogResult = ProcessQueue.NavigateDockingPane(AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2336), cadastralNumber));
-								this.r = new List<string>();
+								this.failedEntries = new List<string>();
 								return list;
 							}
 						}
@@ -285,7 +285,7 @@ namespace Geocalc_For_Belretix
 							if (PcitureStream.NavigateDockingPane(list) > AssistantFactory.NavigateDockingPane(2372))
 							{
 								DialogResult dialogResult2 = ProcessQueue.NavigateDockingPane(AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2376), cadastralNumber));
-								this.r = new List<string>();
+								this.failedEntries = new List<string>();
 								return list;
 							}
 						}
@@ -393,7 +393,7 @@ namespace Geocalc_For_Belretix
 						{
 							if (PcitureStream.NavigateDockingPane(list) > AssistantFactory.NavigateDockingPane(2496))
 							{
-								this.r = new List<string>();
+								this.failedEntries = new List<string>();
 								DialogResult dialogResult4 = ProcessQueue.NavigateDockingPane(AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(2500), cadastralNumber));
 								return list;
 							}
@@ -446,15 +446,15 @@ namespace Geocalc_For_Belretix
 		/// </summary>
 		private string GetKadastrJSON(string url)
 		{
-			this.k = (HttpWebRequest)ConfigFactory.NavigateDockingPane(url);
-			ToolbarContext.NavigateDockingPane(this.k, IconStack.NavigateDockingPane(3115));
-			ActivityQueue.NavigateDockingPane(this.k, IconStack.NavigateDockingPane(3122));
+			this.request = (HttpWebRequest)ConfigFactory.NavigateDockingPane(url);
+			ToolbarContext.NavigateDockingPane(this.request, IconStack.NavigateDockingPane(3115));
+			ActivityQueue.NavigateDockingPane(this.request, IconStack.NavigateDockingPane(3122));
 			string result = "";
 			// The response fields are cleared before each request, so a failed call does not leave
 			// the previous response in them.
-			this.m = null;
-			this.n = null;
-			this.o = null;
+			this.response = null;
+			this.responseStream = null;
+			this.reader = null;
 			object[] progress = new object[AssistantFactory.NavigateDockingPane(2560)];
 			progress[AssistantFactory.NavigateDockingPane(2564)] = AssistantFactory.NavigateDockingPane(2568);
 			progress[AssistantFactory.NavigateDockingPane(2572)] = AssistantFactory.NavigateDockingPane(2576);
@@ -464,30 +464,30 @@ namespace Geocalc_For_Belretix
 			{
 				// The using blocks dispose the reader, the stream and the response in reverse
 				// order, even when reading fails.
-				using (this.m = XmlFileProvider.NavigateDockingPane(this.k))
+				using (this.response = XmlFileProvider.NavigateDockingPane(this.request))
 				{
-					using (this.n = DeviceType.NavigateDockingPane(this.m))
+					using (this.responseStream = DeviceType.NavigateDockingPane(this.response))
 					{
-						using (this.o = StreamCollection.NavigateDockingPane(this.n))
+						using (this.reader = StreamCollection.NavigateDockingPane(this.responseStream))
 						{
-							result = PageDictionary.NavigateDockingPane(this.o);
+							result = PageDictionary.NavigateDockingPane(this.reader);
 						}
 					}
 				}
 			}
 			catch
 			{
-				// Any failure returns an empty string rather than throwing, and s is not increased
+				// Any failure returns an empty string rather than throwing, and successfulRequests is not increased
 				// for this request.
 				return "";
 			}
-			this.s += AssistantFactory.zj(2584);
+			this.successfulRequests += AssistantFactory.zj(2584);
 			return result;
 		}
 
 		/// <summary>
 		/// Converts every point of every contour in the record from the source system to the target
-		/// system. When applyResolver is true, each point also goes through a second step using aa.
+		/// system. When applyResolver is true, each point also goes through a second step using targetKey.
 		/// </summary>
 		internal static void NavigateDockingPane(RegistryInfo registryInfo, bool applyResolver, IconResolver sourceResolver, IconResolver targetResolver, ConfigService sourceConfig, ConfigService targetConfig)
 		{
@@ -502,7 +502,7 @@ namespace Geocalc_For_Belretix
 						LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), sourceResolver, targetResolver, sourceConfig, targetConfig);
 						if (applyResolver)
 						{
-							converted = NavigateDockingPane(converted, PartitionOptions.aa);
+							converted = NavigateDockingPane(converted, PartitionOptions.targetKey);
 						}
 						converted.iy = point.iy;
 						// The converted point is written back at the same index, so each contour

@@ -118,7 +118,7 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Fetches one batch. An empty reply splits the batch in half. A WebException also halves
         /// it and increments prog; any other failure retries the same batch and increments err100.
-        /// When the counter for a path reaches 10, that batch is added to r. Cancelling discards
+        /// When the counter for a path reaches 10, that batch is added to failedEntries. Cancelling discards
         /// everything gathered and returns an empty list.
         /// </summary>
         private List<RegistryInfo> go(List<string> wd, int err100, int prog)
@@ -141,7 +141,7 @@ namespace Geocalc_For_Belretix
                     z = true;
                     return new List<RegistryInfo>();
                 }
-                object rtj = j.Deserialize<Dictionary<string, object>>(wwww1);
+                object rtj = serializer.Deserialize<Dictionary<string, object>>(wwww1);
                 ArrayList response_servers = (ArrayList)((Dictionary<string, object>)rtj)["servers"];
                 // An empty reply for a single item gives no record. The first half restarts both
                 // counters at zero, while the second half keeps them.
@@ -244,8 +244,8 @@ namespace Geocalc_For_Belretix
             {
                 if (prog == 10)
                 {
-                    // After 10 halvings the batch is given up and recorded in r.
-                    r.AddRange(wd);
+                    // After 10 halvings the batch is given up and recorded in failedEntries.
+                    failedEntries.AddRange(wd);
                     return pls;
                 }
                 // Halving a single item gives an empty first half, which fails and is retried on
@@ -261,7 +261,7 @@ namespace Geocalc_For_Belretix
             {
                 if (err100 == 10)
                 {
-                    r.AddRange(wd);
+                    failedEntries.AddRange(wd);
                     return pls;
                 }
                 err100 += (1);
@@ -296,7 +296,7 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Requests map tile data for one record and retries the same request up to 10 times. It
-        /// then records o_x in r once and returns an empty list.
+        /// then records o_x in failedEntries once and returns an empty list.
         /// </summary>
         private List<BitmapFactory> LoadTileData(DockingPaneSettings response, int err100, string layer_name,
                                             int tile_col, string o_x)
@@ -317,16 +317,16 @@ namespace Geocalc_For_Belretix
                     z = true;
                     return new List<BitmapFactory>();
                 }
-                Dictionary<string, List<object>> rtj = j.Deserialize<Dictionary<string, List<object>>>(wwww1);
+                Dictionary<string, List<object>> rtj = serializer.Deserialize<Dictionary<string, List<object>>>(wwww1);
                 ppl = ParseTiles(rtj, layer_name);
             }
             catch (Exception)
             {
                 if (err100 == 10)
                 {
-                    if (r.Contains(o_x) == false)
+                    if (failedEntries.Contains(o_x) == false)
                     {
-                        r.Add(o_x);
+                        failedEntries.Add(o_x);
                     }
                 }
                 else

@@ -27,28 +27,28 @@ namespace Geocalc_For_Belretix
             z = AssistantFactory.NavigateDockingPane(3588) != 0;
             string platformPlus = IconStack.NavigateDockingPane(241);
 
-            // The null test on u must stay ahead of the next check. The u.qf test below is reached
-            // with the same first condition true only when this branch did not return, so u is
+            // The null test on targetSystem must stay ahead of the next check. The targetSystem.qf test below is reached
+            // with the same first condition true only when this branch did not return, so targetSystem is
             // non-null there.
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) && u == null)
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) && targetSystem == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
                 z = AssistantFactory.NavigateDockingPane(3592) != 0;
                 return;
             }
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) && u.qf == null)
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) && targetSystem.qf == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
                 z = AssistantFactory.NavigateDockingPane(3596) != 0;
                 return;
             }
-            // Adjusts w.yc, w.yd and w.ye for this run. UndoRunAdjustment applies adjustments
-            // with the opposite signs under the same condition on u and u.qf on every later exit.
-            if (u != null && u.qf != null)
+            // Adjusts targetParameters.yc, targetParameters.yd and targetParameters.ye for this run. UndoRunAdjustment applies adjustments
+            // with the opposite signs under the same condition on targetSystem and targetSystem.qf on every later exit.
+            if (targetSystem != null && targetSystem.qf != null)
             {
-                w.yc -= AssistantFactory.zj(3600);
-                w.yd += AssistantFactory.zj(3608);
-                w.ye += AssistantFactory.zj(3616);
+                targetParameters.yc -= AssistantFactory.zj(3600);
+                targetParameters.yd += AssistantFactory.zj(3608);
+                targetParameters.ye += AssistantFactory.zj(3616);
             }
 
             List<string> FileList = this.NavigateDockingPane(q);
@@ -74,7 +74,7 @@ namespace Geocalc_For_Belretix
             int FileCounter = AssistantFactory.NavigateDockingPane(3644);
             int FileCounter2 = AssistantFactory.NavigateDockingPane(3648);
 
-            r = VectorAttribute.NavigateDockingPane();
+            failedEntries = VectorAttribute.NavigateDockingPane();
 
             foreach (var InputFileName in FileList)
             {
@@ -124,14 +124,14 @@ namespace Geocalc_For_Belretix
                 }
             }
 
-            // r is deduplicated before it is counted, so the prompt reports each entry once.
-            r = r.Distinct().ToList();
-            // Retry passes repeat while r is still above the threshold and the user keeps giving
-            // the accepted answer. Any other answer leaves r as it is.
-            while (VectorType.NavigateDockingPane(r) > AssistantFactory.NavigateDockingPane(3772))
+            // failedEntries is deduplicated before it is counted, so the prompt reports each entry once.
+            failedEntries = failedEntries.Distinct().ToList();
+            // Retry passes repeat while failedEntries is still above the threshold and the user keeps giving
+            // the accepted answer. Any other answer leaves failedEntries as it is.
+            while (VectorType.NavigateDockingPane(failedEntries) > AssistantFactory.NavigateDockingPane(3772))
             {
                 string MessageStart = IconStack.NavigateDockingPane(5699);
-                int FailCount = VectorType.NavigateDockingPane(r);
+                int FailCount = VectorType.NavigateDockingPane(failedEntries);
                 DialogResult answer = DiskType.NavigateDockingPane(
                     BuilderLayout.NavigateDockingPane(MessageStart, MemoryType.NavigateDockingPane(ref FailCount), IconStack.NavigateDockingPane(5853)),
                     IconStack.NavigateDockingPane(5924),
@@ -142,10 +142,10 @@ namespace Geocalc_For_Belretix
                     break;
                 }
 
-                // Batches read from FailedFileList, taken before r goes to NodeTable, so entries
-                // added to r during this pass do not change the batches being run.
-                List<string> FailedFileList = ViewInfo.NavigateDockingPane(r);
-                NodeTable.NavigateDockingPane(r);
+                // Batches read from FailedFileList, taken before failedEntries goes to NodeTable, so entries
+                // added to failedEntries during this pass do not change the batches being run.
+                List<string> FailedFileList = ViewInfo.NavigateDockingPane(failedEntries);
+                NodeTable.NavigateDockingPane(failedEntries);
                 int BatchSize = AssistantFactory.NavigateDockingPane(3728);
                 // The division is done in double so a partial last batch is rounded rather than
                 // dropped by integer division.
@@ -160,12 +160,12 @@ namespace Geocalc_For_Belretix
                         : VectorType.NavigateDockingPane(FailedFileList) - BatchIndex * BatchSize;
                     if (AssemblyEditor.aan())
                     {
-                        // Once xDocument1 passes the limit, r is emptied before the break. The
-                        // outer loop tests r, so the retry loop ends as well.
+                        // Once xDocument1 passes the limit, failedEntries is emptied before the break. The
+                        // outer loop tests failedEntries, so the retry loop ends as well.
                         if (PcitureStream.NavigateDockingPane(xDocument1) > AssistantFactory.NavigateDockingPane(3740))
                         {
                             ProcessQueue.NavigateDockingPane(AssemblyEditor.NavigateDockingPane(AssistantFactory.NavigateDockingPane(3744), ""));
-                            r = VectorAttribute.NavigateDockingPane();
+                            failedEntries = VectorAttribute.NavigateDockingPane();
                             break;
                         }
                     }
@@ -180,14 +180,14 @@ namespace Geocalc_For_Belretix
                     if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
                     {
                         z = AssistantFactory.NavigateDockingPane(3764) != 0;
-                        // Emptying r here ends the outer retry loop too, after the stop request.
-                        r = VectorAttribute.NavigateDockingPane();
+                        // Emptying failedEntries here ends the outer retry loop too, after the stop request.
+                        failedEntries = VectorAttribute.NavigateDockingPane();
                         break;
                     }
                 }
                 // Deduplicate again before the loop condition is tested, so repeated entries do
                 // not keep the retry prompt alive.
-                r = r.Distinct().ToList();
+                failedEntries = failedEntries.Distinct().ToList();
             }
 
             // The four-element report takes its own branch in the progress handler.
@@ -206,13 +206,13 @@ namespace Geocalc_For_Belretix
                 return;
             }
 
-            // af is passed through TogglePartition first, so an existing file at the target path
+            // targetPath is passed through TogglePartition first, so an existing file at the target path
             // is not overwritten.
-            af = TogglePartition(ReferenceLoader.NavigateDockingPane(af, y));
+            targetPath = TogglePartition(ReferenceLoader.NavigateDockingPane(targetPath, y));
             // Writing happens only when xDocument1 holds more entries than the threshold.
             if (PcitureStream.NavigateDockingPane(xDocument1) > AssistantFactory.NavigateDockingPane(3816))
             {
-                this.RebuildPlugin(xDocument1, af);
+                this.RebuildPlugin(xDocument1, targetPath);
             }
             UndoRunAdjustment();
         }
@@ -223,11 +223,11 @@ namespace Geocalc_For_Belretix
         /// </summary>
         private void UndoRunAdjustment()
         {
-            if (u != null && u.qf != null)
+            if (targetSystem != null && targetSystem.qf != null)
             {
-                w.yc += AssistantFactory.zj(3820);
-                w.yd -= AssistantFactory.zj(3828);
-                w.ye -= AssistantFactory.zj(3836);
+                targetParameters.yc += AssistantFactory.zj(3820);
+                targetParameters.yd -= AssistantFactory.zj(3828);
+                targetParameters.ye -= AssistantFactory.zj(3836);
             }
         }
 
@@ -483,16 +483,16 @@ namespace Geocalc_For_Belretix
 
             if (HasPlusFiles || HasMinusFiles)
             {
-                // The t.qf test below relies on this. HasPlusFiles can be true there only if this
-                // branch found t non-null.
-                if (t == null)
+                // The sourceSystem.qf test below relies on this. HasPlusFiles can be true there only if this
+                // branch found sourceSystem non-null.
+                if (sourceSystem == null)
                 {
                     ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6224));
                     z = AssistantFactory.NavigateDockingPane(4040) != 0;
                     return;
                 }
             }
-            if (HasPlusFiles && t.qf == null)
+            if (HasPlusFiles && sourceSystem.qf == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6462));
                 z = AssistantFactory.NavigateDockingPane(4044) != 0;
@@ -500,16 +500,16 @@ namespace Geocalc_For_Belretix
             }
             if (CommandResolver.NavigateDockingPane(y, platformPlus) || CommandResolver.NavigateDockingPane(y, platformMinus))
             {
-                // The u.qf test below needs its first condition true, and that case has already
-                // returned here when u is null.
-                if (u == null)
+                // The targetSystem.qf test below needs its first condition true, and that case has already
+                // returned here when targetSystem is null.
+                if (targetSystem == null)
                 {
                     ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
                     z = AssistantFactory.NavigateDockingPane(4048) != 0;
                     return;
                 }
             }
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) && u.qf == null)
+            if (CommandResolver.NavigateDockingPane(y, platformPlus) && targetSystem.qf == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6682));
                 z = AssistantFactory.NavigateDockingPane(4052) != 0;

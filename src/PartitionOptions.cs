@@ -23,32 +23,32 @@ namespace Geocalc_For_Belretix
         /// Shared by every instance. The resolver-to-resolver conversion uses it as the target of
         /// its first step and the source of its second.
         /// </summary>
-        internal static ConfigService h;
+        internal static ConfigService intermediateParameters;
         internal bool[] i;
-        private JavaScriptSerializer j;
-        private HttpWebRequest k;
-        private WebResponse m;
-        private Stream n;
-        private StreamReader o;
+        private JavaScriptSerializer serializer;
+        private HttpWebRequest request;
+        private WebResponse response;
+        private Stream responseStream;
+        private StreamReader reader;
         private string q;
-        private List<string> r;
-        private double s;
+        private List<string> failedEntries;
+        private double successfulRequests;
 
-        private IconResolver t;
-        private IconResolver u;
+        private IconResolver sourceSystem;
+        private IconResolver targetSystem;
 
-        private ConfigService v;
-        private ConfigService w;
+        private ConfigService sourceParameters;
+        private ConfigService targetParameters;
         private int reasonToken;
         private int valuesAvailable;
         private List<string> x;
         private string y;
         private bool z;
-        private ProcessResolver ab;
-        internal static BookmarkList ac;
-        internal static BookmarkList ad;
-        private Dictionary<string, object> ae;
-        private string af;
+        private ProcessResolver sourceKey;
+        internal static BookmarkList sourceSystemDialog;
+        internal static BookmarkList targetSystemDialog;
+        private Dictionary<string, object> columnMaps;
+        private string targetPath;
         internal string ag;
         private string ah;
         private bool ai;
@@ -189,14 +189,14 @@ namespace Geocalc_For_Belretix
             // The array length and the default values below come from lookup tables rather than
             // literals, so they change only where those tables change.
             i = new bool[AssistantFactory.NavigateDockingPane(7468)];
-            j = new JavaScriptSerializer();
+            serializer = new JavaScriptSerializer();
             q = "";
-            r = new List<string>();
+            failedEntries = new List<string>();
             x = new List<string>();
             y = "";
             z = AssistantFactory.NavigateDockingPane(7472) != 0;
-            ae = new Dictionary<string, object>();
-            af = "";
+            columnMaps = new Dictionary<string, object>();
+            targetPath = "";
             ag = "";
             ah = IconStack.NavigateDockingPane(13998);
             variable = AssistantFactory.NavigateDockingPane(7476);
@@ -245,7 +245,7 @@ namespace Geocalc_For_Belretix
             ControlDictionary.NavigateDockingPane(this.secondBackgroundWorker, new ProgressChangedEventHandler(this.NavigateDockingPane));
             PartitionLoader.NavigateDockingPane(this.secondBackgroundWorker, AssistantFactory.NavigateDockingPane(7544) != 0);
 
-            ActivatorSet.NavigateDockingPane(this.j, AssistantFactory.NavigateDockingPane(7548));
+            ActivatorSet.NavigateDockingPane(this.serializer, AssistantFactory.NavigateDockingPane(7548));
             DatabaseList.NavigateDockingPane(this.settingsRichTextBox, "");
 
             // Called like an event handler with a dummy sender and empty args so its work runs
@@ -256,9 +256,9 @@ namespace Geocalc_For_Belretix
             DatabaseList.NavigateDockingPane(this.settingsTitleLabel, ReferenceLoader.NavigateDockingPane(ActionSet.NavigateDockingPane((Environment.SpecialFolder)AssistantFactory.NavigateDockingPane(7552)), IconStack.NavigateDockingPane(7772)));
         }
 
-        private static ProcessResolver aa = null;
+        private static ProcessResolver targetKey = null;
         /// <summary>
-        /// Two-stage conversion from the source resolver through h to the target resolver. Any
+        /// Two-stage conversion from the source resolver through intermediateParameters to the target resolver. Any
         /// exception shows a message and returns a default LineDesigner, so callers never see the
         /// exception.
         /// </summary>
@@ -294,15 +294,15 @@ namespace Geocalc_For_Belretix
                 device.nameEnabled = height;
 
                 StreamToken rasterLineCount = device;
-                // Only the 137 branch moves the point from sourceConfig into h. With 142 the
+                // Only the 137 branch moves the point from sourceConfig into intermediateParameters. With 142 the
                 // projected coordinates go into the intermediate unchanged.
                 if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
                 {
                     // The value of ya.xv picks which LineList transform runs.
                     if (sourceConfig.ya.xv == AssistantFactory.NavigateDockingPane(520))
-                        rasterLineCount = LineList.NavigateDockingPane(sourceConfig, h, device);
+                        rasterLineCount = LineList.NavigateDockingPane(sourceConfig, intermediateParameters, device);
                     else
-                        rasterLineCount = LineList.RebuildPlugin(sourceConfig, h, device);
+                        rasterLineCount = LineList.RebuildPlugin(sourceConfig, intermediateParameters, device);
                 }
 
                 // Only the coordinates carry over from the first stage; the intermediate height is
@@ -321,11 +321,11 @@ namespace Geocalc_For_Belretix
                 StreamToken target = intermediate;
                 if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
                 {
-                    // The direction is reversed from the first stage: h is the source and
+                    // The direction is reversed from the first stage: intermediateParameters is the source and
                     // targetConfig is the target.
                     if (targetConfig.ya.xv == AssistantFactory.NavigateDockingPane(532))
-                        target = LineList.NavigateDockingPane(h, targetConfig, intermediate);
-                    else target = LineList.RebuildPlugin(h, targetConfig, intermediate);
+                        target = LineList.NavigateDockingPane(intermediateParameters, targetConfig, intermediate);
+                    else target = LineList.RebuildPlugin(intermediateParameters, targetConfig, intermediate);
                 }
 
                 // valueE is reloaded from the target queue, so any change the earlier ref call
@@ -388,7 +388,7 @@ namespace Geocalc_For_Belretix
                 if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(137)))
                 {
                     // The transform moves the point from sourceConfig straight to targetConfig,
-                    // without h.
+                    // without intermediateParameters.
                     if (targetConfig.ya.xv == AssistantFactory.NavigateDockingPane(544))
                         target = LineList.NavigateDockingPane(sourceConfig, targetConfig, device);
                     else target = LineList.RebuildPlugin(sourceConfig, targetConfig, device);

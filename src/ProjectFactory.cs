@@ -659,7 +659,7 @@ namespace Geocalc_For_Belretix
         /// </summary>
         private void ChooseSystem()
         {
-            var bookmarkList = PartitionOptions.ac;
+            var bookmarkList = PartitionOptions.sourceSystemDialog;
             if (bookmarkList == null)
             {
                 bookmarkList = new BookmarkList();
