@@ -166,10 +166,10 @@ namespace Geocalc_For_Belretix
                         {
                             string rawNumber = "";
                             ProjectFactory.NavigateDockingPane(parcel, ref rawNumber);
-                            // The number is normalised by PartitionOptions.yr before it is checked
+                            // The number is normalised by BookmarkList.NormalizeNumber before it is checked
                             // and stored. SearchIcon normalises with the same call when matching
                             // ticked numbers, so the two must agree.
-                            number = PartitionOptions.yr(rawNumber);
+                            number = BookmarkList.NormalizeNumber(rawNumber);
                             description = "";
                             // On the nested path the description is read two levels down from a
                             // child of the parcel. If that child is absent, the same two levels
@@ -921,7 +921,7 @@ namespace Geocalc_For_Belretix
                             System.Xml.XmlNode parcel = (System.Xml.XmlNode)AssistantLoader.NavigateDockingPane(parcelEnumerator);
                             string rawNumber = "";
                             ProjectFactory.NavigateDockingPane(parcel, ref rawNumber);
-                            string number = PartitionOptions.yr(rawNumber);
+                            string number = BookmarkList.NormalizeNumber(rawNumber);
                             // A parcel is kept only if its normalised number is a key of
                             // selectedFiles. Parcels of the same file that were not ticked are
                             // dropped.

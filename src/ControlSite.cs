@@ -531,7 +531,7 @@ namespace Geocalc_For_Belretix
                 parcel.CadastralNumber = AssemblyEditor.NavigateDockingPane(spatialNode);
                 // Both file sets pass through the same normalization, so filter comparisons see
                 // the same form of the number.
-                parcel.CadastralNumber = PartitionOptions.yr(parcel.CadastralNumber);
+                parcel.CadastralNumber = BookmarkList.NormalizeNumber(parcel.CadastralNumber);
                 if (useFilter && !numbersFilter.Contains(parcel.CadastralNumber))
                 {
                     continue;

@@ -352,7 +352,7 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// Gathers names for d from two sources and passes each through yr. Entries from
+        /// Gathers names for d from two sources and passes each through BookmarkList.NormalizeNumber. Entries from
         /// RebuildPlugin(d) come first, then those from ExtractCommand(d). Duplicates are kept, and
         /// empty sources give an empty list. This RebuildPlugin is the overload taking a string,
         /// not the document writer above.
@@ -365,11 +365,11 @@ namespace Geocalc_For_Belretix
             List<string> p = new List<string>();
             foreach (string up in g)
             {
-                p.Add(yr(up));
+                p.Add(BookmarkList.NormalizeNumber(up));
             }
             foreach (string down in l)
             {
-                p.Add(yr(down));
+                p.Add(BookmarkList.NormalizeNumber(down));
             }
             return p;
         }

@@ -42,10 +42,10 @@ namespace Geocalc_For_Belretix
 				{
 					double num3 = num + AssistantFactory.zj(2008);
 					// The first request returned nothing, so a second request is built from the
-					// number after normalising with yr and splitting it on the separator. It
+					// number after normalising with NormalizeNumber and splitting it on the separator. It
 					// assumes the split gives at least as many parts as the indices read below.
 					item = SelectionManager.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref num3), AssistantFactory.NavigateDockingPane(2016), (char)AssistantFactory.NavigateDockingPane(2020));
-					string normalized = yr(cadastralNumber);
+					string normalized = BookmarkList.NormalizeNumber(cadastralNumber);
 					string[] separators = new string[AssistantFactory.NavigateDockingPane(2024)];
 					separators[AssistantFactory.NavigateDockingPane(2028)] = IconStack.NavigateDockingPane(1783);
 					string[] array = RegistryStack.NavigateDockingPane(normalized, separators, (StringSplitOptions)AssistantFactory.NavigateDockingPane(2032));
@@ -344,16 +344,16 @@ namespace Geocalc_For_Belretix
 							{
 								SelectionList.NavigateDockingPane(list4, BuilderLayout.NavigateDockingPane(cadastralNumber, IconStack.NavigateDockingPane(1783), MemoryType.NavigateDockingPane(ref suffix)));
 							}
-							// The numbers are normalised with yr so they compare equal to the
+							// The numbers are normalised with NormalizeNumber so they compare equal to the
 							// entries in source, which are normalised the same way below.
 							for (int index = AssistantFactory.NavigateDockingPane(2456); index < VectorType.NavigateDockingPane(list4); index += AssistantFactory.NavigateDockingPane(2460))
 							{
-								PartitionToken.NavigateDockingPane(list4, index, yr(DiskScope.NavigateDockingPane(list4, index)));
+								PartitionToken.NavigateDockingPane(list4, index, BookmarkList.NormalizeNumber(DiskScope.NavigateDockingPane(list4, index)));
 							}
 						}
 						for (int index2 = AssistantFactory.NavigateDockingPane(2464); index2 < VectorType.NavigateDockingPane(source); index2 += AssistantFactory.NavigateDockingPane(2468))
 						{
-							PartitionToken.NavigateDockingPane(source, index2, yr(DiskScope.NavigateDockingPane(source, index2)));
+							PartitionToken.NavigateDockingPane(source, index2, BookmarkList.NormalizeNumber(DiskScope.NavigateDockingPane(source, index2)));
 						}
 						using (List<string>.Enumerator enumerator2 = source.GetEnumerator())
 						{
@@ -368,7 +368,7 @@ namespace Geocalc_For_Belretix
 							// Entries already present in source are dropped from list4, so an
 							// object collected through the linked lists is not requested a second
 							// time.
-							if (CommandOptions.NavigateDockingPane(source, yr(DiskScope.NavigateDockingPane(list4, index3))))
+							if (CommandOptions.NavigateDockingPane(source, BookmarkList.NormalizeNumber(DiskScope.NavigateDockingPane(list4, index3))))
 							{
 								// An element was just removed at this index, so the index steps
 								// back and the entry that shifted into this slot is still checked.

@@ -513,7 +513,7 @@ namespace Geocalc_For_Belretix
                         {
                             var nodeNumber = "";
                             NavigateDockingPane(xmlNode2, ref nodeNumber);
-                            text = PartitionOptions.yr(nodeNumber);
+                            text = BookmarkList.NormalizeNumber(nodeNumber);
                             text2 = "";
                             if (flag)
                             {
@@ -891,7 +891,7 @@ namespace Geocalc_For_Belretix
                     {
                         var regInfo = new RegistryInfo();
                         var dictionary2 = (Dictionary<string, object>)StubConverter.NavigateDockingPane((Dictionary<string, object>)DirectoryManager.NavigateDockingPane(arrayList, num3), IconStack.NavigateDockingPane(2083));
-                        regInfo.uriID = PartitionOptions.yr(StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2104))));
+                        regInfo.uriID = BookmarkList.NormalizeNumber(StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2104))));
                         regInfo.jd[AssistantFactory.NavigateDockingPane(8584)] = StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2200));
                         // Records whose value in this field matches either of the two fixed
                         // strings are skipped before any detail request is made.
@@ -1281,7 +1281,7 @@ namespace Geocalc_For_Belretix
                             var xmlNode = (XmlNode)AssistantLoader.NavigateDockingPane(enumerator7);
                             var text = "";
                             NavigateDockingPane(xmlNode, ref text);
-                            var item = PartitionOptions.yr(text);
+                            var item = BookmarkList.NormalizeNumber(text);
                             if (ServerContext.NavigateDockingPane(found, item))
                             {
                                 ProcessStream.NavigateDockingPane(nodes, xmlNode);
