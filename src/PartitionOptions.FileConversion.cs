@@ -160,7 +160,7 @@ namespace Geocalc_For_Belretix
                         int progressValue = AssistantFactory.NavigateDockingPane(680);
                         object[] progressArgs;
                         progressArgs = new object[AssistantFactory.NavigateDockingPane(684)];
-                        progressArgs[AssistantFactory.NavigateDockingPane(688)] = ReferenceLoader.NavigateDockingPane(sourceFile, y);
+                        progressArgs[AssistantFactory.NavigateDockingPane(688)] = ReferenceLoader.NavigateDockingPane(sourceFile, targetFormat);
                         DialogList.NavigateDockingPane(worker, progressValue, progressArgs);
                         return;
                     }
@@ -385,12 +385,12 @@ namespace Geocalc_For_Belretix
                     this.NavigateDockingPane(items, targetFile);
                 }
                 // Progress is reported once per file, after the output is written, with the
-                // ReferenceLoader value for sourceFile and y.
+                // ReferenceLoader value for sourceFile and targetFormat.
                 System.ComponentModel.BackgroundWorker finalWorker = backgroundWorker;
                 int finalProgress = AssistantFactory.NavigateDockingPane(804);
                 object[] finalArgs;
                 finalArgs = new object[AssistantFactory.NavigateDockingPane(808)];
-                finalArgs[AssistantFactory.NavigateDockingPane(812)] = ReferenceLoader.NavigateDockingPane(sourceFile, y);
+                finalArgs[AssistantFactory.NavigateDockingPane(812)] = ReferenceLoader.NavigateDockingPane(sourceFile, targetFormat);
                 DialogList.NavigateDockingPane(finalWorker, finalProgress, finalArgs);
             }
             catch (Exception ex)

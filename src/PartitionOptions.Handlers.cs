@@ -310,8 +310,8 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// Starts or stops the lookup worker secondBackgroundWorker, as ClearVector does for backgroundWorker. The worker reads q,
-        /// targetPath and y, so they are taken from the controls here.
+        /// Starts or stops the lookup worker secondBackgroundWorker, as ClearVector does for backgroundWorker. The worker reads numbersText,
+        /// targetPath and targetFormat, so they are taken from the controls here.
         /// </summary>
         private void CheckNode(object sender, EventArgs e)
         {
@@ -331,9 +331,9 @@ namespace Geocalc_For_Belretix
                 i[AssistantFactory.NavigateDockingPane(3968)] = secondOptionsCheckBox3.Checked;
                 i[AssistantFactory.NavigateDockingPane(3972)] = secondOptionsCheckBox4.Checked;
                 i[AssistantFactory.NavigateDockingPane(3976)] = settingsCheckBox7.Checked;
-                q = settingsRichTextBox.Text;
+                numbersText = settingsRichTextBox.Text;
                 targetPath = settingsTitleLabel.Text + settingsTextBox.Text;
-                y = secondOptionsComboBox.Text.Replace(IconStack.NavigateDockingPane(4950), "");
+                targetFormat = secondOptionsComboBox.Text.Replace(IconStack.NavigateDockingPane(4950), "");
                 foreach (Control ctrl in secondTabPage.Controls)
                 {
                     if (ctrl != secondTabButton2 && ctrl != secondTabLabel)

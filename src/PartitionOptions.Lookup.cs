@@ -34,7 +34,7 @@ namespace Geocalc_For_Belretix
 				string kadastrJSON = this.GetKadastrJSON(url);
 				if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 				{
-					this.z = AssistantFactory.NavigateDockingPane(2004) != 0;
+					this.runStopped = AssistantFactory.NavigateDockingPane(2004) != 0;
 					return VectorAttribute.NavigateDockingPane();
 				}
 				PaneInfo.NavigateDockingPane(entitiesList, DialogScope.NavigateDockingPane(kadastrJSON));
@@ -63,7 +63,7 @@ namespace Geocalc_For_Belretix
 					kadastrJSON = this.GetKadastrJSON(url);
 					if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 					{
-						this.z = AssistantFactory.NavigateDockingPane(2096) != 0;
+						this.runStopped = AssistantFactory.NavigateDockingPane(2096) != 0;
 						return VectorAttribute.NavigateDockingPane();
 					}
 					PaneInfo.NavigateDockingPane(entitiesList, DialogScope.NavigateDockingPane(kadastrJSON));
@@ -111,11 +111,11 @@ namespace Geocalc_For_Belretix
 				IntPtr num = AssemblyEditor.NavigateDockingPane(cadastralNumber);
 				string url = OutlineStack.NavigateDockingPane(num);
 				string kadastrJSON = this.GetKadastrJSON(url);
-				// The check on secondBackgroundWorker follows every network call. When it is true, z is set and an
+				// The check on secondBackgroundWorker follows every network call. When it is true, runStopped is set and an
 				// empty list is returned, so no partial result reaches the caller.
 				if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 				{
-					this.z = AssistantFactory.NavigateDockingPane(2132) != 0;
+					this.runStopped = AssistantFactory.NavigateDockingPane(2132) != 0;
 					return new List<RegistryInfo>();
 				}
 				Dictionary<string, object> dictionary = this.serializer.Deserialize<Dictionary<string, object>>(kadastrJSON);
@@ -128,7 +128,7 @@ namespace Geocalc_For_Belretix
 					Dictionary<string, object> dictionary2 = (Dictionary<string, object>)DirectoryManager.NavigateDockingPane(arrayList, AssistantFactory.NavigateDockingPane(2140));
 					if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 					{
-						this.z = AssistantFactory.NavigateDockingPane(2144) != 0;
+						this.runStopped = AssistantFactory.NavigateDockingPane(2144) != 0;
 						return new List<RegistryInfo>();
 					}
 					// A record is built only if this key is present. Otherwise the list stays
@@ -158,7 +158,7 @@ namespace Geocalc_For_Belretix
 							}
 							if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 							{
-								this.z = AssistantFactory.NavigateDockingPane(2192) != 0;
+								this.runStopped = AssistantFactory.NavigateDockingPane(2192) != 0;
 								return new List<RegistryInfo>();
 							}
 							if (this.i[AssistantFactory.NavigateDockingPane(2196)])
@@ -172,7 +172,7 @@ namespace Geocalc_For_Belretix
 							}
 							if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 							{
-								this.z = AssistantFactory.NavigateDockingPane(2236) != 0;
+								this.runStopped = AssistantFactory.NavigateDockingPane(2236) != 0;
 								return new List<RegistryInfo>();
 							}
 							if (this.i[AssistantFactory.NavigateDockingPane(2240)])
@@ -186,7 +186,7 @@ namespace Geocalc_For_Belretix
 							}
 							if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 							{
-								this.z = AssistantFactory.NavigateDockingPane(2276) != 0;
+								this.runStopped = AssistantFactory.NavigateDockingPane(2276) != 0;
 								return new List<RegistryInfo>();
 							}
 						}
@@ -264,7 +264,7 @@ namespace Geocalc_For_Belretix
 						DialogProvider.NavigateDockingPane(list, this.NavigateDockingPane(range, AssistantFactory.NavigateDockingPane(2348), AssistantFactory.NavigateDockingPane(2352)));
 						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
-							this.z = AssistantFactory.NavigateDockingPane(2356) != 0;
+							this.runStopped = AssistantFactory.NavigateDockingPane(2356) != 0;
 							return new List<RegistryInfo>();
 						}
 					}
@@ -310,7 +310,7 @@ namespace Geocalc_For_Belretix
 						DialogProvider.NavigateDockingPane(list, this.NavigateDockingPane(range2, AssistantFactory.NavigateDockingPane(2408), AssistantFactory.NavigateDockingPane(2412)));
 						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
-							this.z = AssistantFactory.NavigateDockingPane(2416) != 0;
+							this.runStopped = AssistantFactory.NavigateDockingPane(2416) != 0;
 							return new List<RegistryInfo>();
 						}
 					}
@@ -330,7 +330,7 @@ namespace Geocalc_For_Belretix
 						kadastrJSON = this.GetKadastrJSON(url2);
 						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
-							this.z = AssistantFactory.NavigateDockingPane(2440) != 0;
+							this.runStopped = AssistantFactory.NavigateDockingPane(2440) != 0;
 							return new List<RegistryInfo>();
 						}
 						List<string> list4 = DialogScope.NavigateDockingPane(kadastrJSON);
@@ -415,7 +415,7 @@ namespace Geocalc_For_Belretix
 						DialogProvider.NavigateDockingPane(list, this.NavigateDockingPane(range3, AssistantFactory.NavigateDockingPane(2532), AssistantFactory.NavigateDockingPane(2536)));
 						if (AssistantInfo.NavigateDockingPane(this.secondBackgroundWorker))
 						{
-							this.z = AssistantFactory.NavigateDockingPane(2540) != 0;
+							this.runStopped = AssistantFactory.NavigateDockingPane(2540) != 0;
 							return new List<RegistryInfo>();
 						}
 					}

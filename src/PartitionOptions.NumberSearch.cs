@@ -138,7 +138,7 @@ namespace Geocalc_For_Belretix
                 string wwww1 = pac(full_s);
                 if (secondBackgroundWorker.CancellationPending)
                 {
-                    z = true;
+                    runStopped = true;
                     return new List<RegistryInfo>();
                 }
                 object rtj = serializer.Deserialize<Dictionary<string, object>>(wwww1);
@@ -231,7 +231,7 @@ namespace Geocalc_For_Belretix
                         pls.Add(server_registry);
                         if (secondBackgroundWorker.CancellationPending)
                         {
-                            z = true;
+                            runStopped = true;
                             return new List<RegistryInfo>();
                         }
                     }
@@ -314,7 +314,7 @@ namespace Geocalc_For_Belretix
                 string wwww = string.Join("", pd); string wwww1 = pac(wwww);
                 if (secondBackgroundWorker.CancellationPending)
                 {
-                    z = true;
+                    runStopped = true;
                     return new List<BitmapFactory>();
                 }
                 Dictionary<string, List<object>> rtj = serializer.Deserialize<Dictionary<string, List<object>>>(wwww1);

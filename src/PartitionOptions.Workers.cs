@@ -11,7 +11,7 @@ namespace Geocalc_For_Belretix
     {
         /// <summary>
         /// Runs on the worker thread and never touches controls. Every exit path, early or not,
-        /// sets z before leaving, because the completed handler reads z to choose between its two
+        /// sets runStopped before leaving, because the completed handler reads runStopped to choose between its two
         /// closing messages.
         /// </summary>
         private void NavigateDockingPane(object sender, DoWorkEventArgs e)
@@ -20,26 +20,26 @@ namespace Geocalc_For_Belretix
             {
                 if (!MenuItemQueue.ProcessPackage())
                 {
-                    z = AssistantFactory.NavigateDockingPane(3584) != 0;
+                    runStopped = AssistantFactory.NavigateDockingPane(3584) != 0;
                     return;
                 }
             }
-            z = AssistantFactory.NavigateDockingPane(3588) != 0;
+            runStopped = AssistantFactory.NavigateDockingPane(3588) != 0;
             string platformPlus = IconStack.NavigateDockingPane(241);
 
             // The null test on targetSystem must stay ahead of the next check. The targetSystem.qf test below is reached
             // with the same first condition true only when this branch did not return, so targetSystem is
             // non-null there.
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) && targetSystem == null)
+            if (CommandResolver.NavigateDockingPane(targetFormat, platformPlus) && targetSystem == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
-                z = AssistantFactory.NavigateDockingPane(3592) != 0;
+                runStopped = AssistantFactory.NavigateDockingPane(3592) != 0;
                 return;
             }
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) && targetSystem.qf == null)
+            if (CommandResolver.NavigateDockingPane(targetFormat, platformPlus) && targetSystem.qf == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
-                z = AssistantFactory.NavigateDockingPane(3596) != 0;
+                runStopped = AssistantFactory.NavigateDockingPane(3596) != 0;
                 return;
             }
             // Adjusts targetParameters.yc, targetParameters.yd and targetParameters.ye for this run. UndoRunAdjustment applies adjustments
@@ -51,21 +51,21 @@ namespace Geocalc_For_Belretix
                 targetParameters.ye += AssistantFactory.zj(3616);
             }
 
-            List<string> FileList = this.NavigateDockingPane(q);
+            List<string> FileList = this.NavigateDockingPane(numbersText);
             DriveType.NavigateDockingPane(FileList);
-            q = DiskScope.NavigateDockingPane(FileList, AssistantFactory.NavigateDockingPane(3624));
+            numbersText = DiskScope.NavigateDockingPane(FileList, AssistantFactory.NavigateDockingPane(3624));
             int idx = AssistantFactory.NavigateDockingPane(3628);
             while (idx < VectorType.NavigateDockingPane(FileList))
             {
-                q = BuilderLayout.NavigateDockingPane(q, IconStack.NavigateDockingPane(1409), DiskScope.NavigateDockingPane(FileList, idx));
+                numbersText = BuilderLayout.NavigateDockingPane(numbersText, IconStack.NavigateDockingPane(1409), DiskScope.NavigateDockingPane(FileList, idx));
                 idx += AssistantFactory.NavigateDockingPane(3632);
             }
 
-            List<string> Acod_CSV_ParametresCollection = ProcessPackage(q);
+            List<string> Acod_CSV_ParametresCollection = ProcessPackage(numbersText);
             if (VectorType.NavigateDockingPane(Acod_CSV_ParametresCollection) > AssistantFactory.NavigateDockingPane(3636))
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5414));
-                z = AssistantFactory.NavigateDockingPane(3640) != 0;
+                runStopped = AssistantFactory.NavigateDockingPane(3640) != 0;
                 UndoRunAdjustment();
                 return;
             }
@@ -95,7 +95,7 @@ namespace Geocalc_For_Belretix
                 // processed. A stopped run never starts work on the file just shown.
                 if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
                 {
-                    z = AssistantFactory.NavigateDockingPane(3684) != 0;
+                    runStopped = AssistantFactory.NavigateDockingPane(3684) != 0;
                     UndoRunAdjustment();
                     return;
                 }
@@ -179,7 +179,7 @@ namespace Geocalc_For_Belretix
                     DialogProvider.NavigateDockingPane(xDocument1, this.NavigateDockingPane(Batch, AssistantFactory.NavigateDockingPane(3756), AssistantFactory.NavigateDockingPane(3760)));
                     if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
                     {
-                        z = AssistantFactory.NavigateDockingPane(3764) != 0;
+                        runStopped = AssistantFactory.NavigateDockingPane(3764) != 0;
                         // Emptying failedEntries here ends the outer retry loop too, after the stop request.
                         failedEntries = VectorAttribute.NavigateDockingPane();
                         break;
@@ -201,14 +201,14 @@ namespace Geocalc_For_Belretix
             // below.
             if (AssistantInfo.NavigateDockingPane(secondBackgroundWorker))
             {
-                z = AssistantFactory.NavigateDockingPane(3812) != 0;
+                runStopped = AssistantFactory.NavigateDockingPane(3812) != 0;
                 UndoRunAdjustment();
                 return;
             }
 
             // targetPath is passed through TogglePartition first, so an existing file at the target path
             // is not overwritten.
-            targetPath = TogglePartition(ReferenceLoader.NavigateDockingPane(targetPath, y));
+            targetPath = TogglePartition(ReferenceLoader.NavigateDockingPane(targetPath, targetFormat));
             // Writing happens only when xDocument1 holds more entries than the threshold.
             if (PcitureStream.NavigateDockingPane(xDocument1) > AssistantFactory.NavigateDockingPane(3816))
             {
@@ -311,7 +311,7 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Restores the controls disabled for the run, then shows one of two messages according to
-        /// z. Resetting z at the end makes the next run start from the same state.
+        /// runStopped. Resetting runStopped at the end makes the next run start from the same state.
         /// </summary>
         private void NavigateDockingPane(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -348,7 +348,7 @@ namespace Geocalc_For_Belretix
 
             ConnectAspect(SolutionList.NavigateDockingPane(), EmulatorScope.NavigateDockingPane());
 
-            if (z)
+            if (runStopped)
             {
                 EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6080));
             }
@@ -357,7 +357,7 @@ namespace Geocalc_For_Belretix
                 EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6123));
             }
 
-            z = AssistantFactory.NavigateDockingPane(3956) != 0;
+            runStopped = AssistantFactory.NavigateDockingPane(3956) != 0;
         }
 
         /// <summary>
@@ -383,9 +383,9 @@ namespace Geocalc_For_Belretix
                 i[AssistantFactory.NavigateDockingPane(3968)] = ImageScope.NavigateDockingPane(optionsCheckBox3);
                 i[AssistantFactory.NavigateDockingPane(3972)] = ImageScope.NavigateDockingPane(optionsCheckBox4);
                 i[AssistantFactory.NavigateDockingPane(3976)] = ImageScope.NavigateDockingPane(settingsCheckBox7);
-                // The worker reads x, not the control, so the items are copied here on the UI
+                // The worker reads filesToConvert, not the control, so the items are copied here on the UI
                 // thread before the run starts.
-                x = VectorAttribute.NavigateDockingPane();
+                filesToConvert = VectorAttribute.NavigateDockingPane();
                 string string2;
                 Control ctrl;
                 IEnumerator enum2 = EditorContext.NavigateDockingPane(DiskService.NavigateDockingPane(itemsListBox));
@@ -394,7 +394,7 @@ namespace Geocalc_For_Belretix
                     while (PathLoader.NavigateDockingPane(enum2))
                     {
                         string2 = (string)AssistantLoader.NavigateDockingPane(enum2);
-                        SelectionList.NavigateDockingPane(x, string2);
+                        SelectionList.NavigateDockingPane(filesToConvert, string2);
                     }
                 }
                 finally
@@ -405,8 +405,8 @@ namespace Geocalc_For_Belretix
                         PaneHelper.NavigateDockingPane(disp2);
                     }
                 }
-                // y is also read by the worker, so it is computed here before the start.
-                y = MenuItemHelper.NavigateDockingPane(PaneTable.NavigateDockingPane(optionsComboBox), IconStack.NavigateDockingPane(4950), "");
+                // targetFormat is also read by the worker, so it is computed here before the start.
+                targetFormat = MenuItemHelper.NavigateDockingPane(PaneTable.NavigateDockingPane(optionsComboBox), IconStack.NavigateDockingPane(4950), "");
                 IEnumerator enum1 = FunctionCollection.NavigateDockingPane(SolutionService.NavigateDockingPane(firstTabPage));
                 try
                 {
@@ -451,23 +451,23 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// Runs on the worker thread over the copy in x. Like the other worker, every exit path
-        /// sets z for its completed handler.
+        /// Runs on the worker thread over the copy in filesToConvert. Like the other worker, every exit path
+        /// sets runStopped for its completed handler.
         /// </summary>
         private void RebuildPlugin(object sender, DoWorkEventArgs e)
         {
-            z = AssistantFactory.NavigateDockingPane(4012) != 0;
+            runStopped = AssistantFactory.NavigateDockingPane(4012) != 0;
             string platformPlus = IconStack.NavigateDockingPane(241);
             string platformMinus = IconStack.NavigateDockingPane(259);
             bool HasPlusFiles = AssistantFactory.NavigateDockingPane(4016) != 0;
             bool HasMinusFiles = AssistantFactory.NavigateDockingPane(4020) != 0;
 
             // The scan stops at the first matching file, so at most one flag is set, by whichever
-            // kind appears first in x.
+            // kind appears first in filesToConvert.
             int idx = AssistantFactory.NavigateDockingPane(4024);
-            while (idx < VectorType.NavigateDockingPane(x))
+            while (idx < VectorType.NavigateDockingPane(filesToConvert))
             {
-                string FileName = DiskScope.NavigateDockingPane(x, idx);
+                string FileName = DiskScope.NavigateDockingPane(filesToConvert, idx);
                 if (CommandResolver.NavigateDockingPane(BuilderEventArgs.NavigateDockingPane(ReferenceStream.NavigateDockingPane(FileName)), platformPlus))
                 {
                     HasPlusFiles = AssistantFactory.NavigateDockingPane(4028) != 0;
@@ -488,38 +488,38 @@ namespace Geocalc_For_Belretix
                 if (sourceSystem == null)
                 {
                     ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6224));
-                    z = AssistantFactory.NavigateDockingPane(4040) != 0;
+                    runStopped = AssistantFactory.NavigateDockingPane(4040) != 0;
                     return;
                 }
             }
             if (HasPlusFiles && sourceSystem.qf == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6462));
-                z = AssistantFactory.NavigateDockingPane(4044) != 0;
+                runStopped = AssistantFactory.NavigateDockingPane(4044) != 0;
                 return;
             }
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) || CommandResolver.NavigateDockingPane(y, platformMinus))
+            if (CommandResolver.NavigateDockingPane(targetFormat, platformPlus) || CommandResolver.NavigateDockingPane(targetFormat, platformMinus))
             {
                 // The targetSystem.qf test below needs its first condition true, and that case has already
                 // returned here when targetSystem is null.
                 if (targetSystem == null)
                 {
                     ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(5200));
-                    z = AssistantFactory.NavigateDockingPane(4048) != 0;
+                    runStopped = AssistantFactory.NavigateDockingPane(4048) != 0;
                     return;
                 }
             }
-            if (CommandResolver.NavigateDockingPane(y, platformPlus) && targetSystem.qf == null)
+            if (CommandResolver.NavigateDockingPane(targetFormat, platformPlus) && targetSystem.qf == null)
             {
                 ProcessQueue.NavigateDockingPane(IconStack.NavigateDockingPane(6682));
-                z = AssistantFactory.NavigateDockingPane(4052) != 0;
+                runStopped = AssistantFactory.NavigateDockingPane(4052) != 0;
                 return;
             }
 
             int FileIndex = AssistantFactory.NavigateDockingPane(4056);
-            while (FileIndex < VectorType.NavigateDockingPane(x))
+            while (FileIndex < VectorType.NavigateDockingPane(filesToConvert))
             {
-                string InputFileName = DiskScope.NavigateDockingPane(x, FileIndex);
+                string InputFileName = DiskScope.NavigateDockingPane(filesToConvert, FileIndex);
                 int FileNumber = FileIndex + AssistantFactory.NavigateDockingPane(4092);
                 string[] StatusText = new string[AssistantFactory.NavigateDockingPane(4080)];
                 StatusText[AssistantFactory.NavigateDockingPane(4084)] = IconStack.NavigateDockingPane(6878);
@@ -533,18 +533,18 @@ namespace Geocalc_For_Belretix
                 DialogList.NavigateDockingPane(backgroundWorker, AssistantFactory.NavigateDockingPane(4060), Param);
 
                 // Integer percentage as in the other worker. The loop body never runs for an empty
-                // x, so the division by its count is never reached then.
-                MenuItemSet.NavigateDockingPane(backgroundWorker, (FileIndex + AssistantFactory.NavigateDockingPane(4108)) * AssistantFactory.NavigateDockingPane(4112) / VectorType.NavigateDockingPane(x));
+                // filesToConvert, so the division by its count is never reached then.
+                MenuItemSet.NavigateDockingPane(backgroundWorker, (FileIndex + AssistantFactory.NavigateDockingPane(4108)) * AssistantFactory.NavigateDockingPane(4112) / VectorType.NavigateDockingPane(filesToConvert));
                 // The stop request is checked before the file is processed, so the file just
                 // announced is left untouched.
                 if (AssistantInfo.NavigateDockingPane(backgroundWorker))
                 {
-                    z = AssistantFactory.NavigateDockingPane(4116) != 0;
+                    runStopped = AssistantFactory.NavigateDockingPane(4116) != 0;
                     return;
                 }
-                // Each output path is derived from its input name and y, both fixed before the
+                // Each output path is derived from its input name and targetFormat, both fixed before the
                 // loop.
-                this.NavigateDockingPane(InputFileName, ReferenceLoader.NavigateDockingPane(InputFileName, y));
+                this.NavigateDockingPane(InputFileName, ReferenceLoader.NavigateDockingPane(InputFileName, targetFormat));
                 FileIndex += AssistantFactory.NavigateDockingPane(4120);
             }
         }
@@ -584,7 +584,7 @@ namespace Geocalc_For_Belretix
 
             RebuildPlugin();
 
-            if (z)
+            if (runStopped)
             {
                 EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6080));
             }
@@ -593,8 +593,8 @@ namespace Geocalc_For_Belretix
                 EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(6123));
             }
 
-            // Reset so that a later run begins with z in its initial state.
-            z = AssistantFactory.NavigateDockingPane(4156) != 0;
+            // Reset so that a later run begins with runStopped in its initial state.
+            runStopped = AssistantFactory.NavigateDockingPane(4156) != 0;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Geocalc_For_Belretix
         private WebResponse response;
         private Stream responseStream;
         private StreamReader reader;
-        private string q;
+        private string numbersText;
         private List<string> failedEntries;
         private double successfulRequests;
 
@@ -41,9 +41,9 @@ namespace Geocalc_For_Belretix
         private ConfigService targetParameters;
         private int reasonToken;
         private int valuesAvailable;
-        private List<string> x;
-        private string y;
-        private bool z;
+        private List<string> filesToConvert;
+        private string targetFormat;
+        private bool runStopped;
         private ProcessResolver sourceKey;
         internal static BookmarkList sourceSystemDialog;
         internal static BookmarkList targetSystemDialog;
@@ -190,11 +190,11 @@ namespace Geocalc_For_Belretix
             // literals, so they change only where those tables change.
             i = new bool[AssistantFactory.NavigateDockingPane(7468)];
             serializer = new JavaScriptSerializer();
-            q = "";
+            numbersText = "";
             failedEntries = new List<string>();
-            x = new List<string>();
-            y = "";
-            z = AssistantFactory.NavigateDockingPane(7472) != 0;
+            filesToConvert = new List<string>();
+            targetFormat = "";
+            runStopped = AssistantFactory.NavigateDockingPane(7472) != 0;
             columnMaps = new Dictionary<string, object>();
             targetPath = "";
             ag = "";
