@@ -14,7 +14,7 @@ namespace Geocalc_For_Belretix
         /// sets runStopped before leaving, because the completed handler reads runStopped to choose between its two
         /// closing messages.
         /// </summary>
-        private void NavigateDockingPane(object sender, DoWorkEventArgs e)
+        private void LookupWorkerDoWork(object sender, DoWorkEventArgs e)
         {
             if (MenuItemQueue.zc())
             {
@@ -271,7 +271,7 @@ namespace Geocalc_For_Belretix
         /// Runs on the UI thread. The array length selects the branch. A report without an array
         /// carries only a percentage, taken from e.
         /// </summary>
-        private void NavigateDockingPane(object sender, ProgressChangedEventArgs e)
+        private void LookupWorkerProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             object[] Param = (object[])PaneDictionary.NavigateDockingPane(e);
             if (Param != null)
@@ -313,7 +313,7 @@ namespace Geocalc_For_Belretix
         /// Restores the controls disabled for the run, then shows one of two messages according to
         /// runStopped. Resetting runStopped at the end makes the next run start from the same state.
         /// </summary>
-        private void NavigateDockingPane(object sender, RunWorkerCompletedEventArgs e)
+        private void LookupWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             DatabaseList.NavigateDockingPane(secondTabLabel, "");
             CommandType.NavigateDockingPane(secondTabView, AssistantFactory.NavigateDockingPane(3924) != 0);
@@ -454,7 +454,7 @@ namespace Geocalc_For_Belretix
         /// Runs on the worker thread over the copy in filesToConvert. Like the other worker, every exit path
         /// sets runStopped for its completed handler.
         /// </summary>
-        private void RebuildPlugin(object sender, DoWorkEventArgs e)
+        private void ConversionWorkerDoWork(object sender, DoWorkEventArgs e)
         {
             runStopped = AssistantFactory.NavigateDockingPane(4012) != 0;
             string platformPlus = IconStack.NavigateDockingPane(241);
@@ -553,7 +553,7 @@ namespace Geocalc_For_Belretix
         /// Mirrors the other completed handler for this worker's controls. It puts back the caption
         /// that the button handler compares against.
         /// </summary>
-        private void RebuildPlugin(object sender, RunWorkerCompletedEventArgs e)
+        private void ConversionWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             DatabaseList.NavigateDockingPane(firstTabLabel, "");
             CommandType.NavigateDockingPane(firstTabView, AssistantFactory.NavigateDockingPane(4124) != 0);
@@ -601,7 +601,7 @@ namespace Geocalc_For_Belretix
         /// This handler knows only two array lengths. A report of any other length with a non-null
         /// array is ignored.
         /// </summary>
-        private void RebuildPlugin(object sender, ProgressChangedEventArgs e)
+        private void ConversionWorkerProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             object[] Param = (object[])PaneDictionary.NavigateDockingPane(e);
             if (Param != null)

@@ -232,17 +232,17 @@ namespace Geocalc_For_Belretix
             Bookmark.NavigateDockingPane(batchFormatItems, batchFormats);
             IconSet.NavigateDockingPane(this.secondOptionsComboBox, AssistantFactory.NavigateDockingPane(7536));
 
-            // Each worker gets its own DoWork, RunWorkerCompleted and ProgressChanged handlers. backgroundWorker
-            // uses the RebuildPlugin overloads and secondBackgroundWorker uses the NavigateDockingPane overloads, so
-            // the two jobs never share handlers.
-            SolutionScope.NavigateDockingPane(this.backgroundWorker, new DoWorkEventHandler(this.RebuildPlugin));
-            SymbolSet.NavigateDockingPane(this.backgroundWorker, new RunWorkerCompletedEventHandler(this.RebuildPlugin));
-            ControlDictionary.NavigateDockingPane(this.backgroundWorker, new ProgressChangedEventHandler(this.RebuildPlugin));
+            // Each worker gets its own DoWork, RunWorkerCompleted and ProgressChanged handlers:
+            // backgroundWorker the ConversionWorker ones and secondBackgroundWorker the LookupWorker
+            // ones, so the two jobs never share handlers.
+            SolutionScope.NavigateDockingPane(this.backgroundWorker, new DoWorkEventHandler(this.ConversionWorkerDoWork));
+            SymbolSet.NavigateDockingPane(this.backgroundWorker, new RunWorkerCompletedEventHandler(this.ConversionWorkerCompleted));
+            ControlDictionary.NavigateDockingPane(this.backgroundWorker, new ProgressChangedEventHandler(this.ConversionWorkerProgressChanged));
             PartitionLoader.NavigateDockingPane(this.backgroundWorker, AssistantFactory.NavigateDockingPane(7540) != 0);
 
-            SolutionScope.NavigateDockingPane(this.secondBackgroundWorker, new DoWorkEventHandler(this.NavigateDockingPane));
-            SymbolSet.NavigateDockingPane(this.secondBackgroundWorker, new RunWorkerCompletedEventHandler(this.NavigateDockingPane));
-            ControlDictionary.NavigateDockingPane(this.secondBackgroundWorker, new ProgressChangedEventHandler(this.NavigateDockingPane));
+            SolutionScope.NavigateDockingPane(this.secondBackgroundWorker, new DoWorkEventHandler(this.LookupWorkerDoWork));
+            SymbolSet.NavigateDockingPane(this.secondBackgroundWorker, new RunWorkerCompletedEventHandler(this.LookupWorkerCompleted));
+            ControlDictionary.NavigateDockingPane(this.secondBackgroundWorker, new ProgressChangedEventHandler(this.LookupWorkerProgressChanged));
             PartitionLoader.NavigateDockingPane(this.secondBackgroundWorker, AssistantFactory.NavigateDockingPane(7544) != 0);
 
             ActivatorSet.NavigateDockingPane(this.serializer, AssistantFactory.NavigateDockingPane(7548));
