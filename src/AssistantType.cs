@@ -111,11 +111,10 @@ namespace Geocalc_For_Belretix
             string number = "";
             string description = "";
             System.Xml.XmlDocument document = TreeNode.NavigateDockingPane();
-            string[] paths = files;
 
-            for (int index = AssistantFactory.NavigateDockingPane(9440); index < paths.Length; index += AssistantFactory.NavigateDockingPane(9492))
+            for (int index = AssistantFactory.NavigateDockingPane(9440); index < files.Length; index += AssistantFactory.NavigateDockingPane(9492))
             {
-                string path = paths[index];
+                string path = files[index];
                 ActivityConverter.NavigateDockingPane(document, path);
                 // nested is decided per file. It changes only when the first lookup returns a
                 // non-empty list, and then it selects the description path for every parcel of
@@ -400,7 +399,7 @@ namespace Geocalc_For_Belretix
         {
             System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)sender;
             System.Windows.Forms.DataGridViewCell cell = PartitionInvoker.NavigateDockingPane(grid);
-            if ((object)cell is System.Windows.Forms.DataGridViewButtonCell && ConditionHelper.NavigateDockingPane(e) >= 0)
+            if (cell is System.Windows.Forms.DataGridViewButtonCell && ConditionHelper.NavigateDockingPane(e) >= 0)
             {
                 string path = StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(grid), ConditionHelper.NavigateDockingPane(e))), AssistantFactory.NavigateDockingPane(9572))));
                 // Any exception from the open call is caught and handed to EditorLayout with this

@@ -674,8 +674,7 @@ namespace Geocalc_For_Belretix
         /// </summary>
         void maskedTextBoxNumber_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            string urlText = maskedTextBoxNumber.Text.Replace(IconStack.NavigateDockingPane(100), "");
-            string text = urlText;
+            string text = maskedTextBoxNumber.Text.Replace(IconStack.NavigateDockingPane(100), "");
             string[] s;
             string key;
             int i;

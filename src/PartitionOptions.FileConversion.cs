@@ -156,12 +156,9 @@ namespace Geocalc_For_Belretix
                     if (CommandResolver.NavigateDockingPane(targetType, sourceType))
                     {
                         this.NavigateDockingPane(document, targetFile, sourceSystem, targetSystem, sourceParameters, targetParameters, applyCorrection);
-                        System.ComponentModel.BackgroundWorker worker = backgroundWorker;
-                        int progressValue = AssistantFactory.NavigateDockingPane(680);
-                        object[] progressArgs;
-                        progressArgs = new object[AssistantFactory.NavigateDockingPane(684)];
+                        object[] progressArgs = new object[AssistantFactory.NavigateDockingPane(684)];
                         progressArgs[AssistantFactory.NavigateDockingPane(688)] = ReferenceLoader.NavigateDockingPane(sourceFile, targetFormat);
-                        DialogList.NavigateDockingPane(worker, progressValue, progressArgs);
+                        DialogList.NavigateDockingPane(backgroundWorker, AssistantFactory.NavigateDockingPane(680), progressArgs);
                         return;
                     }
                 }
@@ -386,12 +383,9 @@ namespace Geocalc_For_Belretix
                 }
                 // Progress is reported once per file, after the output is written, with the
                 // ReferenceLoader value for sourceFile and targetFormat.
-                System.ComponentModel.BackgroundWorker finalWorker = backgroundWorker;
-                int finalProgress = AssistantFactory.NavigateDockingPane(804);
-                object[] finalArgs;
-                finalArgs = new object[AssistantFactory.NavigateDockingPane(808)];
+                object[] finalArgs = new object[AssistantFactory.NavigateDockingPane(808)];
                 finalArgs[AssistantFactory.NavigateDockingPane(812)] = ReferenceLoader.NavigateDockingPane(sourceFile, targetFormat);
-                DialogList.NavigateDockingPane(finalWorker, finalProgress, finalArgs);
+                DialogList.NavigateDockingPane(backgroundWorker, AssistantFactory.NavigateDockingPane(804), finalArgs);
             }
             catch (Exception ex)
             {
