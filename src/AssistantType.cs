@@ -472,7 +472,7 @@ namespace Geocalc_For_Belretix
                 RegistryProvider.NavigateDockingPane(nameEnabled, AssistantFactory.NavigateDockingPane(9608) != 0);
                 AssemblyEditor.aam();
                 isCancelled = AssistantFactory.NavigateDockingPane(9612) != 0;
-                NodeTable.NavigateDockingPane(ProjectFactory.gk);
+                NodeTable.NavigateDockingPane(ProjectFactory.failedNumbers);
                 // selectedPaths is rebuilt here on the UI thread before the worker starts, and
                 // DoWork enumerates it. It must not change while a run is in progress.
                 selectedPaths = VectorAttribute.NavigateDockingPane();
@@ -522,13 +522,13 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Runs on the worker thread. For each ticked path it reports progress, picks a processing
         /// call by the kind DialogContext gives for that path, and adds the result to
-        /// ProjectFactory.gj. A path whose kind matches neither branch is skipped but still counted
+        /// ProjectFactory.lookupResults. A path whose kind matches neither branch is skipped but still counted
         /// in processed. When the check on worker after a file passes, isCancelled is raised and
         /// the method returns at once, so the prompt loop below never runs for a stopped run.
         /// </summary>
         private void NavigateDockingPane(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            ProjectFactory.gj = ToolboxList.NavigateDockingPane();
+            ProjectFactory.lookupResults = ToolboxList.NavigateDockingPane();
             int processed = AssistantFactory.NavigateDockingPane(9636);
             System.Collections.Generic.List<string>.Enumerator paths = PaneEventArgs.NavigateDockingPane(selectedPaths);
             try
@@ -559,13 +559,13 @@ namespace Geocalc_For_Belretix
                     int kind = DialogContext.NavigateDockingPane(DeploymentStack.RebuildPlugin(SolutionSite.NavigateDockingPane(IconStack.NavigateDockingPane(1783)), path));
                     if (kind == AssistantFactory.NavigateDockingPane(9652))
                     {
-                        DialogProvider.NavigateDockingPane(ProjectFactory.gj, ProjectFactory.NavigateDockingPane(path, AssistantFactory.NavigateDockingPane(9656), ref isCancelled, ref worker));
+                        DialogProvider.NavigateDockingPane(ProjectFactory.lookupResults, ProjectFactory.NavigateDockingPane(path, AssistantFactory.NavigateDockingPane(9656), ref isCancelled, ref worker));
                     }
                     else if (kind == AssistantFactory.NavigateDockingPane(9660))
                     {
                         // This branch wraps the single path in a list because this overload takes
                         // a list of paths.
-                        System.Collections.Generic.List<RegistryInfo> results = ProjectFactory.gj;
+                        System.Collections.Generic.List<RegistryInfo> results = ProjectFactory.lookupResults;
                         System.Collections.Generic.List<string> single = VectorAttribute.NavigateDockingPane();
                         SelectionList.NavigateDockingPane(single, path);
                         DialogProvider.NavigateDockingPane(results, ProjectFactory.NavigateDockingPane(single, AssistantFactory.NavigateDockingPane(9664), AssistantFactory.NavigateDockingPane(9668), ref isCancelled, ref worker));
@@ -586,25 +586,25 @@ namespace Geocalc_For_Belretix
                 paths.Dispose();
             }
 
-            // gk is deduplicated before its count is tested and shown, so the prompt and the rerun
+            // failedNumbers is deduplicated before its count is tested and shown, so the prompt and the rerun
             // list hold each entry once.
-            ProjectFactory.gk = System.Linq.Enumerable.ToList<string>(System.Linq.Enumerable.Distinct<string>((System.Collections.Generic.IEnumerable<string>)ProjectFactory.gk));
-            // Repeats while gk holds more entries than the bound and the user gives the expected
-            // answer in the message box. Any other answer leaves the loop with gk as it is.
-            while (VectorType.NavigateDockingPane(ProjectFactory.gk) > AssistantFactory.NavigateDockingPane(9724))
+            ProjectFactory.failedNumbers = System.Linq.Enumerable.ToList<string>(System.Linq.Enumerable.Distinct<string>((System.Collections.Generic.IEnumerable<string>)ProjectFactory.failedNumbers));
+            // Repeats while failedNumbers holds more entries than the bound and the user gives the expected
+            // answer in the message box. Any other answer leaves the loop with failedNumbers as it is.
+            while (VectorType.NavigateDockingPane(ProjectFactory.failedNumbers) > AssistantFactory.NavigateDockingPane(9724))
             {
                 string prefix = IconStack.NavigateDockingPane(5699);
-                int pendingCount = VectorType.NavigateDockingPane(ProjectFactory.gk);
+                int pendingCount = VectorType.NavigateDockingPane(ProjectFactory.failedNumbers);
                 System.Windows.Forms.DialogResult answer = DiskType.NavigateDockingPane(BuilderLayout.NavigateDockingPane(prefix, MemoryType.NavigateDockingPane(ref pendingCount), IconStack.NavigateDockingPane(5853)), IconStack.NavigateDockingPane(5924), (System.Windows.Forms.MessageBoxButtons)AssistantFactory.NavigateDockingPane(9680), (System.Windows.Forms.MessageBoxIcon)AssistantFactory.NavigateDockingPane(9684));
                 if ((int)answer != AssistantFactory.NavigateDockingPane(9688))
                 {
                     break;
                 }
 
-                // pending is taken from gk before gk is passed to NodeTable on the next line.
-                // Swapping the two would hand the rerun whatever that call leaves in gk.
-                System.Collections.Generic.List<string> pending = ViewInfo.NavigateDockingPane(ProjectFactory.gk);
-                NodeTable.NavigateDockingPane(ProjectFactory.gk);
+                // pending is taken from failedNumbers before failedNumbers is passed to NodeTable on the next line.
+                // Swapping the two would hand the rerun whatever that call leaves in failedNumbers.
+                System.Collections.Generic.List<string> pending = ViewInfo.NavigateDockingPane(ProjectFactory.failedNumbers);
+                NodeTable.NavigateDockingPane(ProjectFactory.failedNumbers);
                 // processed restarts here, so the percentages of a rerun are relative to pending
                 // and not to the first pass.
                 processed = AssistantFactory.NavigateDockingPane(9692);
@@ -626,7 +626,7 @@ namespace Geocalc_For_Belretix
                         {
                         }
 
-                        System.Collections.Generic.List<RegistryInfo> results = ProjectFactory.gj;
+                        System.Collections.Generic.List<RegistryInfo> results = ProjectFactory.lookupResults;
                         System.Collections.Generic.List<string> single = VectorAttribute.NavigateDockingPane();
                         SelectionList.NavigateDockingPane(single, path);
                         // Every rerun entry goes through the list overload, whatever kind its path
@@ -645,14 +645,14 @@ namespace Geocalc_For_Belretix
                     pendingPaths.Dispose();
                 }
 
-                // Deduplicated again so the next loop test sees gk as it stands after this rerun.
-                ProjectFactory.gk = System.Linq.Enumerable.ToList<string>(System.Linq.Enumerable.Distinct<string>((System.Collections.Generic.IEnumerable<string>)ProjectFactory.gk));
+                // Deduplicated again so the next loop test sees failedNumbers as it stands after this rerun.
+                ProjectFactory.failedNumbers = System.Linq.Enumerable.ToList<string>(System.Linq.Enumerable.Distinct<string>((System.Collections.Generic.IEnumerable<string>)ProjectFactory.failedNumbers));
             }
         }
 
         /// <summary>
         /// Runs after DoWork ends, whether or not it stopped early. The caption and the control
-        /// states are restored on both paths. resultsGrid is refilled from ProjectFactory.gj only
+        /// states are restored on both paths. resultsGrid is refilled from ProjectFactory.lookupResults only
         /// for a run that was not stopped. isCancelled is cleared last, so the next run starts
         /// without it.
         /// </summary>
@@ -668,7 +668,7 @@ namespace Geocalc_For_Belretix
             if (!isCancelled)
             {
                 ImageLayout.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid));
-                System.Collections.Generic.List<RegistryInfo>.Enumerator items = DeviceList.NavigateDockingPane(ProjectFactory.gj);
+                System.Collections.Generic.List<RegistryInfo>.Enumerator items = DeviceList.NavigateDockingPane(ProjectFactory.lookupResults);
                 try
                 {
                     while (OptionsCollection.NavigateDockingPane(ref items))
@@ -779,9 +779,9 @@ namespace Geocalc_For_Belretix
             }
             else
             {
-                // For a stopped run, resultsGrid keeps its previous rows and ProjectFactory.gj
+                // For a stopped run, resultsGrid keeps its previous rows and ProjectFactory.lookupResults
                 // goes to AssemblyStack.
-                AssemblyStack.NavigateDockingPane(ProjectFactory.gj);
+                AssemblyStack.NavigateDockingPane(ProjectFactory.lookupResults);
             }
 
             if (isCancelled)
@@ -808,7 +808,7 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Wired to reasonToken. It collects the ticked rows and keeps the items of
-        /// ProjectFactory.gj whose uriID is among their keys. It converts those items in place,
+        /// ProjectFactory.lookupResults whose uriID is among their keys. It converts those items in place,
         /// rereads the parcel nodes of their files, and closes with the results in hi and hj. If
         /// nothing matches, a message is shown and the form stays open.
         /// </summary>
@@ -851,7 +851,7 @@ namespace Geocalc_For_Belretix
 
             System.Collections.Generic.Dictionary<string, string> selectedFiles = PluginHelper.NavigateDockingPane();
             System.Collections.Generic.List<RegistryInfo> selectedItems = ToolboxList.NavigateDockingPane();
-            System.Collections.Generic.List<RegistryInfo>.Enumerator items = DeviceList.NavigateDockingPane(ProjectFactory.gj);
+            System.Collections.Generic.List<RegistryInfo>.Enumerator items = DeviceList.NavigateDockingPane(ProjectFactory.lookupResults);
             try
             {
                 while (OptionsCollection.NavigateDockingPane(ref items))
@@ -951,7 +951,7 @@ namespace Geocalc_For_Belretix
 
             hi = ToolboxList.NavigateDockingPane();
             hj = ToolboxList.NavigateDockingPane();
-            AssemblyStack.NavigateDockingPane(ProjectFactory.gj);
+            AssemblyStack.NavigateDockingPane(ProjectFactory.lookupResults);
             hi = selectedItems;
             hj = sourceItems;
             // hi and hj are assigned only in this method, just before the form closes with this

@@ -77,8 +77,8 @@ namespace Geocalc_For_Belretix
         private ToolStripMenuItem pointsMenuItem;
         private bool allPointsChecked;
         private bool allFilesChecked;
-        internal List<RegistryInfo> pj;
-        internal List<RegistryInfo> pk;
+        internal List<RegistryInfo> sourceFileList;
+        internal List<RegistryInfo> targetFileList;
         private bool loadedDirectly;
         private IconResolver sourceProjection;
         private IconResolver targetProjection;
@@ -706,8 +706,8 @@ namespace Geocalc_For_Belretix
 
         private void NavigateDockingPane(string[] fileNames)
         {
-            this.pj = ToolboxList.NavigateDockingPane();
-            this.pk = ToolboxList.NavigateDockingPane();
+            this.sourceFileList = ToolboxList.NavigateDockingPane();
+            this.targetFileList = ToolboxList.NavigateDockingPane();
             int fileNumber = AssistantFactory.NavigateDockingPane(17196);
             AssemblyEditor.aam();
             for (int fileIndex = AssistantFactory.NavigateDockingPane(17200); fileIndex < fileNames.Length; fileIndex += AssistantFactory.NavigateDockingPane(17276))
@@ -775,8 +775,8 @@ namespace Geocalc_For_Belretix
                 {
                     if (ToolboxEventArgs.NavigateDockingPane(targetFile.je) > AssistantFactory.NavigateDockingPane(17272))
                     {
-                        AssistantSerializer.NavigateDockingPane(this.pj, sourceFile);
-                        AssistantSerializer.NavigateDockingPane(this.pk, targetFile);
+                        AssistantSerializer.NavigateDockingPane(this.sourceFileList, sourceFile);
+                        AssistantSerializer.NavigateDockingPane(this.targetFileList, targetFile);
                     }
                 }
             }
@@ -792,9 +792,9 @@ namespace Geocalc_For_Belretix
             if (directFormat)
             {
                 this.NavigateDockingPane(PcitureLoader.NavigateDockingPane(this.openFileDialog));
-                if (this.pj.Count == 0)
+                if (this.sourceFileList.Count == 0)
                     return;
-                LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, AssistantFactory.NavigateDockingPane(17288)).je, AssistantFactory.NavigateDockingPane(17292)).uriID, AssistantFactory.NavigateDockingPane(17296)).dataMap);
+                LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(17288)).je, AssistantFactory.NavigateDockingPane(17292)).uriID, AssistantFactory.NavigateDockingPane(17296)).dataMap);
                 this.loadedDirectly = AssistantFactory.NavigateDockingPane(17300) != 0;
                 NodeContext.NavigateDockingPane(this.standardSystemRadioButton, AssistantFactory.NavigateDockingPane(17304) != 0);
             }
@@ -805,9 +805,9 @@ namespace Geocalc_For_Belretix
                 OptionsEventArgs.NavigateDockingPane(importDialog, (Form)this);
                 if ((int)Emulator.NavigateDockingPane(importDialog) != AssistantFactory.NavigateDockingPane(17308))
                     return;
-                this.pj = importDialog.hi;
-                this.pk = importDialog.hj;
-                LineList.NavigateDockingPane(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, AssistantFactory.NavigateDockingPane(17312)).je, AssistantFactory.NavigateDockingPane(17316)).uriID, AssistantFactory.NavigateDockingPane(17320)).dataMap * AssistantFactory.zj(17324) / AssistantFactory.zj(17332));
+                this.sourceFileList = importDialog.hi;
+                this.targetFileList = importDialog.hj;
+                LineList.NavigateDockingPane(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(17312)).je, AssistantFactory.NavigateDockingPane(17316)).uriID, AssistantFactory.NavigateDockingPane(17320)).dataMap * AssistantFactory.zj(17324) / AssistantFactory.zj(17332));
                 this.loadedDirectly = AssistantFactory.NavigateDockingPane(17340) != 0;
                 NodeContext.NavigateDockingPane(this.adjustedSystemRadioButton, AssistantFactory.NavigateDockingPane(17344) != 0);
             }
@@ -816,18 +816,18 @@ namespace Geocalc_For_Belretix
 
         private void NavigateDockingPane(bool convertSource)
         {
-            if (PcitureStream.NavigateDockingPane(this.pj) > AssistantFactory.NavigateDockingPane(17348))
+            if (PcitureStream.NavigateDockingPane(this.sourceFileList) > AssistantFactory.NavigateDockingPane(17348))
             {
-                if (PcitureStream.NavigateDockingPane(this.pk) > AssistantFactory.NavigateDockingPane(17352))
+                if (PcitureStream.NavigateDockingPane(this.targetFileList) > AssistantFactory.NavigateDockingPane(17352))
                 {
                     this.selectedFileRow = AssistantFactory.NavigateDockingPane(17356);
                     bool addRows = (byte)AssistantFactory.NavigateDockingPane(17360) != 0;
-                    if (BookmarkDesigner.NavigateDockingPane(this.filesGridView) != PcitureStream.NavigateDockingPane(this.pk))
+                    if (BookmarkDesigner.NavigateDockingPane(this.filesGridView) != PcitureStream.NavigateDockingPane(this.targetFileList))
                     {
                         ImageLayout.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView));
                         addRows = (byte)AssistantFactory.NavigateDockingPane(17364) != 0;
                     }
-                    List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.pk);
+                    List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.targetFileList);
                     try
                     {
                         while (OptionsCollection.NavigateDockingPane(ref targetFiles))
@@ -858,7 +858,7 @@ namespace Geocalc_For_Belretix
                     {
                         targetFiles.Dispose();
                     }
-                    List<RegistryInfo>.Enumerator sourceFiles = DeviceList.NavigateDockingPane(this.pj);
+                    List<RegistryInfo>.Enumerator sourceFiles = DeviceList.NavigateDockingPane(this.sourceFileList);
                     try
                     {
                         while (OptionsCollection.NavigateDockingPane(ref sourceFiles))
@@ -890,16 +890,16 @@ namespace Geocalc_For_Belretix
                         sourceFiles.Dispose();
                     }
                     int row = AssistantFactory.NavigateDockingPane(17408);
-                    while (row < PcitureStream.NavigateDockingPane(this.pk))
+                    while (row < PcitureStream.NavigateDockingPane(this.targetFileList))
                     {
                         if (addRows)
                         {
                             OutlineContext.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView));
                         }
-                        RegistryInfo file = ActivityProvider.NavigateDockingPane(this.pk, row);
+                        RegistryInfo file = ActivityProvider.NavigateDockingPane(this.targetFileList, row);
                         ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(17412)), (object)(AssistantFactory.NavigateDockingPane(17416) != 0));
-                        ActivityProvider.NavigateDockingPane(this.pk, row).jl = AssistantFactory.NavigateDockingPane(17420) != 0;
-                        ActivityProvider.NavigateDockingPane(this.pj, row).jl = AssistantFactory.NavigateDockingPane(17424) != 0;
+                        ActivityProvider.NavigateDockingPane(this.targetFileList, row).jl = AssistantFactory.NavigateDockingPane(17420) != 0;
+                        ActivityProvider.NavigateDockingPane(this.sourceFileList, row).jl = AssistantFactory.NavigateDockingPane(17424) != 0;
                         ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(17428)), file.uriID);
                         row += AssistantFactory.NavigateDockingPane(17432);
                     }
@@ -923,9 +923,9 @@ namespace Geocalc_For_Belretix
                 if (convertSource)
                 {
                     int fileIndex = AssistantFactory.NavigateDockingPane(17488);
-                    while (fileIndex < PcitureStream.NavigateDockingPane(this.pj))
+                    while (fileIndex < PcitureStream.NavigateDockingPane(this.sourceFileList))
                     {
-                        RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.pj, fileIndex);
+                        RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex);
                         int contourIndex = AssistantFactory.NavigateDockingPane(17492);
                         while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.je))
                         {
@@ -1035,9 +1035,9 @@ namespace Geocalc_For_Belretix
                 double minY = AssistantFactory.zj(17596);
                 int pointCount = AssistantFactory.NavigateDockingPane(17604);
                 int fileIndex = AssistantFactory.NavigateDockingPane(17608);
-                while (fileIndex < PcitureStream.NavigateDockingPane(this.pj))
+                while (fileIndex < PcitureStream.NavigateDockingPane(this.sourceFileList))
                 {
-                    RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.pj, fileIndex);
+                    RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex);
                     List<double> fileY = VectorStream.NavigateDockingPane();
                     List<double> fileX = VectorStream.NavigateDockingPane();
                     int contourIndex = AssistantFactory.NavigateDockingPane(17612);
@@ -1047,14 +1047,14 @@ namespace Geocalc_For_Belretix
                         int pointIndex = AssistantFactory.NavigateDockingPane(17616);
                         while (pointIndex < PaneSite.NavigateDockingPane(contour.uriID))
                         {
-                            if (!sourceFile.jl || (!DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iz || (pointIndex >= PaneSite.NavigateDockingPane(contour.uriID) || (contourIndex >= ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pk, fileIndex).je) || pointIndex >= PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pk, fileIndex).je, contourIndex).uriID)))))
+                            if (!sourceFile.jl || (!DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iz || (pointIndex >= PaneSite.NavigateDockingPane(contour.uriID) || (contourIndex >= ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je) || pointIndex >= PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je, contourIndex).uriID)))))
                             {
                                 PathProvider.NavigateDockingPane(fileY, AssistantFactory.zj(17620));
                                 PathProvider.NavigateDockingPane(fileX, AssistantFactory.zj(17628));
                             }
                             else
                             {
-                                LineDesigner targetPoint = DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pk, fileIndex).je, contourIndex).uriID, pointIndex);
+                                LineDesigner targetPoint = DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je, contourIndex).uriID, pointIndex);
                                 if (pointCount == 0)
                                 {
                                     maxX = targetPoint.uriID;
@@ -1096,7 +1096,7 @@ namespace Geocalc_For_Belretix
                 double maxDx = AssistantFactory.zj(17700);
                 double maxDy = AssistantFactory.zj(17708);
                 int listIndex = AssistantFactory.NavigateDockingPane(17716);
-                while (listIndex < PcitureStream.NavigateDockingPane(this.pj))
+                while (listIndex < PcitureStream.NavigateDockingPane(this.sourceFileList))
                 {
                     List<double> listY = ToolboxInfo.NavigateDockingPane(yValues, listIndex);
                     List<double> listX = ToolboxInfo.NavigateDockingPane(xValues, listIndex);
@@ -1121,9 +1121,9 @@ namespace Geocalc_For_Belretix
                 double maxDeviation = EditorSettings.NavigateDockingPane(PathSerializer.NavigateDockingPane(maxDx, AssistantFactory.zj(17732)) + PathSerializer.NavigateDockingPane(maxDy, AssistantFactory.zj(17740)));
                 DatabaseList.NavigateDockingPane(this.maxDeviationTextBox, MemoryToken.NavigateDockingPane(ref maxDeviation, IconStack.NavigateDockingPane(1315)));
                 int row = AssistantFactory.NavigateDockingPane(17748);
-                while (row < PcitureStream.NavigateDockingPane(this.pj))
+                while (row < PcitureStream.NavigateDockingPane(this.sourceFileList))
                 {
-                    RegistryInfo rowFile = ActivityProvider.NavigateDockingPane(this.pj, row);
+                    RegistryInfo rowFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, row);
                     List<double> rowY = ToolboxInfo.NavigateDockingPane(yValues, row);
                     List<double> rowX = ToolboxInfo.NavigateDockingPane(xValues, row);
                     double fileMaxDx = AssistantFactory.zj(17752);
@@ -1148,12 +1148,12 @@ namespace Geocalc_For_Belretix
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(17800)), MemoryToken.NavigateDockingPane(ref fileDeviation, IconStack.NavigateDockingPane(26180)));
                     rowFile.jf = fileMaxDx;
                     rowFile.jg = fileMaxDy;
-                    ActivityProvider.NavigateDockingPane(this.pk, row).jf = fileMaxDx;
-                    ActivityProvider.NavigateDockingPane(this.pk, row).jg = fileMaxDy;
+                    ActivityProvider.NavigateDockingPane(this.targetFileList, row).jf = fileMaxDx;
+                    ActivityProvider.NavigateDockingPane(this.targetFileList, row).jg = fileMaxDy;
                     row += AssistantFactory.NavigateDockingPane(17804);
                 }
-                RegistryInfo selectedSource = ActivityProvider.NavigateDockingPane(this.pj, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
-                RegistryInfo selectedTarget = ActivityProvider.NavigateDockingPane(this.pk, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
+                RegistryInfo selectedSource = ActivityProvider.NavigateDockingPane(this.sourceFileList, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
+                RegistryInfo selectedTarget = ActivityProvider.NavigateDockingPane(this.targetFileList, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
                 int totalPoints = AssistantFactory.NavigateDockingPane(17808);
                 List<BitmapFactory>.Enumerator selectedContours = ControlLoader.NavigateDockingPane(selectedSource.je);
                 try
@@ -1285,7 +1285,7 @@ namespace Geocalc_For_Belretix
             int range = BitmapDesigner.NavigateDockingPane(StubConverter.NavigateDockingPane(this.workerArgs, IconStack.NavigateDockingPane(26558)));
             if ((bool)StubConverter.NavigateDockingPane(this.workerArgs, IconStack.NavigateDockingPane(24709)))
             {
-                double bestError = LineList.NavigateDockingPane(center - AssistantFactory.zj(17984) * (double)range, this.sourceSystem, this.targetSystem, this.sourceProjection, this.pj, this.pk);
+                double bestError = LineList.NavigateDockingPane(center - AssistantFactory.zj(17984) * (double)range, this.sourceSystem, this.targetSystem, this.sourceProjection, this.sourceFileList, this.targetFileList);
                 double bestValue = center - AssistantFactory.zj(17992) * (double)range;
                 DialogList.NavigateDockingPane(this.searchWorker, AssistantFactory.NavigateDockingPane(18000), (object)(range * AssistantFactory.NavigateDockingPane(18004) * AssistantFactory.NavigateDockingPane(18008)));
                 int step = AssistantFactory.NavigateDockingPane(18012);
@@ -1294,7 +1294,7 @@ namespace Geocalc_For_Belretix
                     step += AssistantFactory.NavigateDockingPane(18024);
                     AssemblyInfo.NavigateDockingPane(this.workerArgs, IconStack.NavigateDockingPane(26585), (object)step);
                     MenuItemSet.NavigateDockingPane(this.searchWorker, AssistantFactory.NavigateDockingPane(18028));
-                    double error = LineList.NavigateDockingPane(center + AssistantFactory.zj(18032) * (double)offset, this.sourceSystem, this.targetSystem, this.sourceProjection, this.pj, this.pk);
+                    double error = LineList.NavigateDockingPane(center + AssistantFactory.zj(18032) * (double)offset, this.sourceSystem, this.targetSystem, this.sourceProjection, this.sourceFileList, this.targetFileList);
                     if (bestError > error)
                     {
                         bestError = error;
@@ -1310,7 +1310,7 @@ namespace Geocalc_For_Belretix
             }
             else
             {
-                double bestError = LineList.NavigateDockingPane(center - AssistantFactory.zj(18060) * (double)range, this.sourceSystem, this.targetSystem, this.sourceProjection, this.pj, this.pk);
+                double bestError = LineList.NavigateDockingPane(center - AssistantFactory.zj(18060) * (double)range, this.sourceSystem, this.targetSystem, this.sourceProjection, this.sourceFileList, this.targetFileList);
                 double bestValue = center - AssistantFactory.zj(18068) * (double)range;
                 DialogList.NavigateDockingPane(this.searchWorker, AssistantFactory.NavigateDockingPane(18076), (object)(range * AssistantFactory.NavigateDockingPane(18080) * AssistantFactory.NavigateDockingPane(18084)));
                 int step = AssistantFactory.NavigateDockingPane(18088);
@@ -1319,7 +1319,7 @@ namespace Geocalc_For_Belretix
                     step += AssistantFactory.NavigateDockingPane(18100);
                     AssemblyInfo.NavigateDockingPane(this.workerArgs, IconStack.NavigateDockingPane(26585), (object)step);
                     MenuItemSet.NavigateDockingPane(this.searchWorker, AssistantFactory.NavigateDockingPane(18104));
-                    double error = LineList.NavigateDockingPane(center + AssistantFactory.zj(18108) * (double)offset, this.sourceSystem, this.targetSystem, this.sourceProjection, this.pj, this.pk);
+                    double error = LineList.NavigateDockingPane(center + AssistantFactory.zj(18108) * (double)offset, this.sourceSystem, this.targetSystem, this.sourceProjection, this.sourceFileList, this.targetFileList);
                     if (bestError > error)
                     {
                         bestError = error;
@@ -1383,9 +1383,9 @@ namespace Geocalc_For_Belretix
                 return;
             }
             Regex namePattern = BookmarkProvider.NavigateDockingPane(IconStack.NavigateDockingPane(26954), (RegexOptions)AssistantFactory.NavigateDockingPane(18176));
-            Match nameMatch = ComponentSet.NavigateDockingPane(namePattern, ActivityProvider.NavigateDockingPane(this.pk, AssistantFactory.NavigateDockingPane(18180)).uriID);
+            Match nameMatch = ComponentSet.NavigateDockingPane(namePattern, ActivityProvider.NavigateDockingPane(this.targetFileList, AssistantFactory.NavigateDockingPane(18180)).uriID);
             string objectName = Geocalc_For_Belretix.Menu.NavigateDockingPane(nameMatch);
-            List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.pk);
+            List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.targetFileList);
             try
             {
                 while (OptionsCollection.NavigateDockingPane(ref targetFiles))
@@ -1409,9 +1409,9 @@ namespace Geocalc_For_Belretix
             double minX = AssistantFactory.zj(18204);
             double minY = AssistantFactory.zj(18212);
             int fileIndex = AssistantFactory.NavigateDockingPane(18220);
-            while (fileIndex < PcitureStream.NavigateDockingPane(this.pk))
+            while (fileIndex < PcitureStream.NavigateDockingPane(this.targetFileList))
             {
-                RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.pk, fileIndex);
+                RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex);
                 int contourIndex = AssistantFactory.NavigateDockingPane(18224);
                 while (contourIndex < ToolboxEventArgs.NavigateDockingPane(registryInfo.je))
                 {
@@ -1420,7 +1420,7 @@ namespace Geocalc_For_Belretix
                     while (pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.uriID) - AssistantFactory.NavigateDockingPane(18240))
                     {
                         LineDesigner lineDesigner = DatabaseEditor.NavigateDockingPane(bitmapFactory.uriID, pointIndex);
-                        if (ActivityProvider.NavigateDockingPane(this.pk, fileIndex).jl && DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pk, fileIndex).je, contourIndex).uriID, pointIndex).iz && pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.uriID) && contourIndex < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, fileIndex).je) && pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, fileIndex).je, contourIndex).uriID))
+                        if (ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).jl && DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je, contourIndex).uriID, pointIndex).iz && pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.uriID) && contourIndex < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex).je) && pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex).je, contourIndex).uriID))
                         {
                             if (!found)
                             {
@@ -1514,8 +1514,8 @@ namespace Geocalc_For_Belretix
             }
             if (BookmarkDesigner.NavigateDockingPane(this.pointsGridView) <= AssistantFactory.NavigateDockingPane(18316))
                 return;
-            RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
-            RegistryInfo targetFile = ActivityProvider.NavigateDockingPane(this.pk, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
+            RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
+            RegistryInfo targetFile = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
             List<BitmapFactory>.Enumerator sourceContours = ControlLoader.NavigateDockingPane(sourceFile.je);
             try
             {
@@ -1597,7 +1597,7 @@ namespace Geocalc_For_Belretix
             }
             if (BookmarkDesigner.NavigateDockingPane(this.filesGridView) <= AssistantFactory.NavigateDockingPane(18344))
                 return;
-            List<RegistryInfo>.Enumerator sourceFiles = DeviceList.NavigateDockingPane(this.pj);
+            List<RegistryInfo>.Enumerator sourceFiles = DeviceList.NavigateDockingPane(this.sourceFileList);
             try
             {
                 while (OptionsCollection.NavigateDockingPane(ref sourceFiles))
@@ -1610,7 +1610,7 @@ namespace Geocalc_For_Belretix
             {
                 sourceFiles.Dispose();
             }
-            List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.pk);
+            List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.targetFileList);
             try
             {
                 while (OptionsCollection.NavigateDockingPane(ref targetFiles))
@@ -1673,7 +1673,7 @@ namespace Geocalc_For_Belretix
                     this.RebuildPlugin(SolutionList.NavigateDockingPane(), EmulatorScope.NavigateDockingPane());
                     if (SolutionStack.NavigateDockingPane(this.filesGridView) == null || BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)) < AssistantFactory.NavigateDockingPane(18408))
                         return;
-                    RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.pk, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
+                    RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.targetFileList, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
                     bool allChecked = AssistantFactory.NavigateDockingPane(18412) != 0;
                     List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(registryInfo.je);
                     try
@@ -1730,8 +1730,8 @@ namespace Geocalc_For_Belretix
             if (DiskSerializer.NavigateDockingPane(checkBoxCell) == null)
                 return;
             int rowIndex = StubLoader.NavigateDockingPane(checkBoxCell);
-            ActivityProvider.NavigateDockingPane(this.pj, rowIndex).jl = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
-            ActivityProvider.NavigateDockingPane(this.pk, rowIndex).jl = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
+            ActivityProvider.NavigateDockingPane(this.sourceFileList, rowIndex).jl = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
+            ActivityProvider.NavigateDockingPane(this.targetFileList, rowIndex).jl = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
             this.RebuildPlugin();
         }
 
@@ -1744,8 +1744,8 @@ namespace Geocalc_For_Belretix
             if (DiskSerializer.NavigateDockingPane(checkBoxCell) == null)
                 return;
             int rowIndex = StubLoader.NavigateDockingPane(checkBoxCell);
-            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
-            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.pk, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
+            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
+            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
             int position = AssistantFactory.NavigateDockingPane(18420);
             try
             {
@@ -1781,9 +1781,9 @@ namespace Geocalc_For_Belretix
             OptionsEventArgs.NavigateDockingPane(importDialog, (Form)this);
             if ((int)Emulator.NavigateDockingPane(importDialog) != AssistantFactory.NavigateDockingPane(18452))
                 return;
-            this.pj = importDialog.uriID;
-            this.pk = importDialog.dataMap;
-            LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, AssistantFactory.NavigateDockingPane(18456)).je, AssistantFactory.NavigateDockingPane(18460)).uriID, AssistantFactory.NavigateDockingPane(18464)).dataMap);
+            this.sourceFileList = importDialog.uriID;
+            this.targetFileList = importDialog.dataMap;
+            LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(18456)).je, AssistantFactory.NavigateDockingPane(18460)).uriID, AssistantFactory.NavigateDockingPane(18464)).dataMap);
             this.loadedDirectly = AssistantFactory.NavigateDockingPane(18468) != 0;
             NodeContext.NavigateDockingPane(this.standardSystemRadioButton, AssistantFactory.NavigateDockingPane(18472) != 0);
             this.NavigateDockingPane(AssistantFactory.NavigateDockingPane(18476) != 0);
@@ -1809,20 +1809,20 @@ namespace Geocalc_For_Belretix
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.filesGridView), AssistantFactory.NavigateDockingPane(18512))), (SortOrder)AssistantFactory.NavigateDockingPane(18516));
                     if (sourceNameDescending == null)
                         sourceNameDescending = new Func<RegistryInfo, string>(OutlineSerializer.NavigateDockingPane);
-                    this.pj = this.pj.OrderByDescending(sourceNameDescending).ToList();
+                    this.sourceFileList = this.sourceFileList.OrderByDescending(sourceNameDescending).ToList();
                     if (targetNameDescending == null)
                         targetNameDescending = new Func<RegistryInfo, string>(OutlineSerializer.RebuildPlugin);
-                    this.pk = this.pk.OrderByDescending(targetNameDescending).ToList();
+                    this.targetFileList = this.targetFileList.OrderByDescending(targetNameDescending).ToList();
                 }
                 else
                 {
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.filesGridView), AssistantFactory.NavigateDockingPane(18520))), (SortOrder)AssistantFactory.NavigateDockingPane(18524));
                     if (sourceNameAscending == null)
                         sourceNameAscending = new Func<RegistryInfo, string>(OutlineSerializer.ProcessPackage);
-                    this.pj = this.pj.OrderBy(sourceNameAscending).ToList();
+                    this.sourceFileList = this.sourceFileList.OrderBy(sourceNameAscending).ToList();
                     if (targetNameAscending == null)
                         targetNameAscending = new Func<RegistryInfo, string>(OutlineSerializer.DeployRegistry);
-                    this.pk = this.pk.OrderBy(targetNameAscending).ToList();
+                    this.targetFileList = this.targetFileList.OrderBy(targetNameAscending).ToList();
                 }
                 SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.filesGridView), AssistantFactory.NavigateDockingPane(18528))), (SortOrder)AssistantFactory.NavigateDockingPane(18532));
             }
@@ -1837,20 +1837,20 @@ namespace Geocalc_For_Belretix
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.filesGridView), AssistantFactory.NavigateDockingPane(18564))), (SortOrder)AssistantFactory.NavigateDockingPane(18568));
                     if (sourceDeviationDescending == null)
                         sourceDeviationDescending = new Func<RegistryInfo, double>(OutlineSerializer.SourceDeviationKeyDescending);
-                    this.pj = this.pj.OrderByDescending(sourceDeviationDescending).ToList();
+                    this.sourceFileList = this.sourceFileList.OrderByDescending(sourceDeviationDescending).ToList();
                     if (targetDeviationDescending == null)
                         targetDeviationDescending = new Func<RegistryInfo, double>(OutlineSerializer.TargetDeviationKeyDescending);
-                    this.pk = this.pk.OrderByDescending(targetDeviationDescending).ToList();
+                    this.targetFileList = this.targetFileList.OrderByDescending(targetDeviationDescending).ToList();
                 }
                 else
                 {
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.filesGridView), AssistantFactory.NavigateDockingPane(18572))), (SortOrder)AssistantFactory.NavigateDockingPane(18576));
                     if (sourceDeviationAscending == null)
                         sourceDeviationAscending = new Func<RegistryInfo, double>(OutlineSerializer.SourceDeviationKeyAscending);
-                    this.pj = this.pj.OrderBy(sourceDeviationAscending).ToList();
+                    this.sourceFileList = this.sourceFileList.OrderBy(sourceDeviationAscending).ToList();
                     if (targetDeviationAscending == null)
                         targetDeviationAscending = new Func<RegistryInfo, double>(OutlineSerializer.TargetDeviationKeyAscending);
-                    this.pk = this.pk.OrderBy(targetDeviationAscending).ToList();
+                    this.targetFileList = this.targetFileList.OrderBy(targetDeviationAscending).ToList();
                 }
                 SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.filesGridView), AssistantFactory.NavigateDockingPane(18580))), (SortOrder)AssistantFactory.NavigateDockingPane(18584));
             }
@@ -1858,9 +1858,9 @@ namespace Geocalc_For_Belretix
             {
                 int selectedRow = AssistantFactory.NavigateDockingPane(18588);
                 int row = AssistantFactory.NavigateDockingPane(18592);
-                while (row < PcitureStream.NavigateDockingPane(this.pj))
+                while (row < PcitureStream.NavigateDockingPane(this.sourceFileList))
                 {
-                    RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.pj, row);
+                    RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.sourceFileList, row);
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18596)), (object)registryInfo.jl);
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18600)), registryInfo.uriID);
                     if (CommandResolver.NavigateDockingPane(selectedName, registryInfo.uriID))
@@ -1889,9 +1889,9 @@ namespace Geocalc_For_Belretix
                 {
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.pointsGridView), AssistantFactory.NavigateDockingPane(18672))), (SortOrder)AssistantFactory.NavigateDockingPane(18676));
                     int index = AssistantFactory.NavigateDockingPane(18680);
-                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je))
+                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je))
                     {
-                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pk, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, AssistantFactory.NavigateDockingPane(18684) != 0);
+                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, AssistantFactory.NavigateDockingPane(18684) != 0);
                         index += AssistantFactory.NavigateDockingPane(18688);
                     }
                 }
@@ -1899,9 +1899,9 @@ namespace Geocalc_For_Belretix
                 {
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.pointsGridView), AssistantFactory.NavigateDockingPane(18692))), (SortOrder)AssistantFactory.NavigateDockingPane(18696));
                     int index = AssistantFactory.NavigateDockingPane(18700);
-                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je))
+                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je))
                     {
-                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.pk, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, AssistantFactory.NavigateDockingPane(18704) != 0);
+                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, AssistantFactory.NavigateDockingPane(18704) != 0);
                         index += AssistantFactory.NavigateDockingPane(18708);
                     }
                 }
@@ -1913,8 +1913,8 @@ namespace Geocalc_For_Belretix
 
         private void ProcessPackage()
         {
-            RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
-            RegistryInfo targetFile = ActivityProvider.NavigateDockingPane(this.pk, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
+            RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
+            RegistryInfo targetFile = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
             int row = AssistantFactory.NavigateDockingPane(18712);
             double deviation = AssistantFactory.zj(18716);
             int contourIndex = AssistantFactory.NavigateDockingPane(18724);
@@ -2067,8 +2067,8 @@ namespace Geocalc_For_Belretix
                 {
                     DataGridViewRow row = (DataGridViewRow)AssistantLoader.NavigateDockingPane(rows);
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(row), AssistantFactory.NavigateDockingPane(18948)), (object)(AssistantFactory.NavigateDockingPane(18952) != 0));
-                    ActivityProvider.NavigateDockingPane(this.pj, BookmarkDictionary.NavigateDockingPane(row)).jl = AssistantFactory.NavigateDockingPane(18956) != 0;
-                    ActivityProvider.NavigateDockingPane(this.pk, BookmarkDictionary.NavigateDockingPane(row)).jl = AssistantFactory.NavigateDockingPane(18960) != 0;
+                    ActivityProvider.NavigateDockingPane(this.sourceFileList, BookmarkDictionary.NavigateDockingPane(row)).jl = AssistantFactory.NavigateDockingPane(18956) != 0;
+                    ActivityProvider.NavigateDockingPane(this.targetFileList, BookmarkDictionary.NavigateDockingPane(row)).jl = AssistantFactory.NavigateDockingPane(18960) != 0;
                     changed = (byte)AssistantFactory.NavigateDockingPane(18964) != 0;
                 }
             }
@@ -2084,8 +2084,8 @@ namespace Geocalc_For_Belretix
 
         private void ConnectAspect(object sender, EventArgs e)
         {
-            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.pj, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
-            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.pk, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
+            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
+            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
             List<int> selectedRows = ControlInvoker.NavigateDockingPane();
             IEnumerator rows = ContextService.NavigateDockingPane(ServerEditor.NavigateDockingPane(this.pointsGridView));
             try

@@ -16,7 +16,7 @@ namespace Geocalc_For_Belretix
 {
     /// <summary>
     /// Dialog that loads land objects from XML files, fetches their data in a background worker,
-    /// and converts the chosen rows between coordinate systems. gj and gk are static and shared by
+    /// and converts the chosen rows between coordinate systems. lookupResults and failedNumbers are static and shared by
     /// every instance of the form.
     /// </summary>
     internal class ProjectFactory : Form
@@ -69,11 +69,11 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Results of the latest fetch run; replaced when each run starts.
         /// </summary>
-        internal static List<RegistryInfo> gj;
+        internal static List<RegistryInfo> lookupResults;
         /// <summary>
         /// Numbers whose requests ran out of attempts, collected for the retry prompt.
         /// </summary>
-        internal static List<string> gk;
+        internal static List<string> failedNumbers;
         internal static bool gl;
         private List<string> selectedNumbers;
         internal LineDesigner gn;
@@ -90,7 +90,7 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// The static lists are created once per process, so data in gj and gk outlives a single
+        /// The static lists are created once per process, so data in lookupResults and failedNumbers outlives a single
         /// form instance.
         /// </summary>
         static ProjectFactory()
@@ -99,8 +99,8 @@ namespace Geocalc_For_Belretix
             response = null;
             responseStream = null;
             reader = null;
-            gj = ToolboxList.NavigateDockingPane();
-            gk = VectorAttribute.NavigateDockingPane();
+            lookupResults = ToolboxList.NavigateDockingPane();
+            failedNumbers = VectorAttribute.NavigateDockingPane();
             gl = AssistantFactory.NavigateDockingPane(9028) != 0;
         }
 
@@ -744,8 +744,8 @@ namespace Geocalc_For_Belretix
             RegistryProvider.NavigateDockingPane(requestButton, AssistantFactory.NavigateDockingPane(8480) != 0);
             AssemblyEditor.aam();
             cancelled = (AssistantFactory.NavigateDockingPane(8484) != 0);
-            // gk is cleared so the retry prompt after this run counts only this run's failures.
-            NodeTable.NavigateDockingPane(gk);
+            // failedNumbers is cleared so the retry prompt after this run counts only this run's failures.
+            NodeTable.NavigateDockingPane(failedNumbers);
             // The checked numbers are copied out here on the UI thread, because the worker reads
             // selectedNumbers and must not touch filesGrid.
             selectedNumbers = VectorAttribute.NavigateDockingPane();
@@ -940,12 +940,12 @@ namespace Geocalc_For_Belretix
             catch (Exception)
             {
                 // This catch handles a failure of the whole batch. On the last attempt every
-                // number in the batch goes to gk for the retry prompt in WorkerDoWork. Otherwise
+                // number in the batch goes to failedNumbers for the retry prompt in WorkerDoWork. Otherwise
                 // the call repeats with attempt increased. list is replaced, not merged, so
                 // anything collected before the failure is dropped.
                 if (attempt == AssistantFactory.NavigateDockingPane(8640))
                 {
-                    PaneInfo.NavigateDockingPane(gk, numbers);
+                    PaneInfo.NavigateDockingPane(failedNumbers, numbers);
                 }
                 else
                 {
@@ -959,7 +959,7 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Builds the detail request from the settings value and type. Cancellation is checked
         /// after the download and returns the empty list. After the last failed attempt the number
-        /// is added to gk, so it can be offered again in the retry prompt.
+        /// is added to failedNumbers, so it can be offered again in the retry prompt.
         /// </summary>
         private static List<BitmapFactory> RequestObjectDetails(DockingPaneSettings settings, int attempt, string kind, int type, string number, ref bool cancel, ref BackgroundWorker backgroundWorker)
         {
@@ -987,7 +987,7 @@ namespace Geocalc_For_Belretix
             {
                 if (attempt == AssistantFactory.NavigateDockingPane(8676))
                 {
-                    SelectionList.NavigateDockingPane(gk, number);
+                    SelectionList.NavigateDockingPane(failedNumbers, number);
                 }
                 else
                 {
@@ -1169,7 +1169,7 @@ namespace Geocalc_For_Belretix
             }
             var found = PluginHelper.NavigateDockingPane();
             var list = ToolboxList.NavigateDockingPane();
-            var enumerator2 = DeviceList.NavigateDockingPane(gj);
+            var enumerator2 = DeviceList.NavigateDockingPane(lookupResults);
             try
             {
                 while (OptionsCollection.NavigateDockingPane(ref enumerator2))
@@ -1190,14 +1190,14 @@ namespace Geocalc_For_Belretix
             // open with nothing converted.
             if (PcitureStream.NavigateDockingPane(list) > AssistantFactory.NavigateDockingPane(8768))
             {
-                ConvertRegistryItems(gj);
+                ConvertRegistryItems(lookupResults);
             }
             else
             {
                 var dialogResult3 = EditorLayout.NavigateDockingPane(this, IconStack.NavigateDockingPane(15579));
                 return;
             }
-            var enumerator3 = DeviceList.NavigateDockingPane(gj);
+            var enumerator3 = DeviceList.NavigateDockingPane(lookupResults);
             try
             {
                 while (OptionsCollection.NavigateDockingPane(ref enumerator3))
@@ -1357,12 +1357,12 @@ namespace Geocalc_For_Belretix
             RegistryProvider.NavigateDockingPane(openButton, AssistantFactory.NavigateDockingPane(8824) != 0);
             RegistryProvider.NavigateDockingPane(selectAllButton, AssistantFactory.NavigateDockingPane(8828) != 0);
             RegistryProvider.NavigateDockingPane(requestButton, AssistantFactory.NavigateDockingPane(8832) != 0);
-            // Results are shown only for a run that was not cancelled. After a cancelled run gj is
+            // Results are shown only for a run that was not cancelled. After a cancelled run lookupResults is
             // passed to AssemblyStack instead, and the results grid keeps its previous rows.
             if (!cancelled)
             {
                 ImageLayout.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid));
-                var enumerator = DeviceList.NavigateDockingPane(gj);
+                var enumerator = DeviceList.NavigateDockingPane(lookupResults);
                 try
                 {
                     while (OptionsCollection.NavigateDockingPane(ref enumerator))
@@ -1384,7 +1384,7 @@ namespace Geocalc_For_Belretix
             }
             else
             {
-                AssemblyStack.NavigateDockingPane(gj);
+                AssemblyStack.NavigateDockingPane(lookupResults);
             }
             if (cancelled)
             {
@@ -1409,13 +1409,13 @@ namespace Geocalc_For_Belretix
         }
 
         /// <summary>
-        /// Runs off the UI thread. It reads only selectedNumbers, gj and gk, never the grids, and
-        /// reports text through the progress callback. gj is replaced at the start, so results of a
+        /// Runs off the UI thread. It reads only selectedNumbers, lookupResults and failedNumbers, never the grids, and
+        /// reports text through the progress callback. lookupResults is replaced at the start, so results of a
         /// previous run are lost here.
         /// </summary>
         private void WorkerDoWork(object sender, DoWorkEventArgs e)
         {
-            gj = ToolboxList.NavigateDockingPane();
+            lookupResults = ToolboxList.NavigateDockingPane();
             var num = AssistantFactory.NavigateDockingPane(8864);
             var enumerator = PaneEventArgs.NavigateDockingPane(selectedNumbers);
             try
@@ -1442,13 +1442,13 @@ namespace Geocalc_For_Belretix
                     var num2 = DialogContext.NavigateDockingPane(DeploymentStack.RebuildPlugin(SolutionSite.NavigateDockingPane(IconStack.NavigateDockingPane(1783)), current));
                     if (num2 == AssistantFactory.NavigateDockingPane(8880))
                     {
-                        DialogProvider.NavigateDockingPane(gj, NavigateDockingPane(current, AssistantFactory.NavigateDockingPane(8884), ref cancelled, ref worker));
+                        DialogProvider.NavigateDockingPane(lookupResults, NavigateDockingPane(current, AssistantFactory.NavigateDockingPane(8884), ref cancelled, ref worker));
                     }
                     else if (num2 == AssistantFactory.NavigateDockingPane(8888))
                     {
                         var list = VectorAttribute.NavigateDockingPane();
                         SelectionList.NavigateDockingPane(list, current);
-                        DialogProvider.NavigateDockingPane(gj, NavigateDockingPane(list, AssistantFactory.NavigateDockingPane(8892), AssistantFactory.NavigateDockingPane(8896), ref cancelled, ref worker));
+                        DialogProvider.NavigateDockingPane(lookupResults, NavigateDockingPane(list, AssistantFactory.NavigateDockingPane(8892), AssistantFactory.NavigateDockingPane(8896), ref cancelled, ref worker));
                     }
                     num += AssistantFactory.NavigateDockingPane(8900);
                     // Cancellation is observed only between numbers. A download already in
@@ -1464,23 +1464,23 @@ namespace Geocalc_For_Belretix
             {
                 enumerator.Dispose();
             }
-            // gk is deduplicated before prompting, because the same number can be added by both
+            // failedNumbers is deduplicated before prompting, because the same number can be added by both
             // the batch path and the detail path.
-            gk = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Distinct(gk));
-            // Numbers in gk are retried for as long as the user accepts the prompt. Each round
-            // copies gk, clears it, and refetches every entry. Entries that fail again refill gk
-            // for the next prompt. Any other answer ends the loop and leaves gk as it is.
-            while (VectorType.NavigateDockingPane(gk) > AssistantFactory.NavigateDockingPane(8952))
+            failedNumbers = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Distinct(failedNumbers));
+            // Numbers in failedNumbers are retried for as long as the user accepts the prompt. Each round
+            // copies failedNumbers, clears it, and refetches every entry. Entries that fail again refill failedNumbers
+            // for the next prompt. Any other answer ends the loop and leaves failedNumbers as it is.
+            while (VectorType.NavigateDockingPane(failedNumbers) > AssistantFactory.NavigateDockingPane(8952))
             {
                 var text = IconStack.NavigateDockingPane(5699);
-                var count = VectorType.NavigateDockingPane(gk);
+                var count = VectorType.NavigateDockingPane(failedNumbers);
                 var dialogResult = DiskType.NavigateDockingPane(BuilderLayout.NavigateDockingPane(text, MemoryType.NavigateDockingPane(ref count), IconStack.NavigateDockingPane(5853)), IconStack.NavigateDockingPane(5924), (MessageBoxButtons)AssistantFactory.NavigateDockingPane(8908), (MessageBoxIcon)AssistantFactory.NavigateDockingPane(8912));
                 if ((int)dialogResult != AssistantFactory.NavigateDockingPane(8916))
                 {
                     break;
                 }
-                var list2 = ViewInfo.NavigateDockingPane(gk);
-                NodeTable.NavigateDockingPane(gk);
+                var list2 = ViewInfo.NavigateDockingPane(failedNumbers);
+                NodeTable.NavigateDockingPane(failedNumbers);
                 num = AssistantFactory.NavigateDockingPane(8920);
                 var enumerator2 = PaneEventArgs.NavigateDockingPane(list2);
                 try
@@ -1500,7 +1500,7 @@ namespace Geocalc_For_Belretix
                         }
                         var list3 = VectorAttribute.NavigateDockingPane();
                         SelectionList.NavigateDockingPane(list3, number);
-                        DialogProvider.NavigateDockingPane(gj, NavigateDockingPane(list3, AssistantFactory.NavigateDockingPane(8936), AssistantFactory.NavigateDockingPane(8940), ref cancelled, ref worker));
+                        DialogProvider.NavigateDockingPane(lookupResults, NavigateDockingPane(list3, AssistantFactory.NavigateDockingPane(8936), AssistantFactory.NavigateDockingPane(8940), ref cancelled, ref worker));
                         num += AssistantFactory.NavigateDockingPane(8944);
                         if (AssistantInfo.NavigateDockingPane(worker))
                         {
@@ -1513,7 +1513,7 @@ namespace Geocalc_For_Belretix
                 {
                     enumerator2.Dispose();
                 }
-                gk = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Distinct(gk));
+                failedNumbers = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Distinct(failedNumbers));
             }
         }
 
