@@ -145,10 +145,10 @@ namespace Geocalc_For_Belretix
 			// so the field itself is never changed here.
 			double num3 = valuesAvailable;
 			// Argument order is fixed: the five parameters, then latitude, then longitude, then
-			// systemParameters. lineDesigner.uriID goes to X and lineDesigner.dataMap goes to Y.
+			// systemParameters. lineDesigner.X goes to the X box and lineDesigner.Y to the Y box.
 			LineDesigner lineDesigner = LineList.NavigateDockingPane(dataMap, nameEnabled, reasonToken, uriID, num3, num, num2, systemParameters);
-			DatabaseList.NavigateDockingPane(xTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.uriID, IconStack.NavigateDockingPane(963)));
-			DatabaseList.NavigateDockingPane(yTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.dataMap, IconStack.NavigateDockingPane(963)));
+			DatabaseList.NavigateDockingPane(xTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.X, IconStack.NavigateDockingPane(963)));
+			DatabaseList.NavigateDockingPane(yTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.Y, IconStack.NavigateDockingPane(963)));
 			DatabaseList.NavigateDockingPane(addressMap, MemoryToken.NavigateDockingPane(ref num3, IconStack.NavigateDockingPane(18889)));
 			// The converted box is refilled from the value box using format 963, the same format
 			// as X/Y.
@@ -242,8 +242,8 @@ namespace Geocalc_For_Belretix
 			// Copy, so formatting by ref below cannot alter valuesAvailable.
 			double num3 = valuesAvailable;
 			LineDesigner lineDesigner = LineList.NavigateDockingPane(dataMap, nameEnabled, reasonToken, uriID, num3, num, num2, systemParameters);
-			DatabaseList.NavigateDockingPane(xTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.uriID, IconStack.NavigateDockingPane(963)));
-			DatabaseList.NavigateDockingPane(yTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.dataMap, IconStack.NavigateDockingPane(963)));
+			DatabaseList.NavigateDockingPane(xTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.X, IconStack.NavigateDockingPane(963)));
+			DatabaseList.NavigateDockingPane(yTextBox, MemoryToken.NavigateDockingPane(ref lineDesigner.Y, IconStack.NavigateDockingPane(963)));
 			DatabaseList.NavigateDockingPane(addressMap, MemoryToken.NavigateDockingPane(ref num3, IconStack.NavigateDockingPane(18889)));
 			double num4 = AssemblyEditor.aat(PaneTable.NavigateDockingPane(valueTextBox));
 			DatabaseList.NavigateDockingPane(convertedValueTextBox, MemoryToken.NavigateDockingPane(ref num4, IconStack.NavigateDockingPane(963)));

@@ -153,11 +153,11 @@ namespace Geocalc_For_Belretix
             double x = 0.0, y = 0.0;
             foreach (LineDesigner p in d)
             {
-                x += p.uriID;
-                y += p.dataMap;
+                x += p.X;
+                y += p.Y;
             }
-            point.uriID = x / d.Count;
-            point.dataMap = y / d.Count;
+            point.X = x / d.Count;
+            point.Y = y / d.Count;
             return point;
         }
 
@@ -166,7 +166,7 @@ namespace Geocalc_For_Belretix
         /// </summary>
         internal static double DeployRegistry(LineDesigner d, LineDesigner g)
         {
-            double dx = g.uriID - d.uriID, dy = g.dataMap - d.dataMap;
+            double dx = g.X - d.X, dy = g.Y - d.Y;
             return Math.Sqrt(dx * dx + dy * dy);
         }
 

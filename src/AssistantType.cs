@@ -680,13 +680,13 @@ namespace Geocalc_For_Belretix
                         // added onto its start value. It is computed before the file-row search
                         // because both the comparison and the points cell use it.
                         int pointCount = AssistantFactory.NavigateDockingPane(9752);
-                        System.Collections.Generic.List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(item.je);
+                        System.Collections.Generic.List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(item.Contours);
                         try
                         {
                             while (Resource.NavigateDockingPane(ref contours))
                             {
                                 BitmapFactory contour = IconContext.NavigateDockingPane(ref contours);
-                                pointCount += PaneSite.NavigateDockingPane(contour.uriID);
+                                pointCount += PaneSite.NavigateDockingPane(contour.Points);
                             }
                         }
                         finally
@@ -694,7 +694,7 @@ namespace Geocalc_For_Belretix
                             contours.Dispose();
                         }
 
-                        // Looks for the filesGrid row whose number equals item.uriID. Only the
+                        // Looks for the filesGrid row whose number equals item.CadastralNumber. Only the
                         // first such row is used, because both ways out of the match block break
                         // the loop.
                         System.Collections.IEnumerator fileRows = DeviceInvoker.NavigateDockingPane(DriveInfo.NavigateDockingPane(filesGrid));
@@ -703,7 +703,7 @@ namespace Geocalc_For_Belretix
                             while (PathLoader.NavigateDockingPane(fileRows))
                             {
                                 System.Windows.Forms.DataGridViewRow fileRow = (System.Windows.Forms.DataGridViewRow)AssistantLoader.NavigateDockingPane(fileRows);
-                                if (CommandResolver.NavigateDockingPane(StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(fileRow), AssistantFactory.NavigateDockingPane(9756)))), item.uriID))
+                                if (CommandResolver.NavigateDockingPane(StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(fileRow), AssistantFactory.NavigateDockingPane(9756)))), item.CadastralNumber))
                                 {
                                     if (DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(fileRow), AssistantFactory.NavigateDockingPane(9760))) != null)
                                     {
@@ -712,7 +712,7 @@ namespace Geocalc_For_Belretix
                                         // these counts through MemoryType, as here, so change the
                                         // two formats together.
                                         string expectedContours = MenuItemHelper.NavigateDockingPane(StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(fileRow), AssistantFactory.NavigateDockingPane(9764)))), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
-                                        int contourCount = ToolboxEventArgs.NavigateDockingPane(item.je);
+                                        int contourCount = ToolboxEventArgs.NavigateDockingPane(item.Contours);
                                         // The two result cells are marked only when this
                                         // comparison passes. A missing file cell skips the test
                                         // and leaves them unmarked.
@@ -758,7 +758,7 @@ namespace Geocalc_For_Belretix
 
                         // Number and details are written after the comparison has styled the row.
                         // rowIndex must still address the row added at the top of this pass.
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), rowIndex)), AssistantFactory.NavigateDockingPane(9816)), item.uriID);
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), rowIndex)), AssistantFactory.NavigateDockingPane(9816)), item.CadastralNumber);
                         // Details are written only when the item carries a non-null entry.
                         // Otherwise that cell stays empty.
                         if (item.jd[AssistantFactory.NavigateDockingPane(9820)] != null)
@@ -767,7 +767,7 @@ namespace Geocalc_For_Belretix
                         }
 
                         System.Windows.Forms.DataGridViewCell contoursCell = DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), rowIndex)), AssistantFactory.NavigateDockingPane(9832));
-                        int resultContours = ToolboxEventArgs.NavigateDockingPane(item.je);
+                        int resultContours = ToolboxEventArgs.NavigateDockingPane(item.Contours);
                         ConnectionContext.NavigateDockingPane(contoursCell, MemoryType.NavigateDockingPane(ref resultContours));
                         ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), rowIndex)), AssistantFactory.NavigateDockingPane(9836)), MemoryType.NavigateDockingPane(ref pointCount));
                     }
@@ -808,7 +808,7 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Wired to reasonToken. It collects the ticked rows and keeps the items of
-        /// ProjectFactory.lookupResults whose uriID is among their keys. It converts those items in place,
+        /// ProjectFactory.lookupResults whose CadastralNumber is among their keys. It converts those items in place,
         /// rereads the parcel nodes of their files, and closes with the results in hi and hj. If
         /// nothing matches, a message is shown and the form stays open.
         /// </summary>
@@ -835,7 +835,7 @@ namespace Geocalc_For_Belretix
                     if ((bool)DiskSerializer.NavigateDockingPane(checkCell))
                     {
                         // checkedFiles maps one cell of each ticked row to another. Its keys are
-                        // matched against item.uriID below.
+                        // matched against item.CadastralNumber below.
                         GroupSettings.NavigateDockingPane(checkedFiles, StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(row), AssistantFactory.NavigateDockingPane(9856)))), StubResolver.NavigateDockingPane(DiskSerializer.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(row), AssistantFactory.NavigateDockingPane(9860)))));
                     }
                 }
@@ -857,10 +857,10 @@ namespace Geocalc_For_Belretix
                 while (OptionsCollection.NavigateDockingPane(ref items))
                 {
                     RegistryInfo item = ControlInfo.NavigateDockingPane(ref items);
-                    if (ServerContext.NavigateDockingPane(checkedFiles, item.uriID))
+                    if (ServerContext.NavigateDockingPane(checkedFiles, item.CadastralNumber))
                     {
                         AssistantSerializer.NavigateDockingPane(selectedItems, item);
-                        GroupSettings.NavigateDockingPane(selectedFiles, item.uriID, DockingPaneStream.NavigateDockingPane(checkedFiles, item.uriID));
+                        GroupSettings.NavigateDockingPane(selectedFiles, item.CadastralNumber, DockingPaneStream.NavigateDockingPane(checkedFiles, item.CadastralNumber));
                     }
                 }
             }
@@ -1009,21 +1009,21 @@ namespace Geocalc_For_Belretix
         /// </summary>
         internal void NavigateDockingPane(RegistryInfo item, IconResolver resolver, ConfigService source, ConfigService target)
         {
-            System.Collections.Generic.List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(item.je);
+            System.Collections.Generic.List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(item.Contours);
             try
             {
                 while (Resource.NavigateDockingPane(ref contours))
                 {
                     BitmapFactory contour = IconContext.NavigateDockingPane(ref contours);
                     int index = AssistantFactory.NavigateDockingPane(9884);
-                    while (index < PaneSite.NavigateDockingPane(contour.uriID))
+                    while (index < PaneSite.NavigateDockingPane(contour.Points))
                     {
-                        LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, index);
-                        StreamToken converted = PartitionOptions.yp(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), resolver, source, target);
-                        // iy of the original point is copied onto the converted value before the
+                        LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.Points, index);
+                        StreamToken converted = PartitionOptions.yp(MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.Height), resolver, source, target);
+                        // Name of the original point is copied onto the converted value before the
                         // replacement point is built from it.
-                        converted.ja = point.iy;
-                        NetworkTable.NavigateDockingPane(contour.uriID, index, new LineDesigner(converted));
+                        converted.ja = point.Name;
+                        NetworkTable.NavigateDockingPane(contour.Points, index, new LineDesigner(converted));
                         index += AssistantFactory.NavigateDockingPane(9888);
                     }
                 }

@@ -255,26 +255,26 @@ namespace Geocalc_For_Belretix
                     name = String.Concat(name, Convert.ToString(grid.Rows[i].Cells[0].Value), IconStack.NavigateDockingPane(1409));
                 }
                 LineDesigner firstPoint = new LineDesigner();
-                firstPoint.iy = name;
-                firstPoint.uriID = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[1].Value));
-                firstPoint.dataMap = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[2].Value));
+                firstPoint.Name = name;
+                firstPoint.X = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[1].Value));
+                firstPoint.Y = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[2].Value));
                 LineDesigner secondPoint = new LineDesigner();
-                secondPoint.iy = name;
-                secondPoint.uriID = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[3].Value));
-                secondPoint.dataMap = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[4].Value));
-                firstSet.uriID.Add(firstPoint);
-                secondSet.uriID.Add(secondPoint);
+                secondPoint.Name = name;
+                secondPoint.X = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[3].Value));
+                secondPoint.Y = AssemblyEditor.aat(Convert.ToString(grid.Rows[i].Cells[4].Value));
+                firstSet.Points.Add(firstPoint);
+                secondSet.Points.Add(secondPoint);
             }
-            if (firstSet.uriID.Count > 0 && secondSet.uriID.Count > 0)
+            if (firstSet.Points.Count > 0 && secondSet.Points.Count > 0)
             {
-                firstInfo.uriID = IconStack.NavigateDockingPane(31630);
-                secondInfo.uriID = IconStack.NavigateDockingPane(31630);
-                firstInfo.je.Add(firstSet);
-                secondInfo.je.Add(secondSet);
+                firstInfo.CadastralNumber = IconStack.NavigateDockingPane(31630);
+                secondInfo.CadastralNumber = IconStack.NavigateDockingPane(31630);
+                firstInfo.Contours.Add(firstSet);
+                secondInfo.Contours.Add(secondSet);
             }
             // The results are only published when both sets were built. With an empty grid, the
             // dialog still closes with OK but both lists are empty.
-            if (firstInfo.je.Count > 0 && secondInfo.je.Count > 0)
+            if (firstInfo.Contours.Count > 0 && secondInfo.Contours.Count > 0)
             {
                 uriID.Add(firstInfo);
                 dataMap.Add(secondInfo);

@@ -150,7 +150,7 @@ namespace Geocalc_For_Belretix
                 RegistryInfo newClass = new RegistryInfo();
                 var curDataIterator = (Dictionary<string, object>)item;
 
-                newClass.uriID = StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(curDataIterator, IconStack.NavigateDockingPane(2798)));
+                newClass.CadastralNumber = StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(curDataIterator, IconStack.NavigateDockingPane(2798)));
                 newClass.dateFormat[divideIdentifier] = index;
 
                 if (StreamConverter.NavigateDockingPane(curDataIterator, IconStack.NavigateDockingPane(2809)))
@@ -169,13 +169,13 @@ namespace Geocalc_For_Belretix
                             foreach (var curs1 in cur)
                             {
                                 // Each point must be an array of at least two values. The first
-                                // goes to dataMap and the second to uriID, and a shorter array
+                                // goes to Y and the second to X, and a shorter array
                                 // throws.
                                 var cur1 = (object[])curs1;
                                 LineDesigner ud = new LineDesigner();
-                                ud.dataMap = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[0]));
-                                ud.uriID = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[1]));
-                                DockingPaneService.NavigateDockingPane(s.uriID, ud);
+                                ud.Y = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[0]));
+                                ud.X = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[1]));
+                                DockingPaneService.NavigateDockingPane(s.Points, ud);
                             }
                             MethodDesigner.NavigateDockingPane(newClass.navigation, s);
                         }
@@ -251,9 +251,9 @@ namespace Geocalc_For_Belretix
                                     {
                                         var cur1 = (object[])curs1;
                                         LineDesigner ud = new LineDesigner();
-                                        ud.dataMap = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[0]));
-                                        ud.uriID = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[1]));
-                                        DockingPaneService.NavigateDockingPane(s.uriID, ud);
+                                        ud.Y = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[0]));
+                                        ud.X = AssemblyEditor.aat(StubResolver.NavigateDockingPane(cur1[1]));
+                                        DockingPaneService.NavigateDockingPane(s.Points, ud);
                                     }
                                     MethodDesigner.NavigateDockingPane(newClass.navigation, s);
                                 }
@@ -339,10 +339,10 @@ namespace Geocalc_For_Belretix
                             var curData3 = (ArrayList)v;
                             LineDesigner p = new LineDesigner();
                             // Each point needs at least two entries, and a shorter one throws. The
-                            // first entry goes to dataMap and the second to uriID.
-                            p.dataMap = AssemblyEditor.aat(StubResolver.NavigateDockingPane(DirectoryManager.NavigateDockingPane(curData3, 0)));
-                            p.uriID = AssemblyEditor.aat(StubResolver.NavigateDockingPane(DirectoryManager.NavigateDockingPane(curData3, 1)));
-                            DockingPaneService.NavigateDockingPane(a.uriID, p);
+                            // first entry goes to Y and the second to X.
+                            p.Y = AssemblyEditor.aat(StubResolver.NavigateDockingPane(DirectoryManager.NavigateDockingPane(curData3, 0)));
+                            p.X = AssemblyEditor.aat(StubResolver.NavigateDockingPane(DirectoryManager.NavigateDockingPane(curData3, 1)));
+                            DockingPaneService.NavigateDockingPane(a.Points, p);
                         }
                         MethodDesigner.NavigateDockingPane(l, a);
                         j += AssistantFactory.NavigateDockingPane(26564);

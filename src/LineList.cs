@@ -515,7 +515,7 @@ namespace Geocalc_For_Belretix
                 // Результат выполнения функции
                 array = NavigateDockingPane(b, l2, b1, l0, f, CK42.uriID, CK42.dataMap, csSecond, fe);
                 // The result's height is copied from CK42, not taken from the native result.
-                array.nameEnabled = CK42.nameEnabled;
+                array.Height = CK42.nameEnabled;
                 return array;
             }
             catch (Exception e)
@@ -555,23 +555,23 @@ namespace Geocalc_For_Belretix
                 // counts only when its result item has jl set, the point has iz set, and a source
                 // point exists at the same indices.
                 RegistryInfo m = ActivityProvider.NavigateDockingPane(resultItems, Count);
-                for (int i = AssistantFactory.NavigateDockingPane(27328); i < ToolboxEventArgs.NavigateDockingPane(m.je); i += AssistantFactory.NavigateDockingPane(27376))
+                for (int i = AssistantFactory.NavigateDockingPane(27328); i < ToolboxEventArgs.NavigateDockingPane(m.Contours); i += AssistantFactory.NavigateDockingPane(27376))
                 {
-                    BitmapFactory message = PluginLayout.NavigateDockingPane(m.je, i);
-                    for (int k = AssistantFactory.NavigateDockingPane(27332); k < PaneSite.NavigateDockingPane(message.uriID); k += AssistantFactory.NavigateDockingPane(27372))
+                    BitmapFactory message = PluginLayout.NavigateDockingPane(m.Contours, i);
+                    for (int k = AssistantFactory.NavigateDockingPane(27332); k < PaneSite.NavigateDockingPane(message.Points); k += AssistantFactory.NavigateDockingPane(27372))
                     {
                         if (ActivityProvider.NavigateDockingPane(resultItems, Count).jl)
                         {
-                            if (DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(resultItems, Count).je, i).uriID, k).iz)
+                            if (DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(resultItems, Count).Contours, i).Points, k).iz)
                             {
-                                if (k < PaneSite.NavigateDockingPane(message.uriID))
+                                if (k < PaneSite.NavigateDockingPane(message.Points))
                                 {
-                                    if (i < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(sourceItems, Count).je))
+                                    if (i < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(sourceItems, Count).Contours))
                                     {
-                                        if (k < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(sourceItems, Count).je, i).uriID))
+                                        if (k < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(sourceItems, Count).Contours, i).Points))
                                         {
-                                            StreamToken X = new StreamToken(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(sourceItems, Count).je, i).uriID, k));
-                                            LineDesigner Y = DatabaseEditor.NavigateDockingPane(message.uriID, k);
+                                            StreamToken X = new StreamToken(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(sourceItems, Count).Contours, i).Points, k));
+                                            LineDesigner Y = DatabaseEditor.NavigateDockingPane(message.Points, k);
 
                                             // The source coordinates are converted and written as
                                             // strings because the projecting overload accepts only
@@ -584,10 +584,10 @@ namespace Geocalc_For_Belretix
                                             // used. Y, the point already recalculated, goes in as
                                             // the fe argument.
                                             LineDesigner vyh = NavigateDockingPane(xn, MethodOptions.NavigateDockingPane(ref val1), "", coord, PartitionOptions.intermediateParameters, csSecond, Y);
-                                            PathProvider.NavigateDockingPane(y1, vyh.dataMap);
-                                            PathProvider.NavigateDockingPane(x1, vyh.uriID);
-                                            averageX += vyh.uriID;
-                                            averageY += vyh.dataMap;
+                                            PathProvider.NavigateDockingPane(y1, vyh.Y);
+                                            PathProvider.NavigateDockingPane(x1, vyh.X);
+                                            averageX += vyh.X;
+                                            averageY += vyh.Y;
                                         }
                                     }
                                 }

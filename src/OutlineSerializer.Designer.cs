@@ -738,28 +738,28 @@ namespace Geocalc_For_Belretix
                                     if (LineList.NavigateDockingPane(parts[AssistantFactory.NavigateDockingPane(17228)]))
                                     {
                                         LineDesigner sourcePoint = new LineDesigner();
-                                        sourcePoint.iy = parts[AssistantFactory.NavigateDockingPane(17232)];
-                                        sourcePoint.uriID = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17236)]);
-                                        sourcePoint.dataMap = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17240)]);
+                                        sourcePoint.Name = parts[AssistantFactory.NavigateDockingPane(17232)];
+                                        sourcePoint.X = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17236)]);
+                                        sourcePoint.Y = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17240)]);
                                         LineDesigner targetPoint = new LineDesigner();
-                                        targetPoint.iy = parts[AssistantFactory.NavigateDockingPane(17244)];
-                                        targetPoint.uriID = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17248)]);
-                                        targetPoint.dataMap = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17252)]);
-                                        DockingPaneService.NavigateDockingPane(sourceContour.uriID, sourcePoint);
-                                        DockingPaneService.NavigateDockingPane(targetContour.uriID, targetPoint);
+                                        targetPoint.Name = parts[AssistantFactory.NavigateDockingPane(17244)];
+                                        targetPoint.X = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17248)]);
+                                        targetPoint.Y = AssemblyEditor.aat(parts[AssistantFactory.NavigateDockingPane(17252)]);
+                                        DockingPaneService.NavigateDockingPane(sourceContour.Points, sourcePoint);
+                                        DockingPaneService.NavigateDockingPane(targetContour.Points, targetPoint);
                                     }
                                 }
                             }
                         }
                     }
-                    if (PaneSite.NavigateDockingPane(sourceContour.uriID) > AssistantFactory.NavigateDockingPane(17256))
+                    if (PaneSite.NavigateDockingPane(sourceContour.Points) > AssistantFactory.NavigateDockingPane(17256))
                     {
-                        if (PaneSite.NavigateDockingPane(targetContour.uriID) > AssistantFactory.NavigateDockingPane(17260))
+                        if (PaneSite.NavigateDockingPane(targetContour.Points) > AssistantFactory.NavigateDockingPane(17260))
                         {
-                            sourceFile.uriID = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(26062), MemoryType.NavigateDockingPane(ref fileNumber));
-                            targetFile.uriID = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(26062), MemoryType.NavigateDockingPane(ref fileNumber));
-                            MethodDesigner.NavigateDockingPane(sourceFile.je, sourceContour);
-                            MethodDesigner.NavigateDockingPane(targetFile.je, targetContour);
+                            sourceFile.CadastralNumber = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(26062), MemoryType.NavigateDockingPane(ref fileNumber));
+                            targetFile.CadastralNumber = ReferenceLoader.NavigateDockingPane(IconStack.NavigateDockingPane(26062), MemoryType.NavigateDockingPane(ref fileNumber));
+                            MethodDesigner.NavigateDockingPane(sourceFile.Contours, sourceContour);
+                            MethodDesigner.NavigateDockingPane(targetFile.Contours, targetContour);
                             fileNumber += AssistantFactory.NavigateDockingPane(17264);
                         }
                     }
@@ -771,9 +771,9 @@ namespace Geocalc_For_Belretix
                         PaneHelper.NavigateDockingPane(reader);
                     }
                 }
-                if (ToolboxEventArgs.NavigateDockingPane(sourceFile.je) > AssistantFactory.NavigateDockingPane(17268))
+                if (ToolboxEventArgs.NavigateDockingPane(sourceFile.Contours) > AssistantFactory.NavigateDockingPane(17268))
                 {
-                    if (ToolboxEventArgs.NavigateDockingPane(targetFile.je) > AssistantFactory.NavigateDockingPane(17272))
+                    if (ToolboxEventArgs.NavigateDockingPane(targetFile.Contours) > AssistantFactory.NavigateDockingPane(17272))
                     {
                         AssistantSerializer.NavigateDockingPane(this.sourceFileList, sourceFile);
                         AssistantSerializer.NavigateDockingPane(this.targetFileList, targetFile);
@@ -794,7 +794,7 @@ namespace Geocalc_For_Belretix
                 this.NavigateDockingPane(PcitureLoader.NavigateDockingPane(this.openFileDialog));
                 if (this.sourceFileList.Count == 0)
                     return;
-                LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(17288)).je, AssistantFactory.NavigateDockingPane(17292)).uriID, AssistantFactory.NavigateDockingPane(17296)).dataMap);
+                LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(17288)).Contours, AssistantFactory.NavigateDockingPane(17292)).Points, AssistantFactory.NavigateDockingPane(17296)).Y);
                 this.loadedDirectly = AssistantFactory.NavigateDockingPane(17300) != 0;
                 NodeContext.NavigateDockingPane(this.standardSystemRadioButton, AssistantFactory.NavigateDockingPane(17304) != 0);
             }
@@ -807,7 +807,7 @@ namespace Geocalc_For_Belretix
                     return;
                 this.sourceFileList = importDialog.hi;
                 this.targetFileList = importDialog.hj;
-                LineList.NavigateDockingPane(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(17312)).je, AssistantFactory.NavigateDockingPane(17316)).uriID, AssistantFactory.NavigateDockingPane(17320)).dataMap * AssistantFactory.zj(17324) / AssistantFactory.zj(17332));
+                LineList.NavigateDockingPane(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(17312)).Contours, AssistantFactory.NavigateDockingPane(17316)).Points, AssistantFactory.NavigateDockingPane(17320)).Y * AssistantFactory.zj(17324) / AssistantFactory.zj(17332));
                 this.loadedDirectly = AssistantFactory.NavigateDockingPane(17340) != 0;
                 NodeContext.NavigateDockingPane(this.adjustedSystemRadioButton, AssistantFactory.NavigateDockingPane(17344) != 0);
             }
@@ -836,22 +836,22 @@ namespace Geocalc_For_Belretix
                             List<BitmapFactory> mergedContours = WindowEditor.NavigateDockingPane();
                             BitmapFactory mergedContour = new BitmapFactory();
                             int contourIndex = AssistantFactory.NavigateDockingPane(17368);
-                            while (contourIndex < ToolboxEventArgs.NavigateDockingPane(targetFile.je))
+                            while (contourIndex < ToolboxEventArgs.NavigateDockingPane(targetFile.Contours))
                             {
-                                BitmapFactory contour = PluginLayout.NavigateDockingPane(targetFile.je, contourIndex);
+                                BitmapFactory contour = PluginLayout.NavigateDockingPane(targetFile.Contours, contourIndex);
                                 int pointIndex = AssistantFactory.NavigateDockingPane(17372);
-                                while (pointIndex < PaneSite.NavigateDockingPane(contour.uriID))
+                                while (pointIndex < PaneSite.NavigateDockingPane(contour.Points))
                                 {
-                                    LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, pointIndex);
+                                    LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.Points, pointIndex);
                                     int pointNumber = pointIndex + AssistantFactory.NavigateDockingPane(17376);
-                                    point.iy = MemoryType.NavigateDockingPane(ref pointNumber);
-                                    DockingPaneService.NavigateDockingPane(mergedContour.uriID, point);
+                                    point.Name = MemoryType.NavigateDockingPane(ref pointNumber);
+                                    DockingPaneService.NavigateDockingPane(mergedContour.Points, point);
                                     pointIndex += AssistantFactory.NavigateDockingPane(17380);
                                 }
                                 contourIndex += AssistantFactory.NavigateDockingPane(17384);
                             }
                             MethodDesigner.NavigateDockingPane(mergedContours, mergedContour);
-                            targetFile.je = mergedContours;
+                            targetFile.Contours = mergedContours;
                         }
                     }
                     finally
@@ -867,22 +867,22 @@ namespace Geocalc_For_Belretix
                             List<BitmapFactory> mergedContours = WindowEditor.NavigateDockingPane();
                             BitmapFactory mergedContour = new BitmapFactory();
                             int contourIndex = AssistantFactory.NavigateDockingPane(17388);
-                            while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.je))
+                            while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.Contours))
                             {
-                                BitmapFactory contour = PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex);
+                                BitmapFactory contour = PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex);
                                 int pointIndex = AssistantFactory.NavigateDockingPane(17392);
-                                while (pointIndex < PaneSite.NavigateDockingPane(contour.uriID))
+                                while (pointIndex < PaneSite.NavigateDockingPane(contour.Points))
                                 {
-                                    LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, pointIndex);
+                                    LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.Points, pointIndex);
                                     int pointNumber = pointIndex + AssistantFactory.NavigateDockingPane(17396);
-                                    point.iy = MemoryType.NavigateDockingPane(ref pointNumber);
-                                    DockingPaneService.NavigateDockingPane(mergedContour.uriID, point);
+                                    point.Name = MemoryType.NavigateDockingPane(ref pointNumber);
+                                    DockingPaneService.NavigateDockingPane(mergedContour.Points, point);
                                     pointIndex += AssistantFactory.NavigateDockingPane(17400);
                                 }
                                 contourIndex += AssistantFactory.NavigateDockingPane(17404);
                             }
                             MethodDesigner.NavigateDockingPane(mergedContours, mergedContour);
-                            sourceFile.je = mergedContours;
+                            sourceFile.Contours = mergedContours;
                         }
                     }
                     finally
@@ -900,7 +900,7 @@ namespace Geocalc_For_Belretix
                         ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(17412)), (object)(AssistantFactory.NavigateDockingPane(17416) != 0));
                         ActivityProvider.NavigateDockingPane(this.targetFileList, row).jl = AssistantFactory.NavigateDockingPane(17420) != 0;
                         ActivityProvider.NavigateDockingPane(this.sourceFileList, row).jl = AssistantFactory.NavigateDockingPane(17424) != 0;
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(17428)), file.uriID);
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(17428)), file.CadastralNumber);
                         row += AssistantFactory.NavigateDockingPane(17432);
                     }
                 }
@@ -927,16 +927,16 @@ namespace Geocalc_For_Belretix
                     {
                         RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex);
                         int contourIndex = AssistantFactory.NavigateDockingPane(17492);
-                        while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.je))
+                        while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.Contours))
                         {
-                            BitmapFactory contour = PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex);
+                            BitmapFactory contour = PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex);
                             int pointIndex = AssistantFactory.NavigateDockingPane(17496);
-                            while (pointIndex < PaneSite.NavigateDockingPane(contour.uriID))
+                            while (pointIndex < PaneSite.NavigateDockingPane(contour.Points))
                             {
-                                LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, pointIndex);
-                                StreamToken converted = PartitionOptions.yp(MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.nameEnabled), this.sourceProjection, this.sourceSystem, PartitionOptions.intermediateParameters);
-                                converted.ja = point.iy;
-                                NetworkTable.NavigateDockingPane(contour.uriID, pointIndex, new LineDesigner(converted));
+                                LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.Points, pointIndex);
+                                StreamToken converted = PartitionOptions.yp(MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Height), this.sourceProjection, this.sourceSystem, PartitionOptions.intermediateParameters);
+                                converted.ja = point.Name;
+                                NetworkTable.NavigateDockingPane(contour.Points, pointIndex, new LineDesigner(converted));
                                 pointIndex += AssistantFactory.NavigateDockingPane(17500);
                             }
                             contourIndex += AssistantFactory.NavigateDockingPane(17504);
@@ -963,13 +963,13 @@ namespace Geocalc_For_Belretix
         {
             LineDesigner found = null;
             int position = AssistantFactory.NavigateDockingPane(17528);
-            List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(file.je);
+            List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(file.Contours);
             try
             {
                 while (Resource.NavigateDockingPane(ref contours))
                 {
                     BitmapFactory contour = IconContext.NavigateDockingPane(ref contours);
-                    List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(contour.uriID);
+                    List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(contour.Points);
                     try
                     {
                         while (ComponentQueue.NavigateDockingPane(ref points))
@@ -1041,44 +1041,44 @@ namespace Geocalc_For_Belretix
                     List<double> fileY = VectorStream.NavigateDockingPane();
                     List<double> fileX = VectorStream.NavigateDockingPane();
                     int contourIndex = AssistantFactory.NavigateDockingPane(17612);
-                    while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.je))
+                    while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.Contours))
                     {
-                        BitmapFactory contour = PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex);
+                        BitmapFactory contour = PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex);
                         int pointIndex = AssistantFactory.NavigateDockingPane(17616);
-                        while (pointIndex < PaneSite.NavigateDockingPane(contour.uriID))
+                        while (pointIndex < PaneSite.NavigateDockingPane(contour.Points))
                         {
-                            if (!sourceFile.jl || (!DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iz || (pointIndex >= PaneSite.NavigateDockingPane(contour.uriID) || (contourIndex >= ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je) || pointIndex >= PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je, contourIndex).uriID)))))
+                            if (!sourceFile.jl || (!DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).iz || (pointIndex >= PaneSite.NavigateDockingPane(contour.Points) || (contourIndex >= ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).Contours) || pointIndex >= PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).Contours, contourIndex).Points)))))
                             {
                                 PathProvider.NavigateDockingPane(fileY, AssistantFactory.zj(17620));
                                 PathProvider.NavigateDockingPane(fileX, AssistantFactory.zj(17628));
                             }
                             else
                             {
-                                LineDesigner targetPoint = DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je, contourIndex).uriID, pointIndex);
+                                LineDesigner targetPoint = DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).Contours, contourIndex).Points, pointIndex);
                                 if (pointCount == 0)
                                 {
-                                    maxX = targetPoint.uriID;
-                                    minX = targetPoint.uriID;
-                                    maxY = targetPoint.dataMap;
-                                    minY = targetPoint.dataMap;
+                                    maxX = targetPoint.X;
+                                    minX = targetPoint.X;
+                                    maxY = targetPoint.Y;
+                                    minY = targetPoint.Y;
                                 }
-                                if (targetPoint.uriID > maxX)
-                                    maxX = targetPoint.uriID;
-                                if (targetPoint.uriID < minX)
-                                    minX = targetPoint.uriID;
-                                if (targetPoint.dataMap > maxY)
-                                    maxY = targetPoint.dataMap;
-                                if (targetPoint.dataMap < minY)
-                                    minY = targetPoint.dataMap;
-                                StreamToken sourcePoint = new StreamToken(DatabaseEditor.NavigateDockingPane(contour.uriID, pointIndex));
+                                if (targetPoint.X > maxX)
+                                    maxX = targetPoint.X;
+                                if (targetPoint.X < minX)
+                                    minX = targetPoint.X;
+                                if (targetPoint.Y > maxY)
+                                    maxY = targetPoint.Y;
+                                if (targetPoint.Y < minY)
+                                    minY = targetPoint.Y;
+                                StreamToken sourcePoint = new StreamToken(DatabaseEditor.NavigateDockingPane(contour.Points, pointIndex));
                                 double scaledX = sourcePoint.uriID * AssistantFactory.zj(17636) / AssistantFactory.zj(17644);
                                 string xText = MethodOptions.NavigateDockingPane(ref scaledX);
                                 double scaledY = sourcePoint.dataMap * AssistantFactory.zj(17652) / AssistantFactory.zj(17660);
                                 LineDesigner converted = LineList.NavigateDockingPane(xText, MethodOptions.NavigateDockingPane(ref scaledY), "", this.targetProjection, PartitionOptions.intermediateParameters, this.targetSystem, targetPoint);
-                                PathProvider.NavigateDockingPane(fileY, converted.dataMap);
-                                PathProvider.NavigateDockingPane(fileX, converted.uriID);
-                                sumX += converted.uriID;
-                                sumY += converted.dataMap;
+                                PathProvider.NavigateDockingPane(fileY, converted.Y);
+                                PathProvider.NavigateDockingPane(fileX, converted.X);
+                                sumX += converted.X;
+                                sumY += converted.Y;
                                 pointCount += AssistantFactory.NavigateDockingPane(17668);
                             }
                             pointIndex += AssistantFactory.NavigateDockingPane(17672);
@@ -1155,13 +1155,13 @@ namespace Geocalc_For_Belretix
                 RegistryInfo selectedSource = ActivityProvider.NavigateDockingPane(this.sourceFileList, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
                 RegistryInfo selectedTarget = ActivityProvider.NavigateDockingPane(this.targetFileList, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
                 int totalPoints = AssistantFactory.NavigateDockingPane(17808);
-                List<BitmapFactory>.Enumerator selectedContours = ControlLoader.NavigateDockingPane(selectedSource.je);
+                List<BitmapFactory>.Enumerator selectedContours = ControlLoader.NavigateDockingPane(selectedSource.Contours);
                 try
                 {
                     while (Resource.NavigateDockingPane(ref selectedContours))
                     {
                         BitmapFactory selectedContour = IconContext.NavigateDockingPane(ref selectedContours);
-                        totalPoints += PaneSite.NavigateDockingPane(selectedContour.uriID);
+                        totalPoints += PaneSite.NavigateDockingPane(selectedContour.Points);
                     }
                 }
                 finally
@@ -1179,38 +1179,38 @@ namespace Geocalc_For_Belretix
                 int pointRow = AssistantFactory.NavigateDockingPane(17820);
                 double pointDeviation = AssistantFactory.zj(17824);
                 int selectedContourIndex = AssistantFactory.NavigateDockingPane(17832);
-                while (selectedContourIndex < ToolboxEventArgs.NavigateDockingPane(selectedSource.je))
+                while (selectedContourIndex < ToolboxEventArgs.NavigateDockingPane(selectedSource.Contours))
                 {
                     try
                     {
                         int selectedPointIndex = AssistantFactory.NavigateDockingPane(17836);
-                        while (selectedPointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID))
+                        while (selectedPointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points))
                         {
                             if (addPointRows)
                             {
                                 OutlineContext.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView));
                             }
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17840)), (object)DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).iz);
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17844)), DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).iy);
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17848)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).uriID, AssistantFactory.NavigateDockingPane(17852) != 0));
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17856)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).dataMap, AssistantFactory.NavigateDockingPane(17860) != 0));
-                            if (selectedContourIndex < ToolboxEventArgs.NavigateDockingPane(selectedTarget.je) && selectedPointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedTarget.je, selectedContourIndex).uriID))
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17840)), (object)DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).iz);
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17844)), DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).Name);
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17848)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).X, AssistantFactory.NavigateDockingPane(17852) != 0));
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17856)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).Y, AssistantFactory.NavigateDockingPane(17860) != 0));
+                            if (selectedContourIndex < ToolboxEventArgs.NavigateDockingPane(selectedTarget.Contours) && selectedPointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedTarget.Contours, selectedContourIndex).Points))
                             {
-                                ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17864)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedTarget.je, selectedContourIndex).uriID, selectedPointIndex).uriID));
-                                ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17868)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedTarget.je, selectedContourIndex).uriID, selectedPointIndex).dataMap));
+                                ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17864)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedTarget.Contours, selectedContourIndex).Points, selectedPointIndex).X));
+                                ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17868)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedTarget.Contours, selectedContourIndex).Points, selectedPointIndex).Y));
                             }
                             else
                             {
                                 ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17872)), (object)(AssistantFactory.NavigateDockingPane(17876) != 0));
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).iz = AssistantFactory.NavigateDockingPane(17880) != 0;
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).iz = AssistantFactory.NavigateDockingPane(17880) != 0;
                             }
                             if (AssistantSite.NavigateDockingPane(RegistryCollection.NavigateDockingPane(selectedX, pointRow)))
                             {
                                 ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17884)), IconStack.NavigateDockingPane(26197));
                                 ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17888)), IconStack.NavigateDockingPane(26197));
                                 ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17892)), IconStack.NavigateDockingPane(26197));
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).reasonToken = AssistantFactory.zj(17896);
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).valuesAvailable = AssistantFactory.zj(17904);
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).reasonToken = AssistantFactory.zj(17896);
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).valuesAvailable = AssistantFactory.zj(17904);
                             }
                             else
                             {
@@ -1220,8 +1220,8 @@ namespace Geocalc_For_Belretix
                                 ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17916)), MemoryToken.NavigateDockingPane(ref pointDy, IconStack.NavigateDockingPane(26216)));
                                 pointDeviation = EditorSettings.NavigateDockingPane(PathSerializer.NavigateDockingPane(pointDx, AssistantFactory.zj(17920)) + PathSerializer.NavigateDockingPane(pointDy, AssistantFactory.zj(17928)));
                                 ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), pointRow)), AssistantFactory.NavigateDockingPane(17936)), MemoryToken.NavigateDockingPane(ref pointDeviation, IconStack.NavigateDockingPane(26152)));
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).reasonToken = pointDx;
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.je, selectedContourIndex).uriID, selectedPointIndex).valuesAvailable = pointDy;
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).reasonToken = pointDx;
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(selectedSource.Contours, selectedContourIndex).Points, selectedPointIndex).valuesAvailable = pointDy;
                             }
                             pointRow += AssistantFactory.NavigateDockingPane(17940);
                             selectedPointIndex += AssistantFactory.NavigateDockingPane(17944);
@@ -1383,7 +1383,7 @@ namespace Geocalc_For_Belretix
                 return;
             }
             Regex namePattern = BookmarkProvider.NavigateDockingPane(IconStack.NavigateDockingPane(26954), (RegexOptions)AssistantFactory.NavigateDockingPane(18176));
-            Match nameMatch = ComponentSet.NavigateDockingPane(namePattern, ActivityProvider.NavigateDockingPane(this.targetFileList, AssistantFactory.NavigateDockingPane(18180)).uriID);
+            Match nameMatch = ComponentSet.NavigateDockingPane(namePattern, ActivityProvider.NavigateDockingPane(this.targetFileList, AssistantFactory.NavigateDockingPane(18180)).CadastralNumber);
             string objectName = Geocalc_For_Belretix.Menu.NavigateDockingPane(nameMatch);
             List<RegistryInfo>.Enumerator targetFiles = DeviceList.NavigateDockingPane(this.targetFileList);
             try
@@ -1393,7 +1393,7 @@ namespace Geocalc_For_Belretix
                     RegistryInfo targetFile = ControlInfo.NavigateDockingPane(ref targetFiles);
                     if (targetFile.jl)
                     {
-                        nameMatch = ComponentSet.NavigateDockingPane(namePattern, targetFile.uriID);
+                        nameMatch = ComponentSet.NavigateDockingPane(namePattern, targetFile.CadastralNumber);
                         objectName = Geocalc_For_Belretix.Menu.NavigateDockingPane(nameMatch);
                         break;
                     }
@@ -1413,31 +1413,31 @@ namespace Geocalc_For_Belretix
             {
                 RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex);
                 int contourIndex = AssistantFactory.NavigateDockingPane(18224);
-                while (contourIndex < ToolboxEventArgs.NavigateDockingPane(registryInfo.je))
+                while (contourIndex < ToolboxEventArgs.NavigateDockingPane(registryInfo.Contours))
                 {
-                    BitmapFactory bitmapFactory = PluginLayout.NavigateDockingPane(registryInfo.je, contourIndex);
+                    BitmapFactory bitmapFactory = PluginLayout.NavigateDockingPane(registryInfo.Contours, contourIndex);
                     int pointIndex = AssistantFactory.NavigateDockingPane(18228);
-                    while (pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.uriID) - AssistantFactory.NavigateDockingPane(18240))
+                    while (pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.Points) - AssistantFactory.NavigateDockingPane(18240))
                     {
-                        LineDesigner lineDesigner = DatabaseEditor.NavigateDockingPane(bitmapFactory.uriID, pointIndex);
-                        if (ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).jl && DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).je, contourIndex).uriID, pointIndex).iz && pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.uriID) && contourIndex < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex).je) && pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex).je, contourIndex).uriID))
+                        LineDesigner lineDesigner = DatabaseEditor.NavigateDockingPane(bitmapFactory.Points, pointIndex);
+                        if (ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).jl && DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, fileIndex).Contours, contourIndex).Points, pointIndex).iz && pointIndex < PaneSite.NavigateDockingPane(bitmapFactory.Points) && contourIndex < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex).Contours) && pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, fileIndex).Contours, contourIndex).Points))
                         {
                             if (!found)
                             {
-                                maxX = lineDesigner.uriID;
-                                minX = lineDesigner.uriID;
-                                maxY = lineDesigner.dataMap;
-                                minY = lineDesigner.dataMap;
+                                maxX = lineDesigner.X;
+                                minX = lineDesigner.X;
+                                maxY = lineDesigner.Y;
+                                minY = lineDesigner.Y;
                             }
                             found = (byte)AssistantFactory.NavigateDockingPane(18232) != 0;
-                            if (lineDesigner.uriID > maxX)
-                                maxX = lineDesigner.uriID;
-                            if (lineDesigner.uriID < minX)
-                                minX = lineDesigner.uriID;
-                            if (lineDesigner.dataMap > maxY)
-                                maxY = lineDesigner.dataMap;
-                            if (lineDesigner.dataMap < minY)
-                                minY = lineDesigner.dataMap;
+                            if (lineDesigner.X > maxX)
+                                maxX = lineDesigner.X;
+                            if (lineDesigner.X < minX)
+                                minX = lineDesigner.X;
+                            if (lineDesigner.Y > maxY)
+                                maxY = lineDesigner.Y;
+                            if (lineDesigner.Y < minY)
+                                minY = lineDesigner.Y;
                         }
                         pointIndex += AssistantFactory.NavigateDockingPane(18236);
                     }
@@ -1516,13 +1516,13 @@ namespace Geocalc_For_Belretix
                 return;
             RegistryInfo sourceFile = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
             RegistryInfo targetFile = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView)));
-            List<BitmapFactory>.Enumerator sourceContours = ControlLoader.NavigateDockingPane(sourceFile.je);
+            List<BitmapFactory>.Enumerator sourceContours = ControlLoader.NavigateDockingPane(sourceFile.Contours);
             try
             {
                 while (Resource.NavigateDockingPane(ref sourceContours))
                 {
                     BitmapFactory bitmapFactory = IconContext.NavigateDockingPane(ref sourceContours);
-                    List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(bitmapFactory.uriID);
+                    List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(bitmapFactory.Points);
                     try
                     {
                         while (ComponentQueue.NavigateDockingPane(ref points))
@@ -1541,13 +1541,13 @@ namespace Geocalc_For_Belretix
             {
                 sourceContours.Dispose();
             }
-            List<BitmapFactory>.Enumerator targetContours = ControlLoader.NavigateDockingPane(targetFile.je);
+            List<BitmapFactory>.Enumerator targetContours = ControlLoader.NavigateDockingPane(targetFile.Contours);
             try
             {
                 while (Resource.NavigateDockingPane(ref targetContours))
                 {
                     BitmapFactory bitmapFactory = IconContext.NavigateDockingPane(ref targetContours);
-                    List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(bitmapFactory.uriID);
+                    List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(bitmapFactory.Points);
                     try
                     {
                         while (ComponentQueue.NavigateDockingPane(ref points))
@@ -1675,13 +1675,13 @@ namespace Geocalc_For_Belretix
                         return;
                     RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.targetFileList, BookmarkDictionary.NavigateDockingPane(SolutionStack.NavigateDockingPane(this.filesGridView)));
                     bool allChecked = AssistantFactory.NavigateDockingPane(18412) != 0;
-                    List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(registryInfo.je);
+                    List<BitmapFactory>.Enumerator contours = ControlLoader.NavigateDockingPane(registryInfo.Contours);
                     try
                     {
                         while (Resource.NavigateDockingPane(ref contours))
                         {
                             BitmapFactory bitmapFactory = IconContext.NavigateDockingPane(ref contours);
-                            List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(bitmapFactory.uriID);
+                            List<LineDesigner>.Enumerator points = WindowSite.NavigateDockingPane(bitmapFactory.Points);
                             try
                             {
                                 while (ComponentQueue.NavigateDockingPane(ref points))
@@ -1744,8 +1744,8 @@ namespace Geocalc_For_Belretix
             if (DiskSerializer.NavigateDockingPane(checkBoxCell) == null)
                 return;
             int rowIndex = StubLoader.NavigateDockingPane(checkBoxCell);
-            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
-            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
+            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours;
+            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours;
             int position = AssistantFactory.NavigateDockingPane(18420);
             try
             {
@@ -1753,14 +1753,14 @@ namespace Geocalc_For_Belretix
                 while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceContours))
                 {
                     int pointIndex = AssistantFactory.NavigateDockingPane(18428);
-                    while (pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID))
+                    while (pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points))
                     {
                         if (position == rowIndex)
                         {
-                            if (PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID) - AssistantFactory.NavigateDockingPane(18432) < pointIndex || PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).uriID) - AssistantFactory.NavigateDockingPane(18436) < pointIndex)
+                            if (PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points) - AssistantFactory.NavigateDockingPane(18432) < pointIndex || PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).Points) - AssistantFactory.NavigateDockingPane(18436) < pointIndex)
                                 return;
-                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID, pointIndex).iz = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
-                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).uriID, pointIndex).iz = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
+                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points, pointIndex).iz = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
+                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).Points, pointIndex).iz = (bool)MemoryEventArgs.NavigateDockingPane(checkBoxCell);
                             this.RebuildPlugin();
                             return;
                         }
@@ -1783,7 +1783,7 @@ namespace Geocalc_For_Belretix
                 return;
             this.sourceFileList = importDialog.uriID;
             this.targetFileList = importDialog.dataMap;
-            LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(18456)).je, AssistantFactory.NavigateDockingPane(18460)).uriID, AssistantFactory.NavigateDockingPane(18464)).dataMap);
+            LineList.RebuildPlugin(ref this.referenceValue, ref this.meridianValue, DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, AssistantFactory.NavigateDockingPane(18456)).Contours, AssistantFactory.NavigateDockingPane(18460)).Points, AssistantFactory.NavigateDockingPane(18464)).Y);
             this.loadedDirectly = AssistantFactory.NavigateDockingPane(18468) != 0;
             NodeContext.NavigateDockingPane(this.standardSystemRadioButton, AssistantFactory.NavigateDockingPane(18472) != 0);
             this.NavigateDockingPane(AssistantFactory.NavigateDockingPane(18476) != 0);
@@ -1862,8 +1862,8 @@ namespace Geocalc_For_Belretix
                 {
                     RegistryInfo registryInfo = ActivityProvider.NavigateDockingPane(this.sourceFileList, row);
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18596)), (object)registryInfo.jl);
-                    ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18600)), registryInfo.uriID);
-                    if (CommandResolver.NavigateDockingPane(selectedName, registryInfo.uriID))
+                    ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18600)), registryInfo.CadastralNumber);
+                    if (CommandResolver.NavigateDockingPane(selectedName, registryInfo.CadastralNumber))
                         selectedRow = row;
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18604)), MemoryToken.NavigateDockingPane(ref registryInfo.jf, IconStack.NavigateDockingPane(26167)));
                     ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.filesGridView), row)), AssistantFactory.NavigateDockingPane(18608)), MemoryToken.NavigateDockingPane(ref registryInfo.jg, IconStack.NavigateDockingPane(26167)));
@@ -1889,9 +1889,9 @@ namespace Geocalc_For_Belretix
                 {
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.pointsGridView), AssistantFactory.NavigateDockingPane(18672))), (SortOrder)AssistantFactory.NavigateDockingPane(18676));
                     int index = AssistantFactory.NavigateDockingPane(18680);
-                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je))
+                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours))
                     {
-                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, AssistantFactory.NavigateDockingPane(18684) != 0);
+                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours, index).Points, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours, index).Points, AssistantFactory.NavigateDockingPane(18684) != 0);
                         index += AssistantFactory.NavigateDockingPane(18688);
                     }
                 }
@@ -1899,9 +1899,9 @@ namespace Geocalc_For_Belretix
                 {
                     SymbolStack.NavigateDockingPane(ComponentLayout.NavigateDockingPane(ConfigAttribute.NavigateDockingPane(OptionsHelper.NavigateDockingPane(this.pointsGridView), AssistantFactory.NavigateDockingPane(18692))), (SortOrder)AssistantFactory.NavigateDockingPane(18696));
                     int index = AssistantFactory.NavigateDockingPane(18700);
-                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je))
+                    while (index < ToolboxEventArgs.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours))
                     {
-                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je, index).uriID, AssistantFactory.NavigateDockingPane(18704) != 0);
+                        this.RebuildPlugin(ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours, index).Points, ref PluginLayout.NavigateDockingPane(ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours, index).Points, AssistantFactory.NavigateDockingPane(18704) != 0);
                         index += AssistantFactory.NavigateDockingPane(18708);
                     }
                 }
@@ -1918,40 +1918,40 @@ namespace Geocalc_For_Belretix
             int row = AssistantFactory.NavigateDockingPane(18712);
             double deviation = AssistantFactory.zj(18716);
             int contourIndex = AssistantFactory.NavigateDockingPane(18724);
-            while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.je))
+            while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceFile.Contours))
             {
                 try
                 {
                     int pointIndex = AssistantFactory.NavigateDockingPane(18728);
-                    while (pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID))
+                    while (pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points))
                     {
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18732)), (object)DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iz);
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18736)), DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iy);
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18740)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).uriID, AssistantFactory.NavigateDockingPane(18744) != 0));
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18748)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).dataMap, AssistantFactory.NavigateDockingPane(18752) != 0));
-                        if (contourIndex < ToolboxEventArgs.NavigateDockingPane(targetFile.je) && pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetFile.je, contourIndex).uriID))
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18732)), (object)DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).iz);
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18736)), DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).Name);
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18740)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).X, AssistantFactory.NavigateDockingPane(18744) != 0));
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18748)), LineList.RebuildPlugin(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).Y, AssistantFactory.NavigateDockingPane(18752) != 0));
+                        if (contourIndex < ToolboxEventArgs.NavigateDockingPane(targetFile.Contours) && pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetFile.Contours, contourIndex).Points))
                         {
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18756)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetFile.je, contourIndex).uriID, pointIndex).uriID));
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18760)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetFile.je, contourIndex).uriID, pointIndex).dataMap));
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18756)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetFile.Contours, contourIndex).Points, pointIndex).X));
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18760)), MethodOptions.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetFile.Contours, contourIndex).Points, pointIndex).Y));
                         }
                         else
                         {
                             ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18764)), (object)(AssistantFactory.NavigateDockingPane(18768) != 0));
-                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iz = AssistantFactory.NavigateDockingPane(18772) != 0;
+                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).iz = AssistantFactory.NavigateDockingPane(18772) != 0;
                         }
-                        if (!DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).iz)
+                        if (!DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).iz)
                         {
                             ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18776)), IconStack.NavigateDockingPane(26197));
                             ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18780)), IconStack.NavigateDockingPane(26197));
                             ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18784)), IconStack.NavigateDockingPane(26197));
-                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).reasonToken = AssistantFactory.zj(18788);
-                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).valuesAvailable = AssistantFactory.zj(18796);
+                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).reasonToken = AssistantFactory.zj(18788);
+                            DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).valuesAvailable = AssistantFactory.zj(18796);
                         }
                         else
                         {
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18804)), MemoryToken.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).reasonToken, IconStack.NavigateDockingPane(26216)));
-                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18808)), MemoryToken.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).valuesAvailable, IconStack.NavigateDockingPane(26216)));
-                            deviation = EditorSettings.NavigateDockingPane(PathSerializer.NavigateDockingPane(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).reasonToken, AssistantFactory.zj(18812)) + PathSerializer.NavigateDockingPane(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.je, contourIndex).uriID, pointIndex).valuesAvailable, AssistantFactory.zj(18820)));
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18804)), MemoryToken.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).reasonToken, IconStack.NavigateDockingPane(26216)));
+                            ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18808)), MemoryToken.NavigateDockingPane(ref DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).valuesAvailable, IconStack.NavigateDockingPane(26216)));
+                            deviation = EditorSettings.NavigateDockingPane(PathSerializer.NavigateDockingPane(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).reasonToken, AssistantFactory.zj(18812)) + PathSerializer.NavigateDockingPane(DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceFile.Contours, contourIndex).Points, pointIndex).valuesAvailable, AssistantFactory.zj(18820)));
                             ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(this.pointsGridView), row)), AssistantFactory.NavigateDockingPane(18828)), MemoryToken.NavigateDockingPane(ref deviation, IconStack.NavigateDockingPane(26152)));
                         }
                         row += AssistantFactory.NavigateDockingPane(18832);
@@ -2084,8 +2084,8 @@ namespace Geocalc_For_Belretix
 
         private void ConnectAspect(object sender, EventArgs e)
         {
-            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
-            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).je;
+            List<BitmapFactory> sourceContours = ActivityProvider.NavigateDockingPane(this.sourceFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours;
+            List<BitmapFactory> targetContours = ActivityProvider.NavigateDockingPane(this.targetFileList, StubLoader.NavigateDockingPane(PartitionInvoker.NavigateDockingPane(this.filesGridView))).Contours;
             List<int> selectedRows = ControlInvoker.NavigateDockingPane();
             IEnumerator rows = ContextService.NavigateDockingPane(ServerEditor.NavigateDockingPane(this.pointsGridView));
             try
@@ -2112,20 +2112,20 @@ namespace Geocalc_For_Belretix
                 while (contourIndex < ToolboxEventArgs.NavigateDockingPane(sourceContours))
                 {
                     int pointIndex = AssistantFactory.NavigateDockingPane(18984);
-                    while (pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID))
+                    while (pointIndex < PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points))
                     {
                         if (FunctionList.NavigateDockingPane(selectedRows, position))
                         {
-                            if (PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID) - AssistantFactory.NavigateDockingPane(18988) < pointIndex || PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).uriID) - AssistantFactory.NavigateDockingPane(18992) < pointIndex)
+                            if (PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points) - AssistantFactory.NavigateDockingPane(18988) < pointIndex || PaneSite.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).Points) - AssistantFactory.NavigateDockingPane(18992) < pointIndex)
                             {
                                 if (changed)
                                     this.RebuildPlugin();
                                 return;
                             }
-                            if (DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID, pointIndex).iz)
+                            if (DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points, pointIndex).iz)
                             {
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).uriID, pointIndex).iz = AssistantFactory.NavigateDockingPane(18996) != 0;
-                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).uriID, pointIndex).iz = AssistantFactory.NavigateDockingPane(19000) != 0;
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(sourceContours, contourIndex).Points, pointIndex).iz = AssistantFactory.NavigateDockingPane(18996) != 0;
+                                DatabaseEditor.NavigateDockingPane(PluginLayout.NavigateDockingPane(targetContours, contourIndex).Points, pointIndex).iz = AssistantFactory.NavigateDockingPane(19000) != 0;
                                 changed = (byte)AssistantFactory.NavigateDockingPane(19004) != 0;
                             }
                         }
@@ -2151,22 +2151,22 @@ namespace Geocalc_For_Belretix
 
         private static string NavigateDockingPane(RegistryInfo file)
         {
-            return AssistantType.NavigateDockingPane(file.uriID);
+            return AssistantType.NavigateDockingPane(file.CadastralNumber);
         }
 
         private static string RebuildPlugin(RegistryInfo file)
         {
-            return AssistantType.NavigateDockingPane(file.uriID);
+            return AssistantType.NavigateDockingPane(file.CadastralNumber);
         }
 
         private static string ProcessPackage(RegistryInfo file)
         {
-            return AssistantType.NavigateDockingPane(file.uriID);
+            return AssistantType.NavigateDockingPane(file.CadastralNumber);
         }
 
         private static string DeployRegistry(RegistryInfo file)
         {
-            return AssistantType.NavigateDockingPane(file.uriID);
+            return AssistantType.NavigateDockingPane(file.CadastralNumber);
         }
 
         private static double SourceDeviationKeyDescending(RegistryInfo file)

@@ -118,22 +118,22 @@ namespace Geocalc_For_Belretix
 				{
 					foreach (RegistryInfo record in records)
 					{
-						foreach (BitmapFactory contour in record.je)
+						foreach (BitmapFactory contour in record.Contours)
 						{
-							for (int i = AssistantFactory.NavigateDockingPane(2676); i < PaneSite.NavigateDockingPane(contour.uriID); i += AssistantFactory.NavigateDockingPane(2712))
+							for (int i = AssistantFactory.NavigateDockingPane(2676); i < PaneSite.NavigateDockingPane(contour.Points); i += AssistantFactory.NavigateDockingPane(2712))
 							{
-								LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, i);
-								LineDesigner converted = new LineDesigner(yp(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), sourceIcon, sourceConfig, targetConfig));
-								// The converted point keeps the original point's iy.
-								converted.iy = point.iy;
+								LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.Points, i);
+								LineDesigner converted = new LineDesigner(yp(MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.Height), sourceIcon, sourceConfig, targetConfig));
+								// The converted point keeps the original point's Name.
+								converted.Name = point.Name;
 								// Each axis is multiplied by a stored factor before it is divided
 								// by another. Both steps act on the converted value, not the
 								// source one.
-								converted.uriID = converted.uriID * AssistantFactory.zj(2680) / AssistantFactory.zj(2688);
-								converted.dataMap = converted.dataMap * AssistantFactory.zj(2696) / AssistantFactory.zj(2704);
+								converted.X = converted.X * AssistantFactory.zj(2680) / AssistantFactory.zj(2688);
+								converted.Y = converted.Y * AssistantFactory.zj(2696) / AssistantFactory.zj(2704);
 								// Writing back at the same index keeps the contour's point order
 								// and count.
-								NetworkTable.NavigateDockingPane(contour.uriID, i, converted);
+								NetworkTable.NavigateDockingPane(contour.Points, i, converted);
 							}
 						}
 					}
@@ -214,19 +214,19 @@ namespace Geocalc_For_Belretix
 				{
 					foreach (var record in records)
 					{
-						foreach (BitmapFactory contour in record.je)
+						foreach (BitmapFactory contour in record.Contours)
 						{
-							foreach (LineDesigner current in contour.uriID)
+							foreach (LineDesigner current in contour.Points)
 							{
 								LineDesigner point = current;
-								line = ReferenceLoader.NavigateDockingPane(point.iy, IconStack.NavigateDockingPane(1409));
+								line = ReferenceLoader.NavigateDockingPane(point.Name, IconStack.NavigateDockingPane(1409));
 
-								ConfigLayout layout = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.uriID));
+								ConfigLayout layout = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.X));
 								// In layout mode both coordinates go through ConfigLayout with aj,
 								// ak and addressMap. The label comes first, then a separator, then
 								// the first axis and then the second.
 								line = BuilderLayout.NavigateDockingPane(line, layout.NavigateDockingPane(aj, ak, AssistantFactory.NavigateDockingPane(2740) != 0, addressMap), IconStack.NavigateDockingPane(1409));
-								layout = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.dataMap));
+								layout = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.Y));
 								line = ReferenceLoader.NavigateDockingPane(line, layout.NavigateDockingPane(aj, ak, AssistantFactory.NavigateDockingPane(2744) != 0, addressMap));
 
 								ClientResolver.NavigateDockingPane(writer, line);
@@ -239,18 +239,18 @@ namespace Geocalc_For_Belretix
 				{
 					foreach (var record in records)
 					{
-						foreach (BitmapFactory contour in record.je)
+						foreach (BitmapFactory contour in record.Contours)
 						{
-							foreach (LineDesigner current in contour.uriID)
+							foreach (LineDesigner current in contour.Points)
 							{
 								LineDesigner point = current;
-								line = ReferenceLoader.NavigateDockingPane(point.iy, IconStack.NavigateDockingPane(1409));
+								line = ReferenceLoader.NavigateDockingPane(point.Name, IconStack.NavigateDockingPane(1409));
 
 								// In numeric mode each coordinate is formatted with the chosen
 								// format string. One string in it is then replaced by another
 								// before it is joined to the line.
-								line = BuilderLayout.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.uriID, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)), IconStack.NavigateDockingPane(1409));
-								line = ReferenceLoader.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.dataMap, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+								line = BuilderLayout.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.X, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)), IconStack.NavigateDockingPane(1409));
+								line = ReferenceLoader.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.Y, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
 
 								ClientResolver.NavigateDockingPane(writer, line);
 							}
@@ -306,7 +306,7 @@ namespace Geocalc_For_Belretix
 		/// <returns>Результат сравнения.</returns>
 		internal static bool NavigateDockingPane(string number, RegistryInfo record)
 		{
-			if (TreeNodeStream.NavigateDockingPane(record.uriID, number))
+			if (TreeNodeStream.NavigateDockingPane(record.CadastralNumber, number))
 			{
 				return AssistantFactory.NavigateDockingPane(2772) != 0;
 			}
@@ -358,25 +358,25 @@ namespace Geocalc_For_Belretix
 				RegistryInfo record = ActivityProvider.NavigateDockingPane(records, i);
 				// Records matching neither the parcel pattern nor the building pattern are left
 				// out of every group.
-				if (ys(record.uriID))
+				if (ys(record.CadastralNumber))
 				{
-					parcelNumber = record.uriID;
+					parcelNumber = record.CadastralNumber;
 					group = new MethodService();
 					group.jp = record.jl;
 					group.uriID = parcelNumber;
 					// jo is the numeric key used later to sort the groups.
 					group.jo = NavigateDockingPane(parcelNumber, AssistantFactory.NavigateDockingPane(2824) != 0);
-					group.jn = record.je;
+					group.jn = record.Contours;
 					group.reasonToken = record.nameEnabled;
 					group.nameEnabled = record.ji;
 					group.dataMap = record.jh;
 					groups.Add(group);
 				}
-				else if (yt(record.uriID))
+				else if (yt(record.CadastralNumber))
 				{
 					if (NavigateDockingPane(parcelNumber, record))
 					{
-						record.jj = NavigateDockingPane(record.uriID, AssistantFactory.NavigateDockingPane(2828) != 0);
+						record.jj = NavigateDockingPane(record.CadastralNumber, AssistantFactory.NavigateDockingPane(2828) != 0);
 						group.jm.Add(record);
 					}
 					else
@@ -385,7 +385,7 @@ namespace Geocalc_For_Belretix
 						// opened under the parcel number built from the building's own number. It
 						// gets no contours or parcel data, and the buildings that follow for the
 						// same parcel join it.
-						parcelNumber = yw(record.uriID);
+						parcelNumber = yw(record.CadastralNumber);
 						group = new MethodService();
 						group.uriID = parcelNumber;
 						group.jo = NavigateDockingPane(parcelNumber, AssistantFactory.NavigateDockingPane(2832) != 0);
@@ -463,9 +463,9 @@ namespace Geocalc_For_Belretix
 			{
 				objectNode = StoreContext.NavigateDockingPane(ComponentStack.NavigateDockingPane(section, IconStack.NavigateDockingPane(3472)));
 			}
-			ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(objectNode), IconStack.NavigateDockingPane(3481)), record.uriID);
+			ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(objectNode), IconStack.NavigateDockingPane(3481)), record.CadastralNumber);
 			DialogScope.RebuildPlugin(objectNode, IconStack.NavigateDockingPane(3512), record.jd[AssistantFactory.NavigateDockingPane(2904)]);
-			DialogScope.NavigateDockingPane(objectNode, IconStack.NavigateDockingPane(3523), (object)yw(record.uriID));
+			DialogScope.NavigateDockingPane(objectNode, IconStack.NavigateDockingPane(3523), (object)yw(record.CadastralNumber));
 			XmlNode valuesNode = StreamDesigner.NavigateDockingPane(objectNode, IconStack.NavigateDockingPane(3552));
 			DialogScope.RebuildPlugin(valuesNode, IconStack.NavigateDockingPane(3591), record.dataMap[AssistantFactory.NavigateDockingPane(2908)]);
 			DialogScope.RebuildPlugin(valuesNode, IconStack.NavigateDockingPane(3612), record.dataMap[AssistantFactory.NavigateDockingPane(2912)]);
@@ -493,9 +493,9 @@ namespace Geocalc_For_Belretix
 			{
 				// counter is passed by ref so point numbering runs on across all contours of the
 				// document.
-				if (ToolboxEventArgs.NavigateDockingPane(record.je) != 0 && contoursNode != null)
+				if (ToolboxEventArgs.NavigateDockingPane(record.Contours) != 0 && contoursNode != null)
 				{
-					NavigateDockingPane(contoursNode, record.je, ref counter);
+					NavigateDockingPane(contoursNode, record.Contours, ref counter);
 				}
 				else
 				{
@@ -513,7 +513,7 @@ namespace Geocalc_For_Belretix
 			// The file name ends with the same string that RebuildPlugin uses as deployAction. The
 			// separator that splits cadastral numbers is replaced before the number becomes part
 			// of the name.
-			string fileName = MenuQueue.NavigateDockingPane(directory, BuilderLayout.NavigateDockingPane(IconStack.NavigateDockingPane(3903), MenuItemHelper.NavigateDockingPane(record.uriID, IconStack.NavigateDockingPane(1783), IconStack.NavigateDockingPane(3912)), IconStack.NavigateDockingPane(241)));
+			string fileName = MenuQueue.NavigateDockingPane(directory, BuilderLayout.NavigateDockingPane(IconStack.NavigateDockingPane(3903), MenuItemHelper.NavigateDockingPane(record.CadastralNumber, IconStack.NavigateDockingPane(1783), IconStack.NavigateDockingPane(3912)), IconStack.NavigateDockingPane(241)));
 			// The name returned by TogglePartition is the one saved and then passed to secondBackgroundWorker.
 			fileName = TogglePartition(fileName);
 			TextFileInvoker.NavigateDockingPane(document, fileName);
@@ -538,9 +538,9 @@ namespace Geocalc_For_Belretix
 			XmlNode root = RegistryLayout.NavigateDockingPane(document);
 			XmlNode section = StreamDesigner.NavigateDockingPane(root, IconStack.NavigateDockingPane(3915));
 			int counter = AssistantFactory.NavigateDockingPane(2960);
-			ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(section), IconStack.NavigateDockingPane(3481)), record.uriID);
+			ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(section), IconStack.NavigateDockingPane(3481)), record.CadastralNumber);
 			DialogScope.RebuildPlugin(section, IconStack.NavigateDockingPane(3512), record.jd[AssistantFactory.NavigateDockingPane(2964)]);
-			DialogScope.NavigateDockingPane(section, IconStack.NavigateDockingPane(3523), (object)yw(record.uriID));
+			DialogScope.NavigateDockingPane(section, IconStack.NavigateDockingPane(3523), (object)yw(record.CadastralNumber));
 			// When the checked value is non-null, the cast below needs a boxed DateTime. Any other
 			// type throws InvalidCastException.
 			if (record.jd[AssistantFactory.NavigateDockingPane(2968)] != null)
@@ -578,11 +578,11 @@ namespace Geocalc_For_Belretix
 			}
 			//Внесение контуров
 			XmlNode contoursNode = StreamDesigner.NavigateDockingPane(section, IconStack.NavigateDockingPane(3859));
-			if (ToolboxEventArgs.NavigateDockingPane(record.je) != 0)
+			if (ToolboxEventArgs.NavigateDockingPane(record.Contours) != 0)
 			{
 				// counter goes by ref here as well, so contour point numbering runs on within this
 				// document.
-				NavigateDockingPane(contoursNode, record.je, ref counter);
+				NavigateDockingPane(contoursNode, record.Contours, ref counter);
 			}
 			else
 			{
@@ -591,7 +591,7 @@ namespace Geocalc_For_Belretix
 
 			//Создание XML-файла
 			string directory = ClientSet.NavigateDockingPane(AspectHelper.NavigateDockingPane(path));
-			string fileName = MenuQueue.NavigateDockingPane(directory, BuilderLayout.NavigateDockingPane(IconStack.NavigateDockingPane(4115), MenuItemHelper.NavigateDockingPane(record.uriID, IconStack.NavigateDockingPane(1783), IconStack.NavigateDockingPane(3912)), IconStack.NavigateDockingPane(241)));
+			string fileName = MenuQueue.NavigateDockingPane(directory, BuilderLayout.NavigateDockingPane(IconStack.NavigateDockingPane(4115), MenuItemHelper.NavigateDockingPane(record.CadastralNumber, IconStack.NavigateDockingPane(1783), IconStack.NavigateDockingPane(3912)), IconStack.NavigateDockingPane(241)));
 			fileName = TogglePartition(fileName);
 			TextFileInvoker.NavigateDockingPane(document, fileName);
 

@@ -112,16 +112,16 @@ namespace Geocalc_For_Belretix
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
                         // Output order is keyed on param1, while the input order above is keyed on
-                        // param2. When param1.qd equals string 142, dataMap goes to valueTextBox5 and uriID
+                        // param2. When param1.qd equals string 142, Y goes to valueTextBox5 and X
                         // to valueTextBox6; otherwise the reverse. The two swaps are independent, so all four
                         // combinations can occur.
-                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -142,13 +142,13 @@ namespace Geocalc_For_Belretix
                     {
                         // Output order in this branch is keyed on param2, because param1 is only
                         // the default instance when sourceSystem.qf is null.
-                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox5, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox6, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -311,13 +311,13 @@ namespace Geocalc_For_Belretix
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
@@ -341,7 +341,7 @@ namespace Geocalc_For_Belretix
                         pointData.dataMap = pointData.dataMap * AssistantFactory.zj(4400) / AssistantFactory.zj(4408);
                         // говорим - что всё проверили - возвращаем данные
                         numparser1 = new ConfigLayout(MethodOptions.NavigateDockingPane(ref pointData.dataMap));
-                        // dataMap goes to valueTextBox1 and uriID to valueTextBox2, formatted with al, am and outputList
+                        // Y goes to valueTextBox1 and X to valueTextBox2, formatted with al, am and outputList
                         // instead of the forward handler's an, ao and dataInstance.
                         DatabaseList.NavigateDockingPane(valueTextBox1, numparser1.NavigateDockingPane(al,
                         am, AssistantFactory.NavigateDockingPane(4416) != 0,
@@ -382,7 +382,7 @@ namespace Geocalc_For_Belretix
                     // готовим цикл
                     LineDesigner pointData = NavigateDockingPane(str1, str2,
                     PaneTable.NavigateDockingPane(valueTextBox4), sourceSystem, targetParameters, sourceParameters);
-                    // Here a match on param1.qd sends uriID to valueTextBox1 and dataMap to valueTextBox2, which is the
+                    // Here a match on param1.qd sends X to valueTextBox1 and Y to valueTextBox2, which is the
                     // opposite of the mapping used when both qf are set.
                     if (flag1)
                     {
@@ -391,13 +391,13 @@ namespace Geocalc_For_Belretix
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.dataMap, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.uriID, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }

@@ -35,9 +35,9 @@ namespace Geocalc_For_Belretix
             {
                 foreach (RegistryInfo registry in d)
                 {
-                    foreach (BitmapFactory contour in registry.je)
+                    foreach (BitmapFactory contour in registry.Contours)
                     {
-                        foreach (LineDesigner point in contour.uriID)
+                        foreach (LineDesigner point in contour.Points)
                         {
                             // Every point of every contour goes into g, in registry and contour
                             // order. Whether a repeated point is added twice is decided by
@@ -54,12 +54,12 @@ namespace Geocalc_For_Belretix
                     // elements.
                     XmlNode item = StoreContext.NavigateDockingPane(section);
                     XmlAttribute first = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(item), IconStack.NavigateDockingPane(1435));
-                    // The first attribute gets uriID and the second gets dataMap. ProcessPackage
+                    // The first attribute gets X and the second gets Y. ProcessPackage
                     // writes these two in the opposite order in its text form.
-                    double x = ActivityOptions.NavigateDockingPane(point.uriID, AssistantFactory.NavigateDockingPane(1076));
+                    double x = ActivityOptions.NavigateDockingPane(point.X, AssistantFactory.NavigateDockingPane(1076));
                     ProjectSettings.NavigateDockingPane(first, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref x), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                     XmlAttribute second = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(item), IconStack.NavigateDockingPane(1442));
-                    double y = ActivityOptions.NavigateDockingPane(point.dataMap, AssistantFactory.NavigateDockingPane(1080));
+                    double y = ActivityOptions.NavigateDockingPane(point.Y, AssistantFactory.NavigateDockingPane(1080));
                     ProjectSettings.NavigateDockingPane(second, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                     XmlNode child = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1449), ns);
                     // The precision value is built from constants, so every entry in this section
@@ -67,7 +67,7 @@ namespace Geocalc_For_Belretix
                     double delta = ActivityOptions.NavigateDockingPane(AssistantFactory.zj(1084), AssistantFactory.NavigateDockingPane(1092));
                     TreeNodeLoader.NavigateDockingPane(child, MethodOptions.NavigateDockingPane(ref delta));
                     child = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1464), ns);
-                    TreeNodeLoader.NavigateDockingPane(child, point.iy);
+                    TreeNodeLoader.NavigateDockingPane(child, point.Name);
                     // Inserted into root relative to the sample, so the copies end up where the
                     // sample sat.
                     NetworkEditor.NavigateDockingPane(root, item, section);
@@ -78,25 +78,25 @@ namespace Geocalc_For_Belretix
             {
                 foreach (RegistryInfo registry in d)
                 {
-                    foreach (BitmapFactory contour in registry.je)
+                    foreach (BitmapFactory contour in registry.Contours)
                     {
                         // One point per contour, chosen by AssemblyEditor from the contour's
-                        // points. The entry is named with registry.uriID rather than a point name,
+                        // points. The entry is named with registry.CadastralNumber rather than a point name,
                         // so a registry with several contours yields several entries with the same
                         // name.
-                        LineDesigner point = AssemblyEditor.ProcessPackage(contour.uriID);
+                        LineDesigner point = AssemblyEditor.ProcessPackage(contour.Points);
                         XmlNode item = StoreContext.NavigateDockingPane(section);
                         XmlAttribute first = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(item), IconStack.NavigateDockingPane(1435));
-                        double x = ActivityOptions.NavigateDockingPane(point.uriID, AssistantFactory.NavigateDockingPane(1100));
+                        double x = ActivityOptions.NavigateDockingPane(point.X, AssistantFactory.NavigateDockingPane(1100));
                         ProjectSettings.NavigateDockingPane(first, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref x), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                         XmlAttribute second = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(item), IconStack.NavigateDockingPane(1442));
-                        double y = ActivityOptions.NavigateDockingPane(point.dataMap, AssistantFactory.NavigateDockingPane(1104));
+                        double y = ActivityOptions.NavigateDockingPane(point.Y, AssistantFactory.NavigateDockingPane(1104));
                         ProjectSettings.NavigateDockingPane(second, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                         XmlNode child = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1449), ns);
                         double delta = ActivityOptions.NavigateDockingPane(AssistantFactory.zj(1108), AssistantFactory.NavigateDockingPane(1116));
                         TreeNodeLoader.NavigateDockingPane(child, MethodOptions.NavigateDockingPane(ref delta));
                         child = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1464), ns);
-                        TreeNodeLoader.NavigateDockingPane(child, registry.uriID);
+                        TreeNodeLoader.NavigateDockingPane(child, registry.CadastralNumber);
                         NetworkEditor.NavigateDockingPane(root, item, section);
                     }
                 }
@@ -114,29 +114,29 @@ namespace Geocalc_For_Belretix
             {
                 foreach (RegistryInfo registry in d)
                 {
-                    foreach (BitmapFactory contour in registry.je)
+                    foreach (BitmapFactory contour in registry.Contours)
                     {
                         XmlNode item = StoreContext.NavigateDockingPane(group);
                         XmlNode name = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1464), ns);
-                        TreeNodeLoader.NavigateDockingPane(name, registry.uriID);
+                        TreeNodeLoader.NavigateDockingPane(name, registry.CadastralNumber);
                         // The point sample sits inside each contour copy. Copies are appended to
                         // item, and the sample is dropped from item afterwards.
                         XmlNode points = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1496), ns);
 
-                        foreach (LineDesigner point in contour.uriID)
+                        foreach (LineDesigner point in contour.Points)
                         {
                             XmlNode pointNode = StoreContext.NavigateDockingPane(points);
                             XmlAttribute first = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(pointNode), IconStack.NavigateDockingPane(1435));
-                            double x = ActivityOptions.NavigateDockingPane(point.uriID, AssistantFactory.NavigateDockingPane(1124));
+                            double x = ActivityOptions.NavigateDockingPane(point.X, AssistantFactory.NavigateDockingPane(1124));
                             ProjectSettings.NavigateDockingPane(first, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref x), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                             XmlAttribute second = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(pointNode), IconStack.NavigateDockingPane(1442));
-                            double y = ActivityOptions.NavigateDockingPane(point.dataMap, AssistantFactory.NavigateDockingPane(1128));
+                            double y = ActivityOptions.NavigateDockingPane(point.Y, AssistantFactory.NavigateDockingPane(1128));
                             ProjectSettings.NavigateDockingPane(second, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                             XmlNode child = NetworkLayout.NavigateDockingPane(pointNode, IconStack.NavigateDockingPane(1449), ns);
                             double delta = ActivityOptions.NavigateDockingPane(AssistantFactory.zj(1132), AssistantFactory.NavigateDockingPane(1140));
                             TreeNodeLoader.NavigateDockingPane(child, MethodOptions.NavigateDockingPane(ref delta));
                             child = NetworkLayout.NavigateDockingPane(pointNode, IconStack.NavigateDockingPane(1464), ns);
-                            TreeNodeLoader.NavigateDockingPane(child, point.iy);
+                            TreeNodeLoader.NavigateDockingPane(child, point.Name);
                             ProjectLoader.NavigateDockingPane(item, pointNode);
                         }
 
@@ -160,30 +160,30 @@ namespace Geocalc_For_Belretix
             {
                 foreach (RegistryInfo registry in d)
                 {
-                    foreach (BitmapFactory contour in registry.je)
+                    foreach (BitmapFactory contour in registry.Contours)
                     {
                         XmlNode item = StoreContext.NavigateDockingPane(group);
                         XmlNode name = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1464), ns);
-                        TreeNodeLoader.NavigateDockingPane(name, registry.uriID);
+                        TreeNodeLoader.NavigateDockingPane(name, registry.CadastralNumber);
                         XmlNode contourNode = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1530), ns);
                         // Here the point sample sits one level deeper, under contourNode, and the
                         // point copies are appended to contourNode.
                         XmlNode points = NetworkLayout.NavigateDockingPane(contourNode, IconStack.NavigateDockingPane(1551), ns);
 
-                        foreach (LineDesigner point in contour.uriID)
+                        foreach (LineDesigner point in contour.Points)
                         {
                             XmlNode pointNode = StoreContext.NavigateDockingPane(points);
                             XmlAttribute first = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(pointNode), IconStack.NavigateDockingPane(1435));
-                            double x = ActivityOptions.NavigateDockingPane(point.uriID, AssistantFactory.NavigateDockingPane(1148));
+                            double x = ActivityOptions.NavigateDockingPane(point.X, AssistantFactory.NavigateDockingPane(1148));
                             ProjectSettings.NavigateDockingPane(first, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref x), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                             XmlAttribute second = PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(pointNode), IconStack.NavigateDockingPane(1442));
-                            double y = ActivityOptions.NavigateDockingPane(point.dataMap, AssistantFactory.NavigateDockingPane(1152));
+                            double y = ActivityOptions.NavigateDockingPane(point.Y, AssistantFactory.NavigateDockingPane(1152));
                             ProjectSettings.NavigateDockingPane(second, MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                             XmlNode child = NetworkLayout.NavigateDockingPane(pointNode, IconStack.NavigateDockingPane(1449), ns);
                             double delta = ActivityOptions.NavigateDockingPane(AssistantFactory.zj(1156), AssistantFactory.NavigateDockingPane(1164));
                             TreeNodeLoader.NavigateDockingPane(child, MethodOptions.NavigateDockingPane(ref delta));
                             child = NetworkLayout.NavigateDockingPane(pointNode, IconStack.NavigateDockingPane(1464), ns);
-                            TreeNodeLoader.NavigateDockingPane(child, point.iy);
+                            TreeNodeLoader.NavigateDockingPane(child, point.Name);
                             ProjectLoader.NavigateDockingPane(contourNode, pointNode);
                         }
 
@@ -223,11 +223,11 @@ namespace Geocalc_For_Belretix
                 // Registry entries drop this child from their copy; point and contour entries drop
                 // a different one.
                 TextFileStream.NavigateDockingPane(item, ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1622)));
-                TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1633)), registry.uriID);
+                TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1633)), registry.CadastralNumber);
                 XmlNode contours = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1642), ns);
                 XmlNode contourTemplate = NetworkLayout.NavigateDockingPane(contours, IconStack.NavigateDockingPane(1677), ns);
 
-                foreach (BitmapFactory contour in registry.je)
+                foreach (BitmapFactory contour in registry.Contours)
                 {
                     XmlNode contourNode = StoreContext.NavigateDockingPane(contourTemplate);
                     XmlNode coordinates = NetworkLayout.NavigateDockingPane(contourNode, IconStack.NavigateDockingPane(1706), ns);
@@ -235,7 +235,7 @@ namespace Geocalc_For_Belretix
                     // contour.
                     TreeNodeLoader.NavigateDockingPane(coordinates, "");
 
-                    foreach (LineDesigner point in contour.uriID)
+                    foreach (LineDesigner point in contour.Points)
                     {
                         DockingPaneService.NavigateDockingPane(g, point);
                         // The two branches differ only in that the second places IconStack(100)
@@ -247,12 +247,12 @@ namespace Geocalc_For_Belretix
                             string text = AssistantProvider.NavigateDockingPane(coordinates);
                             string[] parts = new string[AssistantFactory.NavigateDockingPane(1168)];
                             parts[AssistantFactory.NavigateDockingPane(1172)] = text;
-                            // The text form writes dataMap before uriID, the reverse of the
+                            // The text form writes Y before X, the reverse of the
                             // attribute order in RebuildPlugin. The fields are formatted directly,
                             // without the ActivityOptions step used there.
-                            parts[AssistantFactory.NavigateDockingPane(1176)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.dataMap), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                            parts[AssistantFactory.NavigateDockingPane(1176)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.Y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                             parts[AssistantFactory.NavigateDockingPane(1180)] = IconStack.NavigateDockingPane(97);
-                            parts[AssistantFactory.NavigateDockingPane(1184)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                            parts[AssistantFactory.NavigateDockingPane(1184)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                             parts[AssistantFactory.NavigateDockingPane(1188)] = IconStack.NavigateDockingPane(97);
                             int index = AssistantFactory.NavigateDockingPane(1192);
                             int value = AssistantFactory.NavigateDockingPane(1196);
@@ -267,9 +267,9 @@ namespace Geocalc_For_Belretix
                             string[] parts = new string[AssistantFactory.NavigateDockingPane(1200)];
                             parts[AssistantFactory.NavigateDockingPane(1204)] = text;
                             parts[AssistantFactory.NavigateDockingPane(1208)] = IconStack.NavigateDockingPane(100);
-                            parts[AssistantFactory.NavigateDockingPane(1212)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.dataMap), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                            parts[AssistantFactory.NavigateDockingPane(1212)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.Y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                             parts[AssistantFactory.NavigateDockingPane(1216)] = IconStack.NavigateDockingPane(97);
-                            parts[AssistantFactory.NavigateDockingPane(1220)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                            parts[AssistantFactory.NavigateDockingPane(1220)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                             parts[AssistantFactory.NavigateDockingPane(1224)] = IconStack.NavigateDockingPane(97);
                             int index = AssistantFactory.NavigateDockingPane(1228);
                             int value = AssistantFactory.NavigateDockingPane(1232);
@@ -297,16 +297,16 @@ namespace Geocalc_For_Belretix
                 {
                     XmlNode item = StoreContext.NavigateDockingPane(template);
                     TextFileStream.NavigateDockingPane(item, ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1737)));
-                    TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1633)), point.iy);
+                    TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1633)), point.Name);
                     XmlNode coordinates = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1764), ns);
                     // The coordinate node is one level deeper here than in registry entries.
                     coordinates = NetworkLayout.NavigateDockingPane(coordinates, IconStack.NavigateDockingPane(1706), ns);
                     // A single point has no accumulated text and no leading piece, so only the
                     // point's own values go in.
                     string[] parts = new string[AssistantFactory.NavigateDockingPane(1240)];
-                    parts[AssistantFactory.NavigateDockingPane(1244)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.dataMap), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                    parts[AssistantFactory.NavigateDockingPane(1244)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.Y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                     parts[AssistantFactory.NavigateDockingPane(1248)] = IconStack.NavigateDockingPane(97);
-                    parts[AssistantFactory.NavigateDockingPane(1252)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                    parts[AssistantFactory.NavigateDockingPane(1252)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                     parts[AssistantFactory.NavigateDockingPane(1256)] = IconStack.NavigateDockingPane(97);
                     int index = AssistantFactory.NavigateDockingPane(1260);
                     int value = AssistantFactory.NavigateDockingPane(1264);
@@ -320,20 +320,20 @@ namespace Geocalc_For_Belretix
             {
                 foreach (RegistryInfo registry in d)
                 {
-                    foreach (BitmapFactory contour in registry.je)
+                    foreach (BitmapFactory contour in registry.Contours)
                     {
                         // Uses the same one-point-per-contour choice as RebuildPlugin, and the
-                        // entry is named with registry.uriID.
-                        LineDesigner point = AssemblyEditor.ProcessPackage(contour.uriID);
+                        // entry is named with registry.CadastralNumber.
+                        LineDesigner point = AssemblyEditor.ProcessPackage(contour.Points);
                         XmlNode item = StoreContext.NavigateDockingPane(template);
                         TextFileStream.NavigateDockingPane(item, ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1737)));
-                        TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1633)), registry.uriID);
+                        TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(item, IconStack.NavigateDockingPane(1633)), registry.CadastralNumber);
                         XmlNode coordinates = NetworkLayout.NavigateDockingPane(item, IconStack.NavigateDockingPane(1764), ns);
                         coordinates = NetworkLayout.NavigateDockingPane(coordinates, IconStack.NavigateDockingPane(1706), ns);
                         string[] parts = new string[AssistantFactory.NavigateDockingPane(1272)];
-                        parts[AssistantFactory.NavigateDockingPane(1276)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.dataMap), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                        parts[AssistantFactory.NavigateDockingPane(1276)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.Y), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                         parts[AssistantFactory.NavigateDockingPane(1280)] = IconStack.NavigateDockingPane(97);
-                        parts[AssistantFactory.NavigateDockingPane(1284)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
+                        parts[AssistantFactory.NavigateDockingPane(1284)] = MenuItemHelper.NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1));
                         parts[AssistantFactory.NavigateDockingPane(1288)] = IconStack.NavigateDockingPane(97);
                         int index = AssistantFactory.NavigateDockingPane(1292);
                         int value = AssistantFactory.NavigateDockingPane(1296);

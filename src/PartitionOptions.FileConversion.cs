@@ -196,19 +196,19 @@ namespace Geocalc_For_Belretix
                         while (OptionsCollection.NavigateDockingPane(ref itemEnumerator1))
                         {
                             RegistryInfo item = ControlInfo.NavigateDockingPane(ref itemEnumerator1);
-                            partEnumerator1 = ControlLoader.NavigateDockingPane(item.je);
+                            partEnumerator1 = ControlLoader.NavigateDockingPane(item.Contours);
                             try
                             {
                                 while (Resource.NavigateDockingPane(ref partEnumerator1))
                                 {
                                     BitmapFactory part = IconContext.NavigateDockingPane(ref partEnumerator1);
                                     int index = AssistantFactory.NavigateDockingPane(692);
-                                    while (index < PaneSite.NavigateDockingPane(part.uriID))
+                                    while (index < PaneSite.NavigateDockingPane(part.Points))
                                     {
-                                        LineDesigner original = DatabaseEditor.NavigateDockingPane(part.uriID, index);
+                                        LineDesigner original = DatabaseEditor.NavigateDockingPane(part.Points, index);
                                         // This converts using both systems. When correction is on,
                                         // it runs on the converted point, after the system change.
-                                        LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref original.uriID), MethodOptions.NavigateDockingPane(ref original.dataMap), MethodOptions.NavigateDockingPane(ref original.nameEnabled), sourceSystem, targetSystem, sourceParameters, targetParameters);
+                                        LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref original.X), MethodOptions.NavigateDockingPane(ref original.Y), MethodOptions.NavigateDockingPane(ref original.Height), sourceSystem, targetSystem, sourceParameters, targetParameters);
                                         if (applyCorrection)
                                         {
                                             converted = NavigateDockingPane(converted, PartitionOptions.targetKey);
@@ -217,8 +217,8 @@ namespace Geocalc_For_Belretix
                                         // output points keep their input names. It is written back
                                         // at the same index, so point order in each part stays as
                                         // read.
-                                        converted.iy = original.iy;
-                                        NetworkTable.NavigateDockingPane(part.uriID, index, converted);
+                                        converted.Name = original.Name;
+                                        NetworkTable.NavigateDockingPane(part.Points, index, converted);
                                         index += AssistantFactory.NavigateDockingPane(696);
                                     }
                                 }
@@ -237,12 +237,12 @@ namespace Geocalc_For_Belretix
                     while (pointIndex < PaneSite.NavigateDockingPane(freePoints))
                     {
                         LineDesigner point = DatabaseEditor.NavigateDockingPane(freePoints, pointIndex);
-                        LineDesigner convertedPoint = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), sourceSystem, targetSystem, sourceParameters, targetParameters);
+                        LineDesigner convertedPoint = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.Height), sourceSystem, targetSystem, sourceParameters, targetParameters);
                         if (applyCorrection)
                         {
                             convertedPoint = NavigateDockingPane(convertedPoint, PartitionOptions.targetKey);
                         }
-                        convertedPoint.iy = point.iy;
+                        convertedPoint.Name = point.Name;
                         NetworkTable.NavigateDockingPane(freePoints, pointIndex, convertedPoint);
                         pointIndex += AssistantFactory.NavigateDockingPane(704);
                     }
@@ -259,23 +259,23 @@ namespace Geocalc_For_Belretix
                             while (OptionsCollection.NavigateDockingPane(ref itemEnumerator2))
                             {
                                 RegistryInfo item = ControlInfo.NavigateDockingPane(ref itemEnumerator2);
-                                partEnumerator2 = ControlLoader.NavigateDockingPane(item.je);
+                                partEnumerator2 = ControlLoader.NavigateDockingPane(item.Contours);
                                 try
                                 {
                                     while (Resource.NavigateDockingPane(ref partEnumerator2))
                                     {
                                         BitmapFactory part = IconContext.NavigateDockingPane(ref partEnumerator2);
                                         int index = AssistantFactory.NavigateDockingPane(708);
-                                        while (index < PaneSite.NavigateDockingPane(part.uriID))
+                                        while (index < PaneSite.NavigateDockingPane(part.Points))
                                         {
-                                            LineDesigner original = DatabaseEditor.NavigateDockingPane(part.uriID, index);
-                                            LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref original.uriID), MethodOptions.NavigateDockingPane(ref original.dataMap), MethodOptions.NavigateDockingPane(ref original.nameEnabled), targetSystem, sourceParameters, targetParameters);
+                                            LineDesigner original = DatabaseEditor.NavigateDockingPane(part.Points, index);
+                                            LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref original.X), MethodOptions.NavigateDockingPane(ref original.Y), MethodOptions.NavigateDockingPane(ref original.Height), targetSystem, sourceParameters, targetParameters);
                                             if (applyCorrection)
                                             {
                                                 converted = NavigateDockingPane(converted, PartitionOptions.targetKey);
                                             }
-                                            converted.iy = original.iy;
-                                            NetworkTable.NavigateDockingPane(part.uriID, index, converted);
+                                            converted.Name = original.Name;
+                                            NetworkTable.NavigateDockingPane(part.Points, index, converted);
                                             index += AssistantFactory.NavigateDockingPane(712);
                                         }
                                     }
@@ -294,12 +294,12 @@ namespace Geocalc_For_Belretix
                         while (pointIndex < PaneSite.NavigateDockingPane(freePoints))
                         {
                             LineDesigner point = DatabaseEditor.NavigateDockingPane(freePoints, pointIndex);
-                            LineDesigner convertedPoint = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), targetSystem, sourceParameters, targetParameters);
+                            LineDesigner convertedPoint = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.Height), targetSystem, sourceParameters, targetParameters);
                             if (applyCorrection)
                             {
                                 convertedPoint = NavigateDockingPane(convertedPoint, PartitionOptions.targetKey);
                             }
-                            convertedPoint.iy = point.iy;
+                            convertedPoint.Name = point.Name;
                             NetworkTable.NavigateDockingPane(freePoints, pointIndex, convertedPoint);
                             pointIndex += AssistantFactory.NavigateDockingPane(720);
                         }
@@ -314,26 +314,26 @@ namespace Geocalc_For_Belretix
                                 while (OptionsCollection.NavigateDockingPane(ref itemEnumerator3))
                                 {
                                     RegistryInfo item = ControlInfo.NavigateDockingPane(ref itemEnumerator3);
-                                    partEnumerator3 = ControlLoader.NavigateDockingPane(item.je);
+                                    partEnumerator3 = ControlLoader.NavigateDockingPane(item.Contours);
                                     try
                                     {
                                         while (Resource.NavigateDockingPane(ref partEnumerator3))
                                         {
                                             BitmapFactory part = IconContext.NavigateDockingPane(ref partEnumerator3);
                                             int index = AssistantFactory.NavigateDockingPane(724);
-                                            while (index < PaneSite.NavigateDockingPane(part.uriID))
+                                            while (index < PaneSite.NavigateDockingPane(part.Points))
                                             {
-                                                LineDesigner original = DatabaseEditor.NavigateDockingPane(part.uriID, index);
-                                                LineDesigner converted = new LineDesigner(yp(MethodOptions.NavigateDockingPane(ref original.uriID), MethodOptions.NavigateDockingPane(ref original.dataMap), MethodOptions.NavigateDockingPane(ref original.nameEnabled), sourceSystem, sourceParameters, targetParameters));
-                                                converted.iy = original.iy;
+                                                LineDesigner original = DatabaseEditor.NavigateDockingPane(part.Points, index);
+                                                LineDesigner converted = new LineDesigner(yp(MethodOptions.NavigateDockingPane(ref original.X), MethodOptions.NavigateDockingPane(ref original.Y), MethodOptions.NavigateDockingPane(ref original.Height), sourceSystem, sourceParameters, targetParameters));
+                                                converted.Name = original.Name;
                                                 // Here only the source system has qf. The point goes
                                                 // through yp with the source system alone, and then
                                                 // each axis is scaled by a fixed ratio of stored
                                                 // constants. The correction step never runs in this
                                                 // branch, whatever applyCorrection holds.
-                                                converted.uriID = converted.uriID * AssistantFactory.zj(728) / AssistantFactory.zj(736);
-                                                converted.dataMap = converted.dataMap * AssistantFactory.zj(744) / AssistantFactory.zj(752);
-                                                NetworkTable.NavigateDockingPane(part.uriID, index, converted);
+                                                converted.X = converted.X * AssistantFactory.zj(728) / AssistantFactory.zj(736);
+                                                converted.Y = converted.Y * AssistantFactory.zj(744) / AssistantFactory.zj(752);
+                                                NetworkTable.NavigateDockingPane(part.Points, index, converted);
                                                 index += AssistantFactory.NavigateDockingPane(760);
                                             }
                                         }
@@ -352,10 +352,10 @@ namespace Geocalc_For_Belretix
                             while (pointIndex < PaneSite.NavigateDockingPane(freePoints))
                             {
                                 LineDesigner point = DatabaseEditor.NavigateDockingPane(freePoints, pointIndex);
-                                LineDesigner convertedPoint = new LineDesigner(yp(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), sourceSystem, sourceParameters, targetParameters));
-                                convertedPoint.iy = point.iy;
-                                convertedPoint.uriID = convertedPoint.uriID * AssistantFactory.zj(768) / AssistantFactory.zj(776);
-                                convertedPoint.dataMap = convertedPoint.dataMap * AssistantFactory.zj(784) / AssistantFactory.zj(792);
+                                LineDesigner convertedPoint = new LineDesigner(yp(MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.Height), sourceSystem, sourceParameters, targetParameters));
+                                convertedPoint.Name = point.Name;
+                                convertedPoint.X = convertedPoint.X * AssistantFactory.zj(768) / AssistantFactory.zj(776);
+                                convertedPoint.Y = convertedPoint.Y * AssistantFactory.zj(784) / AssistantFactory.zj(792);
                                 NetworkTable.NavigateDockingPane(freePoints, pointIndex, convertedPoint);
                                 pointIndex += AssistantFactory.NavigateDockingPane(800);
                             }
@@ -396,7 +396,7 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Builds one point from an XML node. All four children are optional, and a missing one
         /// leaves that field as the LineDesigner constructor set it. Coordinates are parsed with
-        /// AssemblyEditor.aat, while the name in iy is kept as text.
+        /// AssemblyEditor.aat, while the name in Name is kept as text.
         /// </summary>
         private LineDesigner NavigateDockingPane(XmlNode node)
         {
@@ -404,22 +404,22 @@ namespace Geocalc_For_Belretix
             XmlNode child = StreamDesigner.NavigateDockingPane(node, IconStack.NavigateDockingPane(268));
             if (child != null)
             {
-                point.uriID = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(child));
+                point.X = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(child));
             }
             child = StreamDesigner.NavigateDockingPane(node, IconStack.NavigateDockingPane(281));
             if (child != null)
             {
-                point.dataMap = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(child));
+                point.Y = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(child));
             }
             child = StreamDesigner.NavigateDockingPane(node, IconStack.NavigateDockingPane(294));
             if (child != null)
             {
-                point.nameEnabled = AssemblyEditor.aat(AssistantProvider.NavigateDockingPane(child));
+                point.Height = AssemblyEditor.aat(AssistantProvider.NavigateDockingPane(child));
             }
             child = StreamDesigner.NavigateDockingPane(node, IconStack.NavigateDockingPane(305));
             if (child != null)
             {
-                point.iy = AssistantProvider.NavigateDockingPane(child);
+                point.Name = AssistantProvider.NavigateDockingPane(child);
             }
             return point;
         }
@@ -500,7 +500,7 @@ namespace Geocalc_For_Belretix
                     XmlNode nameNode = StreamDesigner.NavigateDockingPane(itemNode, IconStack.NavigateDockingPane(305));
                     if (nameNode != null)
                     {
-                        item.uriID = AssistantProvider.NavigateDockingPane(nameNode);
+                        item.CadastralNumber = AssistantProvider.NavigateDockingPane(nameNode);
                     }
                     XmlNodeList pointNodes = MenuItemFactory.NavigateDockingPane(itemNode, IconStack.NavigateDockingPane(347));
                     enumerator3 = SolutionEditor.NavigateDockingPane(pointNodes);
@@ -510,7 +510,7 @@ namespace Geocalc_For_Belretix
                         {
                             XmlNode pointNode = (XmlNode)AssistantLoader.NavigateDockingPane(enumerator3);
                             LineDesigner point = this.NavigateDockingPane(pointNode);
-                            DockingPaneService.NavigateDockingPane(part.uriID, point);
+                            DockingPaneService.NavigateDockingPane(part.Points, point);
                         }
                     }
                     finally
@@ -521,7 +521,7 @@ namespace Geocalc_For_Belretix
                             PaneHelper.NavigateDockingPane(disposable);
                         }
                     }
-                    MethodDesigner.NavigateDockingPane(item.je, part);
+                    MethodDesigner.NavigateDockingPane(item.Contours, part);
                     AssistantSerializer.NavigateDockingPane(result, item);
                 }
             }
@@ -546,7 +546,7 @@ namespace Geocalc_For_Belretix
                     XmlNode nameNode = StreamDesigner.NavigateDockingPane(itemNode, IconStack.NavigateDockingPane(305));
                     if (nameNode != null)
                     {
-                        item.uriID = AssistantProvider.NavigateDockingPane(nameNode);
+                        item.CadastralNumber = AssistantProvider.NavigateDockingPane(nameNode);
                     }
                     XmlNodeList partNodes = MenuItemFactory.NavigateDockingPane(itemNode, IconStack.NavigateDockingPane(373));
                     System.Collections.IEnumerator enumerator5 = SolutionEditor.NavigateDockingPane(partNodes);
@@ -564,7 +564,7 @@ namespace Geocalc_For_Belretix
                                 {
                                     XmlNode pointNode = (XmlNode)AssistantLoader.NavigateDockingPane(enumerator6);
                                     LineDesigner point = this.NavigateDockingPane(pointNode);
-                                    DockingPaneService.NavigateDockingPane(part.uriID, point);
+                                    DockingPaneService.NavigateDockingPane(part.Points, point);
                                 }
                             }
                             finally
@@ -575,7 +575,7 @@ namespace Geocalc_For_Belretix
                                     PaneHelper.NavigateDockingPane(disposable2);
                                 }
                             }
-                            MethodDesigner.NavigateDockingPane(item.je, part);
+                            MethodDesigner.NavigateDockingPane(item.Contours, part);
                         }
                     }
                     finally
@@ -620,17 +620,17 @@ namespace Geocalc_For_Belretix
                 // end up with only some coordinates set.
                 if (LineList.NavigateDockingPane(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(824) * index + AssistantFactory.NavigateDockingPane(828)))))
                 {
-                    point.uriID = AssemblyEditor.aat(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(832) * index + AssistantFactory.NavigateDockingPane(836))));
+                    point.X = AssemblyEditor.aat(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(832) * index + AssistantFactory.NavigateDockingPane(836))));
                 }
-                // dataMap is taken from the start of the group with no offset, unlike the other
+                // Y is taken from the start of the group with no offset, unlike the other
                 // two fields.
                 if (LineList.NavigateDockingPane(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(840) * index))))
                 {
-                    point.dataMap = AssemblyEditor.aat(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(844) * index)));
+                    point.Y = AssemblyEditor.aat(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(844) * index)));
                 }
                 if (LineList.NavigateDockingPane(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(848) * index + AssistantFactory.NavigateDockingPane(852)))))
                 {
-                    point.nameEnabled = AssemblyEditor.aat(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(856) * index + AssistantFactory.NavigateDockingPane(860))));
+                    point.Height = AssemblyEditor.aat(Geocalc_For_Belretix.Menu.NavigateDockingPane(EmulatorOptions.NavigateDockingPane(matches, AssistantFactory.NavigateDockingPane(856) * index + AssistantFactory.NavigateDockingPane(860))));
                 }
                 DockingPaneService.NavigateDockingPane(points, point);
                 index += AssistantFactory.NavigateDockingPane(864);
@@ -698,7 +698,7 @@ namespace Geocalc_For_Belretix
                             {
                                 if (!TreeNodeStream.NavigateDockingPane(name, IconStack.NavigateDockingPane(329)))
                                 {
-                                    DatabaseEditor.NavigateDockingPane(points, AssistantFactory.NavigateDockingPane(876)).iy = name;
+                                    DatabaseEditor.NavigateDockingPane(points, AssistantFactory.NavigateDockingPane(876)).Name = name;
                                     DockingPaneService.NavigateDockingPane(freePoints, DatabaseEditor.NavigateDockingPane(points, AssistantFactory.NavigateDockingPane(880)));
                                     continue;
                                 }
@@ -709,7 +709,7 @@ namespace Geocalc_For_Belretix
                             if (PaneSite.NavigateDockingPane(points) > AssistantFactory.NavigateDockingPane(884))
                             {
                                 BitmapFactory part = new BitmapFactory();
-                                part.uriID = points;
+                                part.Points = points;
                                 MethodDesigner.NavigateDockingPane(parts, part);
                             }
                         }
@@ -725,8 +725,8 @@ namespace Geocalc_For_Belretix
                     if (ToolboxEventArgs.NavigateDockingPane(parts) > AssistantFactory.NavigateDockingPane(888))
                     {
                         RegistryInfo item = new RegistryInfo();
-                        item.uriID = name;
-                        item.je = parts;
+                        item.CadastralNumber = name;
+                        item.Contours = parts;
                         AssistantSerializer.NavigateDockingPane(result, item);
                     }
                 }
@@ -749,13 +749,13 @@ namespace Geocalc_For_Belretix
                 while (OptionsCollection.NavigateDockingPane(ref enumerator3))
                 {
                     RegistryInfo entry = ControlInfo.NavigateDockingPane(ref enumerator3);
-                    List<BitmapFactory>.Enumerator enumerator4 = ControlLoader.NavigateDockingPane(entry.je);
+                    List<BitmapFactory>.Enumerator enumerator4 = ControlLoader.NavigateDockingPane(entry.Contours);
                     try
                     {
                         while (Resource.NavigateDockingPane(ref enumerator4))
                         {
                             BitmapFactory entryPart = IconContext.NavigateDockingPane(ref enumerator4);
-                            List<LineDesigner>.Enumerator enumerator5 = WindowSite.NavigateDockingPane(entryPart.uriID);
+                            List<LineDesigner>.Enumerator enumerator5 = WindowSite.NavigateDockingPane(entryPart.Points);
                             try
                             {
                                 while (ComponentQueue.NavigateDockingPane(ref enumerator5))
@@ -768,7 +768,7 @@ namespace Geocalc_For_Belretix
                                     // freePoints.
                                     if (matchIndex != AssistantFactory.NavigateDockingPane(892))
                                     {
-                                        point.iy = DatabaseEditor.NavigateDockingPane(freePoints, matchIndex).iy;
+                                        point.Name = DatabaseEditor.NavigateDockingPane(freePoints, matchIndex).Name;
                                     }
                                 }
                             }
@@ -799,16 +799,16 @@ namespace Geocalc_For_Belretix
         /// </summary>
         private static int NavigateDockingPane(LineDesigner point, List<LineDesigner> points)
         {
-            // The tolerance is applied per axis in the units of uriID and dataMap. A larger value
+            // The tolerance is applied per axis in the units of X and Y. A larger value
             // lets points further apart share a name.
             double tolerance = AssistantFactory.zj(896);
             int index = AssistantFactory.NavigateDockingPane(904);
             while (index < PaneSite.NavigateDockingPane(points))
             {
                 LineDesigner candidate = DatabaseEditor.NavigateDockingPane(points, index);
-                if (ContextStream.NavigateDockingPane(candidate.uriID - point.uriID) < tolerance)
+                if (ContextStream.NavigateDockingPane(candidate.X - point.X) < tolerance)
                 {
-                    if (ContextStream.NavigateDockingPane(candidate.dataMap - point.dataMap) < tolerance)
+                    if (ContextStream.NavigateDockingPane(candidate.Y - point.Y) < tolerance)
                     {
                         return index;
                     }

@@ -93,12 +93,12 @@ namespace Geocalc_For_Belretix
                             }
                             LineDesigner point;
                             LineDesigner newPoint = new LineDesigner();
-                            newPoint.iy = name;
-                            newPoint.uriID = x;
-                            newPoint.dataMap = y;
-                            newPoint.nameEnabled = AssistantFactory.zj(984);
+                            newPoint.Name = name;
+                            newPoint.X = x;
+                            newPoint.Y = y;
+                            newPoint.Height = AssistantFactory.zj(984);
                             point = newPoint;
-                            DockingPaneService.NavigateDockingPane(contour.uriID, point);
+                            DockingPaneService.NavigateDockingPane(contour.Points, point);
                         }
                         else if (inContour)
                         {
@@ -120,7 +120,7 @@ namespace Geocalc_For_Belretix
                             contourEnded = (byte)AssistantFactory.NavigateDockingPane(1000) != 0;
                             inContour = (byte)AssistantFactory.NavigateDockingPane(1004) != 0;
                             parcel = new RegistryInfo();
-                            MethodDesigner.NavigateDockingPane(parcel.je, contour);
+                            MethodDesigner.NavigateDockingPane(parcel.Contours, contour);
                             AssistantSerializer.NavigateDockingPane(parcels, parcel);
                             parcel = null;
                             contour = null;
@@ -132,10 +132,10 @@ namespace Geocalc_For_Belretix
                 // are kept at any size.
                 if (contour != null)
                 {
-                    if (PaneSite.NavigateDockingPane(contour.uriID) > AssistantFactory.NavigateDockingPane(1008))
+                    if (PaneSite.NavigateDockingPane(contour.Points) > AssistantFactory.NavigateDockingPane(1008))
                     {
                         parcel = new RegistryInfo();
-                        MethodDesigner.NavigateDockingPane(parcel.je, contour);
+                        MethodDesigner.NavigateDockingPane(parcel.Contours, contour);
                         AssistantSerializer.NavigateDockingPane(parcels, parcel);
                         parcel = null;
                         contour = null;
@@ -250,9 +250,9 @@ namespace Geocalc_For_Belretix
                                     {
                                         name = ReferenceLoader.NavigateDockingPane(name, OptionsStack.NavigateDockingPane(numberNode));
                                     }
-                                    point.iy = name;
-                                    point.uriID = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(xNode));
-                                    point.dataMap = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(yNode));
+                                    point.Name = name;
+                                    point.X = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(xNode));
+                                    point.Y = AssemblyEditor.aat(OptionsStack.NavigateDockingPane(yNode));
                                     DockingPaneService.NavigateDockingPane(contourPoints, point);
                                 }
                             }
@@ -270,7 +270,7 @@ namespace Geocalc_For_Belretix
                             // The point list is attached only after every ordinate is read. A
                             // contour with no ordinates still gets an empty list and is still
                             // added.
-                            contour.uriID = contourPoints;
+                            contour.Points = contourPoints;
                             MethodDesigner.NavigateDockingPane(contours, contour);
                         }
                     }
@@ -283,8 +283,8 @@ namespace Geocalc_For_Belretix
                         }
                     }
                     // A parcel with no contour nodes is still added, with an empty contour list.
-                    parcel.je = contours;
-                    parcel.uriID = AssemblyEditor.NavigateDockingPane(parcelNode);
+                    parcel.Contours = contours;
+                    parcel.CadastralNumber = AssemblyEditor.NavigateDockingPane(parcelNode);
                     AssistantSerializer.NavigateDockingPane(parcels, parcel);
                 }
             }
@@ -319,20 +319,20 @@ namespace Geocalc_For_Belretix
                     point = new LineDesigner();
                     if (nameNode != null)
                     {
-                        point.iy = AssistantProvider.NavigateDockingPane(nameNode);
+                        point.Name = AssistantProvider.NavigateDockingPane(nameNode);
                     }
                     if (xNode != null)
                     {
                         if (LineList.NavigateDockingPane(AssistantProvider.NavigateDockingPane(xNode)))
                         {
-                            point.uriID = AssemblyEditor.aat(AssistantProvider.NavigateDockingPane(xNode));
+                            point.X = AssemblyEditor.aat(AssistantProvider.NavigateDockingPane(xNode));
                         }
                     }
                     if (yNode != null)
                     {
                         if (LineList.NavigateDockingPane(AssistantProvider.NavigateDockingPane(yNode)))
                         {
-                            point.dataMap = AssemblyEditor.aat(AssistantProvider.NavigateDockingPane(yNode));
+                            point.Y = AssemblyEditor.aat(AssistantProvider.NavigateDockingPane(yNode));
                         }
                     }
                     DockingPaneService.NavigateDockingPane(points, point);
@@ -398,30 +398,30 @@ namespace Geocalc_For_Belretix
             LineDesigner scaled;
             double angle, cosine, sine;
             LineDesigner swapped = new LineDesigner();
-            // Scaling crosses the axes. reasonToken scales the incoming dataMap and
-            // valuesAvailable scales the incoming uriID. The scale is applied before rotation and
+            // Scaling crosses the axes. reasonToken scales the incoming Y and
+            // valuesAvailable scales the incoming X. The scale is applied before rotation and
             // shift, so the shift amounts qh and qi are never scaled.
-            swapped.uriID = point.dataMap * parameters.reasonToken;
-            swapped.dataMap = point.uriID * parameters.valuesAvailable;
+            swapped.X = point.Y * parameters.reasonToken;
+            swapped.Y = point.X * parameters.valuesAvailable;
             scaled = swapped;
-            // The angle comes from nameEnabled, divided and multiplied by two AssistantFactory
+            // The angle comes from the key's nameEnabled, divided and multiplied by two AssistantFactory
             // constants. Changing either constant changes how the stored angle is read.
             angle = parameters.nameEnabled / AssistantFactory.zj(1012) * AssistantFactory.zj(1020);
             cosine = MemoryTable.NavigateDockingPane(angle);
             sine = FormStream.NavigateDockingPane(angle);
             // If cosine and sine are the cosine and sine of angle, this pair rotates the swapped
             // point about the origin and then adds the shift. Example with both scales 1, angle 0,
-            // qh 5 and qi 7: input uriID 100 and dataMap 200 swap to (200, 100), shift to (205,
-            // 107), and come out as uriID 107 and dataMap 205. So qi moves uriID and qh moves
-            // dataMap.
-            result.uriID = scaled.uriID * cosine - scaled.dataMap * sine + parameters.qh;
-            result.dataMap = scaled.uriID * sine + scaled.dataMap * cosine + parameters.qi;
+            // qh 5 and qi 7: input X 100 and Y 200 swap to (200, 100), shift to (205,
+            // 107), and come out as X 107 and Y 205. So qi moves X and qh moves
+            // Y.
+            result.X = scaled.X * cosine - scaled.Y * sine + parameters.qh;
+            result.Y = scaled.X * sine + scaled.Y * cosine + parameters.qi;
             // Swaps back and copies only the name. Any other LineDesigner field on the input is
             // not carried to the result.
             LineDesigner output = new LineDesigner();
-            output.iy = point.iy;
-            output.uriID = result.dataMap;
-            output.dataMap = result.uriID;
+            output.Name = point.Name;
+            output.X = result.Y;
+            output.Y = result.X;
             result = output;
             return result;
         }
@@ -462,13 +462,13 @@ namespace Geocalc_For_Belretix
                     // first. Changing either the argument order or these targets on its own swaps
                     // the axes in the saved file.
                     XmlNode firstTarget = yNode;
-                    double firstValue = ActivityOptions.NavigateDockingPane(converted.uriID, AssistantFactory.NavigateDockingPane(1028));
+                    double firstValue = ActivityOptions.NavigateDockingPane(converted.X, AssistantFactory.NavigateDockingPane(1028));
                     // Every coordinate in this file goes through the same format call and the same
                     // replace pair. Keep them identical to the writers below so all outputs share
                     // one textual form.
                     TreeNodeLoader.NavigateDockingPane(firstTarget, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref firstValue, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                     XmlNode secondTarget = xNode;
-                    double secondValue = ActivityOptions.NavigateDockingPane(converted.dataMap, AssistantFactory.NavigateDockingPane(1032));
+                    double secondValue = ActivityOptions.NavigateDockingPane(converted.Y, AssistantFactory.NavigateDockingPane(1032));
                     TreeNodeLoader.NavigateDockingPane(secondTarget, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref secondValue, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                 }
             }
@@ -515,9 +515,9 @@ namespace Geocalc_For_Belretix
                     // A point keeps its own name only when the name still passes the check after
                     // the given text is removed from it. Otherwise it takes the next counter
                     // value.
-                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(point.iy, IconStack.NavigateDockingPane(100), ""), ""))
+                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(point.Name, IconStack.NavigateDockingPane(100), ""), ""))
                     {
-                        TreeNodeLoader.NavigateDockingPane(field, point.iy);
+                        TreeNodeLoader.NavigateDockingPane(field, point.Name);
                     }
                     else
                     {
@@ -525,9 +525,9 @@ namespace Geocalc_For_Belretix
                         TreeNodeLoader.NavigateDockingPane(field, MemoryType.NavigateDockingPane(ref counter));
                     }
                     field = StreamDesigner.NavigateDockingPane(item, IconStack.NavigateDockingPane(856));
-                    TreeNodeLoader.NavigateDockingPane(field, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.uriID, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                    TreeNodeLoader.NavigateDockingPane(field, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.X, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                     field = StreamDesigner.NavigateDockingPane(item, IconStack.NavigateDockingPane(843));
-                    TreeNodeLoader.NavigateDockingPane(field, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.dataMap, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                    TreeNodeLoader.NavigateDockingPane(field, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref point.Y, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                     ProjectLoader.NavigateDockingPane(section, item);
                 }
             }
@@ -551,7 +551,7 @@ namespace Geocalc_For_Belretix
                     item = StoreContext.NavigateDockingPane(template);
                     contoursNode = StreamDesigner.NavigateDockingPane(item, IconStack.NavigateDockingPane(1105));
                     contourTemplate = StreamDesigner.NavigateDockingPane(contoursNode, IconStack.NavigateDockingPane(1126));
-                    List<BitmapFactory>.Enumerator contourEnumerator = ControlLoader.NavigateDockingPane(parcel.je);
+                    List<BitmapFactory>.Enumerator contourEnumerator = ControlLoader.NavigateDockingPane(parcel.Contours);
                     try
                     {
                         while (Resource.NavigateDockingPane(ref contourEnumerator))
@@ -559,11 +559,11 @@ namespace Geocalc_For_Belretix
                             contour = IconContext.NavigateDockingPane(ref contourEnumerator);
                             contourNode = StoreContext.NavigateDockingPane(contourTemplate);
                             // Every contour of a parcel gets the same attribute value from
-                            // parcel.uriID.
-                            ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(contourNode), IconStack.NavigateDockingPane(1151)), parcel.uriID);
+                            // parcel.CadastralNumber.
+                            ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(contourNode), IconStack.NavigateDockingPane(1151)), parcel.CadastralNumber);
                             ordinatesNode = StreamDesigner.NavigateDockingPane(contourNode, IconStack.NavigateDockingPane(1172));
                             ordinateTemplate = StreamDesigner.NavigateDockingPane(ordinatesNode, IconStack.NavigateDockingPane(659));
-                            List<LineDesigner>.Enumerator contourPointEnumerator = WindowSite.NavigateDockingPane(contour.uriID);
+                            List<LineDesigner>.Enumerator contourPointEnumerator = WindowSite.NavigateDockingPane(contour.Points);
                             try
                             {
                                 while (ComponentQueue.NavigateDockingPane(ref contourPointEnumerator))
@@ -571,15 +571,15 @@ namespace Geocalc_For_Belretix
                                     contourPoint = AssistantOptions.NavigateDockingPane(ref contourPointEnumerator);
                                     ordinateNode = StoreContext.NavigateDockingPane(ordinateTemplate);
                                     coordinateNode = StreamDesigner.NavigateDockingPane(ordinateNode, IconStack.NavigateDockingPane(713));
-                                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(496)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.uriID, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
-                                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(499)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.dataMap, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(496)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.X, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(499)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.Y, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                                     // A named ordinate gets its name, and the attribute fetched by
                                     // the second key is removed. A numbered ordinate gets the
                                     // counter value and that attribute set to a fixed string, so
                                     // the attribute's presence marks generated numbers.
-                                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(contourPoint.iy, IconStack.NavigateDockingPane(100), ""), ""))
+                                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(contourPoint.Name, IconStack.NavigateDockingPane(100), ""), ""))
                                     {
-                                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1209)), StubResolver.NavigateDockingPane(contourPoint.iy));
+                                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1209)), StubResolver.NavigateDockingPane(contourPoint.Name));
                                         ActivityLoader.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1234)));
                                     }
                                     else
@@ -664,13 +664,13 @@ namespace Geocalc_For_Belretix
                         while (OptionsCollection.NavigateDockingPane(ref parcelEnumerator))
                         {
                             parcel = ControlInfo.NavigateDockingPane(ref parcelEnumerator);
-                            List<BitmapFactory>.Enumerator contourEnumerator = ControlLoader.NavigateDockingPane(parcel.je);
+                            List<BitmapFactory>.Enumerator contourEnumerator = ControlLoader.NavigateDockingPane(parcel.Contours);
                             try
                             {
                                 while (Resource.NavigateDockingPane(ref contourEnumerator))
                                 {
                                     contour = IconContext.NavigateDockingPane(ref contourEnumerator);
-                                    List<LineDesigner>.Enumerator pointEnumerator = WindowSite.NavigateDockingPane(contour.uriID);
+                                    List<LineDesigner>.Enumerator pointEnumerator = WindowSite.NavigateDockingPane(contour.Points);
                                     try
                                     {
                                         while (ComponentQueue.NavigateDockingPane(ref pointEnumerator))
@@ -679,10 +679,10 @@ namespace Geocalc_For_Belretix
                                             // The formatted style builds each value through
                                             // ConfigLayout, using the ah, ai and variable
                                             // settings, instead of the format string.
-                                            line = ReferenceLoader.NavigateDockingPane(point.iy, IconStack.NavigateDockingPane(1409));
-                                            value = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.uriID));
+                                            line = ReferenceLoader.NavigateDockingPane(point.Name, IconStack.NavigateDockingPane(1409));
+                                            value = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.X));
                                             line = BuilderLayout.NavigateDockingPane(line, value.NavigateDockingPane(ah, ai, AssistantFactory.NavigateDockingPane(1064) != 0, variable), IconStack.NavigateDockingPane(1409));
-                                            value = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.dataMap));
+                                            value = new ConfigLayout(MethodOptions.NavigateDockingPane(ref point.Y));
                                             line = ReferenceLoader.NavigateDockingPane(line, value.NavigateDockingPane(ah, ai, AssistantFactory.NavigateDockingPane(1068) != 0, variable));
                                             ClientResolver.NavigateDockingPane(writer, line);
                                         }
@@ -716,23 +716,23 @@ namespace Geocalc_For_Belretix
                         while (OptionsCollection.NavigateDockingPane(ref plainParcelEnumerator))
                         {
                             plainParcel = ControlInfo.NavigateDockingPane(ref plainParcelEnumerator);
-                            List<BitmapFactory>.Enumerator plainContourEnumerator = ControlLoader.NavigateDockingPane(plainParcel.je);
+                            List<BitmapFactory>.Enumerator plainContourEnumerator = ControlLoader.NavigateDockingPane(plainParcel.Contours);
                             try
                             {
                                 while (Resource.NavigateDockingPane(ref plainContourEnumerator))
                                 {
                                     plainContour = IconContext.NavigateDockingPane(ref plainContourEnumerator);
-                                    List<LineDesigner>.Enumerator plainPointEnumerator = WindowSite.NavigateDockingPane(plainContour.uriID);
+                                    List<LineDesigner>.Enumerator plainPointEnumerator = WindowSite.NavigateDockingPane(plainContour.Points);
                                     try
                                     {
                                         while (ComponentQueue.NavigateDockingPane(ref plainPointEnumerator))
                                         {
                                             plainPoint = AssistantOptions.NavigateDockingPane(ref plainPointEnumerator);
-                                            line = ReferenceLoader.NavigateDockingPane(plainPoint.iy, IconStack.NavigateDockingPane(1409));
+                                            line = ReferenceLoader.NavigateDockingPane(plainPoint.Name, IconStack.NavigateDockingPane(1409));
                                             // The plain style uses the format string chosen above
                                             // and the same replace pair as the XML writers.
-                                            line = BuilderLayout.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref plainPoint.uriID, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)), IconStack.NavigateDockingPane(1409));
-                                            line = ReferenceLoader.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref plainPoint.dataMap, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                                            line = BuilderLayout.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref plainPoint.X, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)), IconStack.NavigateDockingPane(1409));
+                                            line = ReferenceLoader.NavigateDockingPane(line, MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref plainPoint.Y, format), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                                             ClientResolver.NavigateDockingPane(writer, line);
                                         }
                                     }

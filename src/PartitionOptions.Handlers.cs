@@ -107,11 +107,11 @@ namespace Geocalc_For_Belretix
         {
             foreach (RegistryInfo record in records)
             {
-                if (ys(record.uriID))
+                if (ys(record.CadastralNumber))
                 {
                     RebuildPlugin(record, path);
                 }
-                else if (yt(record.uriID))
+                else if (yt(record.CadastralNumber))
                 {
                     NavigateDockingPane(record, path);
                 }
@@ -130,16 +130,16 @@ namespace Geocalc_For_Belretix
                 XmlNode contourNode = StoreContext.NavigateDockingPane(contourTemplate);
                 XmlNode ordinatesNode = StreamDesigner.NavigateDockingPane(contourNode, IconStack.NavigateDockingPane(1172));
                 XmlNode ordinateTemplate = StreamDesigner.NavigateDockingPane(ordinatesNode, IconStack.NavigateDockingPane(659));
-                foreach (LineDesigner point in contour.uriID)
+                foreach (LineDesigner point in contour.Points)
                 {
                     LineDesigner contourPoint = point;
                     XmlNode ordinateNode = StoreContext.NavigateDockingPane(ordinateTemplate);
                     XmlNode coordinateNode = StreamDesigner.NavigateDockingPane(ordinateNode, IconStack.NavigateDockingPane(713));
-                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(496)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.uriID, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
-                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(499)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.dataMap, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
-                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(contourPoint.iy, IconStack.NavigateDockingPane(100), ""), ""))
+                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(496)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.X, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                    ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(499)), MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref contourPoint.Y, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                    if (SelectionService.NavigateDockingPane(MenuItemHelper.NavigateDockingPane(contourPoint.Name, IconStack.NavigateDockingPane(100), ""), ""))
                     {
-                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1209)), StubResolver.NavigateDockingPane(contourPoint.iy));
+                        ProjectSettings.NavigateDockingPane(PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1209)), StubResolver.NavigateDockingPane(contourPoint.Name));
                         ActivityLoader.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), PageHelper.NavigateDockingPane(MenuItemDesigner.NavigateDockingPane(coordinateNode), IconStack.NavigateDockingPane(1234)));
                     }
                     else

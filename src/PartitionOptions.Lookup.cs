@@ -121,7 +121,7 @@ namespace Geocalc_For_Belretix
 				Dictionary<string, object> dictionary = this.serializer.Deserialize<Dictionary<string, object>>(kadastrJSON);
 				ArrayList arrayList = (ArrayList)StubConverter.NavigateDockingPane(dictionary, IconStack.NavigateDockingPane(2066));
 				// Only when the list under this key has more elements than the threshold is a full
-				// record built. Otherwise the number is still recorded, with only uriID and jl
+				// record built. Otherwise the number is still recorded, with only CadastralNumber and jl
 				// set.
 				if (ImageCollection.NavigateDockingPane(arrayList) > AssistantFactory.NavigateDockingPane(2136))
 				{
@@ -137,8 +137,8 @@ namespace Geocalc_For_Belretix
 					{
 						RegistryInfo registryInfo = new RegistryInfo();
 						registryInfo.jl = (AssistantFactory.NavigateDockingPane(2148) != 0);
-						registryInfo.uriID = cadastralNumber;
-						registryInfo.je = DialogScope.NavigateDockingPane(dictionary2);
+						registryInfo.CadastralNumber = cadastralNumber;
+						registryInfo.Contours = DialogScope.NavigateDockingPane(dictionary2);
 						Dictionary<string, object> dictionary3 = (Dictionary<string, object>)StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2809));
 						string text = "";
 						if (StreamConverter.NavigateDockingPane(dictionary3, IconStack.NavigateDockingPane(2826)))
@@ -196,7 +196,7 @@ namespace Geocalc_For_Belretix
 				else
 				{
 					RegistryInfo registryInfo2 = new RegistryInfo();
-					registryInfo2.uriID = cadastralNumber;
+					registryInfo2.CadastralNumber = cadastralNumber;
 					registryInfo2.jl = (AssistantFactory.NavigateDockingPane(2280) != 0);
 					AssistantSerializer.NavigateDockingPane(list, registryInfo2);
 				}
@@ -491,23 +491,23 @@ namespace Geocalc_For_Belretix
 		/// </summary>
 		internal static void NavigateDockingPane(RegistryInfo registryInfo, bool applyResolver, IconResolver sourceResolver, IconResolver targetResolver, ConfigService sourceConfig, ConfigService targetConfig)
 		{
-			using (List<BitmapFactory>.Enumerator enumerator = registryInfo.je.GetEnumerator())
+			using (List<BitmapFactory>.Enumerator enumerator = registryInfo.Contours.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					BitmapFactory contour = enumerator.Current;
-					for (int index = AssistantFactory.NavigateDockingPane(2592); index < PaneSite.NavigateDockingPane(contour.uriID); index += AssistantFactory.NavigateDockingPane(2596))
+					for (int index = AssistantFactory.NavigateDockingPane(2592); index < PaneSite.NavigateDockingPane(contour.Points); index += AssistantFactory.NavigateDockingPane(2596))
 					{
-						LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.uriID, index);
-						LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.uriID), MethodOptions.NavigateDockingPane(ref point.dataMap), MethodOptions.NavigateDockingPane(ref point.nameEnabled), sourceResolver, targetResolver, sourceConfig, targetConfig);
+						LineDesigner point = DatabaseEditor.NavigateDockingPane(contour.Points, index);
+						LineDesigner converted = NavigateDockingPane(MethodOptions.NavigateDockingPane(ref point.X), MethodOptions.NavigateDockingPane(ref point.Y), MethodOptions.NavigateDockingPane(ref point.Height), sourceResolver, targetResolver, sourceConfig, targetConfig);
 						if (applyResolver)
 						{
 							converted = NavigateDockingPane(converted, PartitionOptions.targetKey);
 						}
-						converted.iy = point.iy;
+						converted.Name = point.Name;
 						// The converted point is written back at the same index, so each contour
 						// keeps its order and number of points.
-						NetworkTable.NavigateDockingPane(contour.uriID, index, converted);
+						NetworkTable.NavigateDockingPane(contour.Points, index, converted);
 					}
 				}
 			}

@@ -43,7 +43,7 @@ namespace Geocalc_For_Belretix
 
         private static string NavigateDockingPane(RegistryInfo d)
 		{
-			return d.uriID;
+			return d.CadastralNumber;
 		}
 
         private static double NavigateDockingPane(MethodService d)

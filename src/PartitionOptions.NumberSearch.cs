@@ -169,10 +169,10 @@ namespace Geocalc_For_Belretix
                     {
                         RegistryInfo server_registry = new RegistryInfo();
                         Dictionary<string, object> cn = (Dictionary<string, object>)((Dictionary<string, object>)response_servers[i])["properties"];
-                        server_registry.uriID = sign_file(Convert.ToString(cn["url"]));
+                        server_registry.CadastralNumber = sign_file(Convert.ToString(cn["url"]));
                         // ag holds the current record's number, so tile failures can be recorded
                         // against it.
-                        ag = server_registry.uriID;
+                        ag = server_registry.CadastralNumber;
                         secondBackgroundWorker.ReportProgress(1, new object[] { 0, 0, "Обработка" });
                         server_registry.domain[0] = cn["long1"];
                         // A record whose long1 is NaN or Infinity is left out entirely.
@@ -376,15 +376,15 @@ namespace Geocalc_For_Belretix
                             BitmapFactory dt = new BitmapFactory();
                             Object[] rri = (object[])a;
                             // Each element holds pairs. Both halves of every pair are passed
-                            // through AssemblyEditor.aat, the first into dataMap and the second
-                            // into uriID.
+                            // through AssemblyEditor.aat, the first into Y and the second
+                            // into X.
                             foreach (object init in rri)
                             {
                                 Object[] target = (object[])init;
-                                dt.uriID.Add(new LineDesigner
+                                dt.Points.Add(new LineDesigner
                                 {
-                                    dataMap = AssemblyEditor.aat(Convert.ToString(target[0])),
-                                    uriID = AssemblyEditor.aat(Convert.ToString(target[1]))
+                                    Y = AssemblyEditor.aat(Convert.ToString(target[0])),
+                                    X = AssemblyEditor.aat(Convert.ToString(target[1]))
                                 });
                             }
                             decode_s.Add(dt);

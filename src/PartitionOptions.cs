@@ -343,7 +343,7 @@ namespace Geocalc_For_Belretix
                     scope = LineList.NavigateDockingPane(valueA, valueB, valueC, valueD, valueE, target.uriID, target.dataMap, targetConfig);
                 else if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(142)))
                     scope = LineList.NavigateDockingPane(valueA, valueB, valueC, valueD, ref valueE, target.uriID, target.dataMap, targetConfig);
-                scope.nameEnabled = target.nameEnabled;
+                scope.Height = target.nameEnabled;
 
                 return scope;
             }
@@ -407,7 +407,7 @@ namespace Geocalc_For_Belretix
                 else if (CommandResolver.NavigateDockingPane(queue.qd, IconStack.NavigateDockingPane(142)))
                     scope = LineList.NavigateDockingPane(x, y, valueC, valueD, ref valueE, target.uriID, target.dataMap, targetConfig);
                 // The final height comes from the transform result.
-                scope.nameEnabled = target.nameEnabled;
+                scope.Height = target.nameEnabled;
 
                 return scope;
             }

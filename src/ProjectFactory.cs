@@ -797,8 +797,8 @@ namespace Geocalc_For_Belretix
                     {
                         var item = new RegistryInfo
                         {
-                            uriID = number,
-                            je = DialogScope.NavigateDockingPane(first)
+                            CadastralNumber = number,
+                            Contours = DialogScope.NavigateDockingPane(first)
                         };
                         var dictionary2 = (Dictionary<string, object>)StubConverter.NavigateDockingPane(first, IconStack.NavigateDockingPane(2809));
                         AssistantSerializer.NavigateDockingPane(list, item);
@@ -808,7 +808,7 @@ namespace Geocalc_For_Belretix
                 {
                     var item2 = new RegistryInfo
                     {
-                        uriID = number
+                        CadastralNumber = number
                     };
                     AssistantSerializer.NavigateDockingPane(list, item2);
                 }
@@ -891,7 +891,7 @@ namespace Geocalc_For_Belretix
                     {
                         var regInfo = new RegistryInfo();
                         var dictionary2 = (Dictionary<string, object>)StubConverter.NavigateDockingPane((Dictionary<string, object>)DirectoryManager.NavigateDockingPane(arrayList, num3), IconStack.NavigateDockingPane(2083));
-                        regInfo.uriID = BookmarkList.NormalizeNumber(StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2104))));
+                        regInfo.CadastralNumber = BookmarkList.NormalizeNumber(StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2104))));
                         regInfo.jd[AssistantFactory.NavigateDockingPane(8584)] = StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2200));
                         // Records whose value in this field matches either of the two fixed
                         // strings are skipped before any detail request is made.
@@ -911,16 +911,16 @@ namespace Geocalc_For_Belretix
                         {
                             if (regInfo.jk)
                             {
-                                ConditionFactory.NavigateDockingPane(regInfo.je, RequestObjectDetails(dialogSettings, AssistantFactory.NavigateDockingPane(8612), StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2751))), AssistantFactory.NavigateDockingPane(8616), regInfo.uriID, ref cancel, ref backgroundWorker));
+                                ConditionFactory.NavigateDockingPane(regInfo.Contours, RequestObjectDetails(dialogSettings, AssistantFactory.NavigateDockingPane(8612), StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2751))), AssistantFactory.NavigateDockingPane(8616), regInfo.CadastralNumber, ref cancel, ref backgroundWorker));
                             }
                             else
                             {
-                                ConditionFactory.NavigateDockingPane(regInfo.je, RequestObjectDetails(dialogSettings, AssistantFactory.NavigateDockingPane(8620), StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2751))), AssistantFactory.NavigateDockingPane(8624), regInfo.uriID, ref cancel, ref backgroundWorker));
+                                ConditionFactory.NavigateDockingPane(regInfo.Contours, RequestObjectDetails(dialogSettings, AssistantFactory.NavigateDockingPane(8620), StubResolver.NavigateDockingPane(StubConverter.NavigateDockingPane(dictionary2, IconStack.NavigateDockingPane(2751))), AssistantFactory.NavigateDockingPane(8624), regInfo.CadastralNumber, ref cancel, ref backgroundWorker));
                             }
                         }
                         // An item is kept only when its detail list exceeds the threshold. Numbers
                         // whose details failed or came back empty are left out of the results.
-                        if (ToolboxEventArgs.NavigateDockingPane(regInfo.je) > AssistantFactory.NavigateDockingPane(8628))
+                        if (ToolboxEventArgs.NavigateDockingPane(regInfo.Contours) > AssistantFactory.NavigateDockingPane(8628))
                         {
                             AssistantSerializer.NavigateDockingPane(list, regInfo);
                         }
@@ -1175,10 +1175,10 @@ namespace Geocalc_For_Belretix
                 while (OptionsCollection.NavigateDockingPane(ref enumerator2))
                 {
                     var regInfo = ControlInfo.NavigateDockingPane(ref enumerator2);
-                    if (ServerContext.NavigateDockingPane(selected, regInfo.uriID))
+                    if (ServerContext.NavigateDockingPane(selected, regInfo.CadastralNumber))
                     {
                         AssistantSerializer.NavigateDockingPane(list, regInfo);
-                        GroupSettings.NavigateDockingPane(found, regInfo.uriID, DockingPaneStream.NavigateDockingPane(selected, regInfo.uriID));
+                        GroupSettings.NavigateDockingPane(found, regInfo.CadastralNumber, DockingPaneStream.NavigateDockingPane(selected, regInfo.CadastralNumber));
                     }
                 }
             }
@@ -1203,29 +1203,29 @@ namespace Geocalc_For_Belretix
                 while (OptionsCollection.NavigateDockingPane(ref enumerator3))
                 {
                     var regInfo2 = ControlInfo.NavigateDockingPane(ref enumerator3);
-                    var enumerator4 = ControlLoader.NavigateDockingPane(regInfo2.je);
+                    var enumerator4 = ControlLoader.NavigateDockingPane(regInfo2.Contours);
                     try
                     {
                         while (Resource.NavigateDockingPane(ref enumerator4))
                         {
                             var bitmapFactory = IconContext.NavigateDockingPane(ref enumerator4);
-                            var enumerator5 = WindowSite.NavigateDockingPane(bitmapFactory.uriID);
+                            var enumerator5 = WindowSite.NavigateDockingPane(bitmapFactory.Points);
                             try
                             {
                                 while (ComponentQueue.NavigateDockingPane(ref enumerator5))
                                 {
                                     var lineDesigner = AssistantOptions.NavigateDockingPane(ref enumerator5);
-                                    // oldValue is captured before uriID is overwritten. The two
-                                    // assignments swap uriID and dataMap, and only the value
-                                    // moving into dataMap is offset. Reordering these lines makes
+                                    // oldValue is captured before X is overwritten. The two
+                                    // assignments swap X and Y, and only the value
+                                    // moving into Y is offset. Reordering these lines makes
                                     // both fields come from the same source.
-                                    var oldValue = lineDesigner.uriID;
+                                    var oldValue = lineDesigner.X;
                                     // Each value is formatted, has one substring replaced, and is
                                     // parsed back. The stored number is whatever that text round
                                     // trip produces, not the raw double.
-                                    lineDesigner.uriID = AssemblyEditor.aat(MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref lineDesigner.dataMap, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                                    lineDesigner.X = AssemblyEditor.aat(MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref lineDesigner.Y, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                                     var shiftedValue = oldValue - AssistantFactory.zj(8772);
-                                    lineDesigner.dataMap = AssemblyEditor.aat(MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref shiftedValue, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
+                                    lineDesigner.Y = AssemblyEditor.aat(MenuItemHelper.NavigateDockingPane(MemoryToken.NavigateDockingPane(ref shiftedValue, IconStack.NavigateDockingPane(963)), IconStack.NavigateDockingPane(97), IconStack.NavigateDockingPane(1)));
                                 }
                             }
                             finally
@@ -1370,7 +1370,7 @@ namespace Geocalc_For_Belretix
                         var regInfo = ControlInfo.NavigateDockingPane(ref enumerator);
                         OutlineContext.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid));
                         var row = ResourceAttribute.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid)) - AssistantFactory.NavigateDockingPane(8836);
-                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), row)), AssistantFactory.NavigateDockingPane(8840)), regInfo.uriID);
+                        ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), row)), AssistantFactory.NavigateDockingPane(8840)), regInfo.CadastralNumber);
                         if (regInfo.jd[AssistantFactory.NavigateDockingPane(8844)] != null)
                         {
                             ConnectionContext.NavigateDockingPane(DockingPaneSet.NavigateDockingPane(ToolbarDictionary.NavigateDockingPane(DatabaseHelper.NavigateDockingPane(DriveInfo.NavigateDockingPane(resultsGrid), row)), AssistantFactory.NavigateDockingPane(8848)), StubResolver.NavigateDockingPane(regInfo.jd[AssistantFactory.NavigateDockingPane(8852)]));

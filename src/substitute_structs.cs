@@ -21,21 +21,13 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Результаты вычислений
         /// </summary>
-        public double uriID;
-        public double dataMap;
-        public double nameEnabled;
+        public double X;
+        public double Y;
+        public double Height;
         /// <summary>
         /// Обозначение межевого знака
         /// </summary>
-        public string iy;
-
-        /// <summary>
-        /// ControlSite's names for the point: X is uriID, Y is dataMap and Name is iy, as the
-        /// parcel readers fill them.
-        /// </summary>
-        public double X { get => uriID; set => uriID = value; }
-        public double Y { get => dataMap; set => dataMap = value; }
-        public string Name { get => iy; set => iy = value; }
+        public string Name;
 
         public bool iz;
 
@@ -50,36 +42,36 @@ namespace Geocalc_For_Belretix
             // 8-byte doubles at 11316, 11324, 11332, 11340 and 11348. A new field needs its own
             // offset that does not overlap these.
             iz = AssistantFactory.NavigateDockingPane(11312) != 0;
-            uriID = AssistantFactory.zj(11316);
-            dataMap = AssistantFactory.zj(11324);
-            nameEnabled = AssistantFactory.zj(11332);
+            X = AssistantFactory.zj(11316);
+            Y = AssistantFactory.zj(11324);
+            Height = AssistantFactory.zj(11332);
             reasonToken = AssistantFactory.zj(11340);
             valuesAvailable = AssistantFactory.zj(11348);
-            // The empty label is set here so that code reading iy finds a string rather than null.
-            iy = "";
+            // The empty label is set here so that code reading Name finds a string rather than null.
+            Name = "";
         }
         public LineDesigner(StreamToken source)
         {
             iz = AssistantFactory.NavigateDockingPane(11356) != 0;
-            uriID = source.uriID;
-            dataMap = source.dataMap;
-            nameEnabled = source.nameEnabled;
+            X = source.uriID;
+            Y = source.dataMap;
+            Height = source.nameEnabled;
             reasonToken = AssistantFactory.zj(11360);
             valuesAvailable = AssistantFactory.zj(11368);
             // Coordinates and label come from the source, but the flag and the area are reset to
             // the resource defaults.
-            iy = source.ja;
+            Name = source.ja;
 
         }
         /// <summary>
-        /// Nothing here sets iy, so it stays null after this constructor.
+        /// Nothing here sets Name, so it stays null after this constructor.
         /// </summary>
         public LineDesigner(FileEditor source)
         {
             iz = AssistantFactory.NavigateDockingPane(11376) != 0;
-            uriID = source.uriID;
-            dataMap = source.dataMap;
-            nameEnabled = source.nameEnabled;
+            X = source.uriID;
+            Y = source.dataMap;
+            Height = source.nameEnabled;
             reasonToken = AssistantFactory.zj(11380);
             valuesAvailable = AssistantFactory.zj(11388);
         }
@@ -91,9 +83,9 @@ namespace Geocalc_For_Belretix
             // Only the three coordinates are copied. The label, the flag and the area values are
             // not carried into the result.
             FileEditor banana = new FileEditor();
-            banana.uriID = uriID;
-            banana.dataMap = dataMap;
-            banana.nameEnabled = nameEnabled;
+            banana.uriID = X;
+            banana.dataMap = Y;
+            banana.nameEnabled = Height;
             return banana;
         }
     }
@@ -119,10 +111,10 @@ namespace Geocalc_For_Belretix
         }
         public StreamToken(LineDesigner source)
         {
-            uriID = source.uriID;
-            dataMap = source.dataMap;
-            nameEnabled = source.nameEnabled;
-            ja = source.iy;
+            uriID = source.X;
+            dataMap = source.Y;
+            nameEnabled = source.Height;
+            ja = source.Name;
         }
         /// <summary>
         /// Nothing here sets ja, so it stays null after this constructor.
@@ -280,7 +272,7 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Заголовок раздела
         /// </summary>
-        public string uriID;
+        public string CadastralNumber;
         /// <summary>
         /// Описывает первую строчку с нумерацией
         /// </summary>
@@ -296,16 +288,11 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Содержимое раздела
         /// </summary>
-        public List<BitmapFactory> je;
-        /// <summary>
-        /// ControlSite's names for a parcel: the cadastral number in uriID and the contours in je.
-        /// </summary>
-        public string CadastralNumber { get => uriID; set => uriID = value; }
-        public List<BitmapFactory> Contours { get => je; set => je = value; }
+        public List<BitmapFactory> Contours;
         public object[] dateFormat => jd;
-        public List<BitmapFactory> navigation => je;
+        public List<BitmapFactory> navigation => Contours;
         public object[] domain => jd;
-        public List<BitmapFactory> list_rs => je;
+        public List<BitmapFactory> list_rs => Contours;
         /// <summary>
         /// Set by PartitionOptions.go from the record's offline flag; no other name holds it.
         /// </summary>
@@ -343,7 +330,7 @@ namespace Geocalc_For_Belretix
 
         public RegistryInfo()
         {
-            uriID = "";
+            CadastralNumber = "";
             jf = AssistantFactory.zj(11420);
             jg = AssistantFactory.zj(11428);
             jj = AssistantFactory.zj(11436);
@@ -352,7 +339,7 @@ namespace Geocalc_For_Belretix
             // start as null.
             jd = new object[AssistantFactory.NavigateDockingPane(11444)];
             dataMap = new object[AssistantFactory.NavigateDockingPane(11448)];
-            je = new List<BitmapFactory>();
+            Contours = new List<BitmapFactory>();
             // The links to split parts stay null until the table is split into several tables.
             jh = null;
             ji = null;
@@ -383,8 +370,7 @@ namespace Geocalc_For_Belretix
     }
     class BitmapFactory
     {
-        public List<LineDesigner> uriID = new List<LineDesigner>();
-        public List<LineDesigner> Points { get => uriID; set => uriID = value; }
+        public List<LineDesigner> Points = new List<LineDesigner>();
     }
     struct DockingPaneSettings
     {
