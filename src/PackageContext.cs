@@ -367,10 +367,10 @@ namespace Geocalc_For_Belretix
 					string line = fileLines[i];
 					if (line == "") {
 						afterBlank = true;
-					} else if (afterBlank) {
+					} else if (afterBlank && i + 1 < fileLines.Length && fileLines[i + 1] != "") {
 						// A section header is the first non-empty line after an empty line. The
-						// header is listed only if the last bracket group on the line after it
-						// holds 3 to 5 comma-separated values.
+						// header is listed only if a non-empty line follows it and the last
+						// bracket group on that line holds 3 to 5 comma-separated values.
 						string id = ExtractId(line);
 						string nextLine = fileLines[i + 1];
 						int bracket = nextLine.LastIndexOf('(');

@@ -55,6 +55,18 @@ namespace Geocalc.Tests
         }
 
         [Fact]
+        public void TextFileLoadsWhenAHeaderHasNoLineAfterIt()
+        {
+            // A header followed by an empty line, and a header that is the file's last line.
+            string path = WriteFile("KPT file\r\n\r\nPerhCor id=\"12/KPT00\r\n\r\nPerhCor id=\"34/KPT00\r\n&PerhCor id=\"A1&x (1,2,3)\r\n\r\nend");
+            using (var form = new PackageContext { filePath = path })
+            {
+                form.Show();
+                Assert.Equal(new object[] { "34" }, Find<ComboBox>(form, "FrameComboBox").Items.Cast());
+            }
+        }
+
+        [Fact]
         public void XmlFileFillsTheCoordinateFieldsFromItsAttributes()
         {
             string path = WriteFile("<?xml version=\"1.0\"?><!-- a.xml -->\r\n<p x=\"512/3(1\" y=\"77\"\r\n x1=\"-44\" y1=\"9\"/>");
