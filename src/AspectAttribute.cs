@@ -175,8 +175,8 @@ namespace Geocalc_For_Belretix
 				{
 					double num = AssemblyEditor.aat(PaneTable.NavigateDockingPane(valueTextBox));
 					DatabaseList.NavigateDockingPane(convertedValueTextBox, MemoryToken.NavigateDockingPane(ref num, IconStack.NavigateDockingPane(963)));
-					isUpdating = AssistantFactory.NavigateDockingPane(12264) != 0;
 				}
+				isUpdating = AssistantFactory.NavigateDockingPane(12264) != 0;
 			}
 		}
 
@@ -192,8 +192,8 @@ namespace Geocalc_For_Belretix
 				{
 					double num = AssemblyEditor.aat(PaneTable.NavigateDockingPane(convertedValueTextBox));
 					DatabaseList.NavigateDockingPane(valueTextBox, MemoryToken.NavigateDockingPane(ref num, IconStack.NavigateDockingPane(963)));
-					isUpdating = AssistantFactory.NavigateDockingPane(12272) != 0;
 				}
+				isUpdating = AssistantFactory.NavigateDockingPane(12272) != 0;
 			}
 		}
 
