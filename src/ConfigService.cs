@@ -424,15 +424,14 @@ namespace Geocalc_For_Belretix
             TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(32964)), PaneTable.NavigateDockingPane(scope.qy));
             TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(32979)), PaneTable.NavigateDockingPane(scope.qx));
             FormProvider selectedProvider = ActionEditor.NavigateDockingPane(PaneTable.NavigateDockingPane(scope.qu));
-            // This branch mirrors the one in Add, but here addressMap is reset to the fallback
-            // value instead of being taken from the scope. Outside the branch, those five elements
-            // keep their earlier values.
+            // This branch mirrors the one in Add: the five elements are taken from the scope.
+            // Outside the branch, they keep their earlier values.
             if ((selectedProvider.xv == AssistantFactory.NavigateDockingPane(28476)))
             {
                 TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(32994)), PaneTable.NavigateDockingPane(scope.rb));
                 TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(33013)), PaneTable.NavigateDockingPane(scope.ra));
                 TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(33032)), PaneTable.NavigateDockingPane(scope.qz));
-                TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(16461)), IconStack.NavigateDockingPane(114));
+                TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(16461)), PaneTable.NavigateDockingPane(scope.rc));
                 TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(33051)), PaneTable.NavigateDockingPane(scope.rd));
             }
             TreeNodeLoader.NavigateDockingPane(ComponentStack.NavigateDockingPane(node, IconStack.NavigateDockingPane(16512)), PaneTable.NavigateDockingPane(scope.rl));
