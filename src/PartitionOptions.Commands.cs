@@ -382,8 +382,8 @@ namespace Geocalc_For_Belretix
                     // готовим цикл
                     LineDesigner pointData = NavigateDockingPane(str1, str2,
                     PaneTable.NavigateDockingPane(valueTextBox4), sourceSystem, targetParameters, sourceParameters);
-                    // Here a match on param1.qd sends X to valueTextBox1 and Y to valueTextBox2, which is the
-                    // opposite of the mapping used when both qf are set.
+                    // A match on param1.qd sends Y to valueTextBox1 and X to valueTextBox2, as when both
+                    // qf are set.
                     if (flag1)
                     {
                         pointData = NavigateDockingPane(pointData, sourceKey);
@@ -391,13 +391,13 @@ namespace Geocalc_For_Belretix
                     // готовы вернуть данные
                     if (CommandResolver.NavigateDockingPane(param1.qd, IconStack.NavigateDockingPane(142)))
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
                     }
                     else
                     {
-                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
-                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox1, MemoryToken.NavigateDockingPane(ref pointData.X, IconStack.NavigateDockingPane(6921)));
+                        DatabaseList.NavigateDockingPane(valueTextBox2, MemoryToken.NavigateDockingPane(ref pointData.Y, IconStack.NavigateDockingPane(6921)));
                     }
                     // готово
                 }
