@@ -873,7 +873,10 @@ namespace Geocalc_For_Belretix
             // Otherwise the method returns before hi and hj are touched.
             if (PcitureStream.NavigateDockingPane(selectedItems) > AssistantFactory.NavigateDockingPane(9864))
             {
-                this.NavigateDockingPane(selectedItems, resolver, sourceSystem, targetSystem);
+                if (!this.NavigateDockingPane(selectedItems, resolver, sourceSystem, targetSystem))
+                {
+                    return;
+                }
             }
             else
             {
@@ -963,9 +966,9 @@ namespace Geocalc_For_Belretix
         /// <summary>
         /// Converts every point of the given items in place. Nothing is done when both target.uriID
         /// and source.uriID are null, or when resolver.qf is null. An exception from any item stops
-        /// the remaining items and does not reach the caller.
+        /// the remaining items; it is shown, and false tells the caller to keep the form open.
         /// </summary>
-        private void NavigateDockingPane(System.Collections.Generic.List<RegistryInfo> items, IconResolver resolver, ConfigService source, ConfigService target)
+        private bool NavigateDockingPane(System.Collections.Generic.List<RegistryInfo> items, IconResolver resolver, ConfigService source, ConfigService target)
         {
             try
             {
@@ -977,7 +980,7 @@ namespace Geocalc_For_Belretix
                 {
                     if (sourceSystem.uriID == null)
                     {
-                        return;
+                        return true;
                     }
                 }
 
@@ -998,9 +1001,12 @@ namespace Geocalc_For_Belretix
                     }
                 }
             }
-            catch
+            catch (System.Exception exception)
             {
+                EditorLayout.NavigateDockingPane(this, DiskInvoker.NavigateDockingPane(exception));
+                return false;
             }
+            return true;
         }
 
         /// <summary>
