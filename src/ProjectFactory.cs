@@ -1058,10 +1058,10 @@ namespace Geocalc_For_Belretix
 
         /// <summary>
         /// Returns when neither parameter set has a uriID. Conversion runs only when both systems
-        /// have qf. Any exception is swallowed, which can leave items converted only up to the
-        /// failing one.
+        /// have qf. An exception stops the remaining items; it is shown, and false tells the caller
+        /// to keep the form open.
         /// </summary>
-        private void ConvertRegistryItems(List<RegistryInfo> items)
+        private bool ConvertRegistryItems(List<RegistryInfo> items)
         {
             try
             {
@@ -1074,7 +1074,7 @@ namespace Geocalc_For_Belretix
                 {
                     if (targetParams.uriID == null)
                     {
-                        return;
+                        return true;
                     }
                 }
                 if (target.qf != null && source.qf != null)
@@ -1094,9 +1094,12 @@ namespace Geocalc_For_Belretix
                     }
                 }
             }
-            catch
+            catch (Exception exception)
             {
+                EditorLayout.NavigateDockingPane(this, DiskInvoker.NavigateDockingPane(exception));
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -1190,7 +1193,10 @@ namespace Geocalc_For_Belretix
             // open with nothing converted.
             if (PcitureStream.NavigateDockingPane(list) > AssistantFactory.NavigateDockingPane(8768))
             {
-                ConvertRegistryItems(lookupResults);
+                if (!ConvertRegistryItems(lookupResults))
+                {
+                    return;
+                }
             }
             else
             {
